@@ -1,0 +1,377 @@
+using System;
+
+using ALVEZO.Ellevia.Shared.Actions;
+using ALVEZO.Ellevia.Wrapper.Actions.Handler;
+using ALVEZO.Ellevia.Wrapper.Actions.Params;
+
+namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
+{
+	public partial class GngActionDispatcher : IDisposable
+	{
+        #region "----------------- events -----------------"
+
+        /// <summary>
+        /// The attribute targets the compiler-generated delegate field behind the event, so the
+        /// subscriber list is left out of any serialized form of the dispatcher. Every event in
+        /// this region uses the same pattern. After deserialization the field starts out null, and
+        /// handlers must be attached again before anything is raised.
+        /// </summary>
+        [field: NonSerialized]
+        public event GCore_Action_InitializeRemoteExportEventHandler OnInitializeRemoteExport;
+
+        /// <summary>
+        /// Calls every attached handler synchronously on the caller's thread, in the order they
+        /// were added. The sender is passed through unchanged, so subscribers see whatever object
+        /// the raiser supplied, not necessarily this dispatcher.
+        /// </summary>
+        public void raise_OnInitializeRemoteExport(object sender, GCore_Action_InitializeRemoteExportEventArgs e)
+        {
+            // The delegate is invoked without a null check, so the caller must ensure at least one
+            // handler is attached. With none, the field is null and this line throws
+            // NullReferenceException. Nothing here catches an exception from a handler: it reaches
+            // the caller, and handlers added after the one that threw are not run. Every raise_
+            // method below keeps these same rules.
+            OnInitializeRemoteExport(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_InterfaceRawAnswerEventHandler OnInterfaceRawAnswer;
+
+        public void raise_OnInterfaceRawAnswer(object sender, GCore_Action_InterfaceRawAnswerEventArgs e)
+        {
+            OnInterfaceRawAnswer(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_InterfaceRawDataEventHandler OnInterfaceRawData;
+
+        public void raise_OnInterfaceRawData(object sender, GCore_Action_InterfaceRawDataEventArgs e)
+        {
+            OnInterfaceRawData(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IOI43ResetMainboardEventHandler OnIOI43ResetMainboard;
+
+        public void raise_OnIOI43ResetMainboard(object sender, GCore_Action_IOI43ResetMainboardEventArgs e)
+        {
+            OnIOI43ResetMainboard(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IOI43TemperatureEventHandler OnIOI43Temperature;
+
+        public void raise_OnIOI43Temperature(object sender, GCore_Action_IOI43TemperatureEventArgs e)
+        {
+            OnIOI43Temperature(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IOI43WDActivateEventHandler OnIOI43WDActivate;
+
+        /// <summary>
+        /// Activation, deactivation and triggering of the watchdog are three separate events. A
+        /// subscriber that tracks watchdog state has to attach to each of them, because none is
+        /// delivered through another.
+        /// </summary>
+        public void raise_OnIOI43WDActivate(object sender, GCore_Action_IOI43WDActivateEventArgs e)
+        {
+            OnIOI43WDActivate(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IOI43WDDeactivateEventHandler OnIOI43WDDeactivate;
+
+        public void raise_OnIOI43WDDeactivate(object sender, GCore_Action_IOI43WDDeactivateEventArgs e)
+        {
+            OnIOI43WDDeactivate(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IOI43WDTriggerEventHandler OnIOI43WDTrigger;
+
+        public void raise_OnIOI43WDTrigger(object sender, GCore_Action_IOI43WDTriggerEventArgs e)
+        {
+            OnIOI43WDTrigger(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IPCameraRawCommandEventHandler OnIPCameraRawCommand;
+
+        public void raise_OnIPCameraRawCommand(object sender, GCore_Action_IPCameraRawCommandEventArgs e)
+        {
+            OnIPCameraRawCommand(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IPCameraRawCommandExEventHandler OnIPCameraRawCommandEx;
+
+        public void raise_OnIPCameraRawCommandEx(object sender, GCore_Action_IPCameraRawCommandExEventArgs e)
+        {
+            OnIPCameraRawCommandEx(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IPCamFailoverNotificationEventHandler OnIPCamFailoverNotification;
+
+        /// <summary>
+        /// The notification and the restore are separate delegates. A handler attached only here is
+        /// not called when raise_OnIPCamFailoverRestore runs.
+        /// </summary>
+        public void raise_OnIPCamFailoverNotification(object sender, GCore_Action_IPCamFailoverNotificationEventArgs e)
+        {
+            OnIPCamFailoverNotification(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IPCamFailoverRestoreEventHandler OnIPCamFailoverRestore;
+
+        public void raise_OnIPCamFailoverRestore(object sender, GCore_Action_IPCamFailoverRestoreEventArgs e)
+        {
+            OnIPCamFailoverRestore(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IPSwitchOperationEventHandler OnIPSwitchOperation;
+
+        public void raise_OnIPSwitchOperation(object sender, GCore_Action_IPSwitchOperationEventArgs e)
+        {
+            OnIPSwitchOperation(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IrisCloseEventHandler OnIrisClose;
+
+        public void raise_OnIrisClose(object sender, GCore_Action_IrisCloseEventArgs e)
+        {
+            OnIrisClose(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IrisOpenEventHandler OnIrisOpen;
+
+        public void raise_OnIrisOpen(object sender, GCore_Action_IrisOpenEventArgs e)
+        {
+            OnIrisOpen(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_IrisStopEventHandler OnIrisStop;
+
+        public void raise_OnIrisStop(object sender, GCore_Action_IrisStopEventArgs e)
+        {
+            OnIrisStop(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_KeyPressedEventHandler OnKeyPressed;
+
+        public void raise_OnKeyPressed(object sender, GCore_Action_KeyPressedEventArgs e)
+        {
+            OnKeyPressed(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_KeyReleasedEventHandler OnKeyReleased;
+
+        public void raise_OnKeyReleased(object sender, GCore_Action_KeyReleasedEventArgs e)
+        {
+            OnKeyReleased(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_KillAllEventsEventHandler OnKillAllEvents;
+
+        /// <summary>
+        /// This event, OnKillEvent and OnKillEventByID are independent. Raising one never invokes
+        /// handlers attached to the others, so a subscriber interested in all three must attach to
+        /// each.
+        /// </summary>
+        public void raise_OnKillAllEvents(object sender, GCore_Action_KillAllEventsEventArgs e)
+        {
+            OnKillAllEvents(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_KillEventEventHandler OnKillEvent;
+
+        public void raise_OnKillEvent(object sender, GCore_Action_KillEventEventArgs e)
+        {
+            OnKillEvent(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_KillEventByIDEventHandler OnKillEventByID;
+
+        public void raise_OnKillEventByID(object sender, GCore_Action_KillEventByIDEventArgs e)
+        {
+            OnKillEventByID(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelAccessEventEventHandler OnLenelAccessEvent;
+
+        public void raise_OnLenelAccessEvent(object sender, GCore_Action_LenelAccessEventEventArgs e)
+        {
+            OnLenelAccessEvent(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelAlarmInputEventHandler OnLenelAlarmInput;
+
+        public void raise_OnLenelAlarmInput(object sender, GCore_Action_LenelAlarmInputEventArgs e)
+        {
+            OnLenelAlarmInput(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelAlarmInputResponseEventHandler OnLenelAlarmInputResponse;
+
+        /// <summary>
+        /// Each Response event is its own delegate, separate from the event of the same name
+        /// without the suffix. Raising one never reaches handlers attached to the other, so request
+        /// and response subscribers are wired independently.
+        /// </summary>
+        public void raise_OnLenelAlarmInputResponse(object sender, GCore_Action_LenelAlarmInputResponseEventArgs e)
+        {
+            OnLenelAlarmInputResponse(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelAlarmOutputEventHandler OnLenelAlarmOutput;
+
+        public void raise_OnLenelAlarmOutput(object sender, GCore_Action_LenelAlarmOutputEventArgs e)
+        {
+            OnLenelAlarmOutput(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelAlarmOutputResponseEventHandler OnLenelAlarmOutputResponse;
+
+        public void raise_OnLenelAlarmOutputResponse(object sender, GCore_Action_LenelAlarmOutputResponseEventArgs e)
+        {
+            OnLenelAlarmOutputResponse(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelAlarmPanelEventHandler OnLenelAlarmPanel;
+
+        public void raise_OnLenelAlarmPanel(object sender, GCore_Action_LenelAlarmPanelEventArgs e)
+        {
+            OnLenelAlarmPanel(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelAlarmPanelResponseEventHandler OnLenelAlarmPanelResponse;
+
+        public void raise_OnLenelAlarmPanelResponse(object sender, GCore_Action_LenelAlarmPanelResponseEventArgs e)
+        {
+            OnLenelAlarmPanelResponse(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelFireEventEventHandler OnLenelFireEvent;
+
+        public void raise_OnLenelFireEvent(object sender, GCore_Action_LenelFireEventEventArgs e)
+        {
+            OnLenelFireEvent(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelGenericEventEventHandler OnLenelGenericEvent;
+
+        public void raise_OnLenelGenericEvent(object sender, GCore_Action_LenelGenericEventEventArgs e)
+        {
+            OnLenelGenericEvent(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelIntercomEventEventHandler OnLenelIntercomEvent;
+
+        public void raise_OnLenelIntercomEvent(object sender, GCore_Action_LenelIntercomEventEventArgs e)
+        {
+            OnLenelIntercomEvent(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelIntrusionAreaEventHandler OnLenelIntrusionArea;
+
+        public void raise_OnLenelIntrusionArea(object sender, GCore_Action_LenelIntrusionAreaEventArgs e)
+        {
+            OnLenelIntrusionArea(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelIntrusionAreaResponseEventHandler OnLenelIntrusionAreaResponse;
+
+        public void raise_OnLenelIntrusionAreaResponse(object sender, GCore_Action_LenelIntrusionAreaResponseEventArgs e)
+        {
+            OnLenelIntrusionAreaResponse(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelIntrusionDoorEventHandler OnLenelIntrusionDoor;
+
+        public void raise_OnLenelIntrusionDoor(object sender, GCore_Action_LenelIntrusionDoorEventArgs e)
+        {
+            OnLenelIntrusionDoor(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelIntrusionDoorResponseEventHandler OnLenelIntrusionDoorResponse;
+
+        public void raise_OnLenelIntrusionDoorResponse(object sender, GCore_Action_LenelIntrusionDoorResponseEventArgs e)
+        {
+            OnLenelIntrusionDoorResponse(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelIntrusionZoneEventHandler OnLenelIntrusionZone;
+
+        public void raise_OnLenelIntrusionZone(object sender, GCore_Action_LenelIntrusionZoneEventArgs e)
+        {
+            OnLenelIntrusionZone(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelIntrusionZoneOutputEventHandler OnLenelIntrusionZoneOutput;
+
+        /// <summary>
+        /// The zone, zone output and zone output response events are three independent events. A
+        /// handler on OnLenelIntrusionZone is not called for either output event.
+        /// </summary>
+        public void raise_OnLenelIntrusionZoneOutput(object sender, GCore_Action_LenelIntrusionZoneOutputEventArgs e)
+        {
+            OnLenelIntrusionZoneOutput(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelIntrusionZoneOutputResponseEventHandler OnLenelIntrusionZoneOutputResponse;
+
+        public void raise_OnLenelIntrusionZoneOutputResponse(object sender, GCore_Action_LenelIntrusionZoneOutputResponseEventArgs e)
+        {
+            OnLenelIntrusionZoneOutputResponse(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelIntrusionZoneResponseEventHandler OnLenelIntrusionZoneResponse;
+
+        public void raise_OnLenelIntrusionZoneResponse(object sender, GCore_Action_LenelIntrusionZoneResponseEventArgs e)
+        {
+            OnLenelIntrusionZoneResponse(sender, e);
+        }
+
+        [field: NonSerialized]
+        public event GCore_Action_LenelOffBoardRelayOutputEventHandler OnLenelOffBoardRelayOutput;
+
+        public void raise_OnLenelOffBoardRelayOutput(object sender, GCore_Action_LenelOffBoardRelayOutputEventArgs e)
+        {
+            // Like every other raise_ method, this one depends on the caller having attached a
+            // handler first. It also runs the handlers before returning, so a slow handler delays
+            // the caller.
+            OnLenelOffBoardRelayOutput(sender, e);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,280 @@
+using System;
+using ALVEZO.Ellevia.Wrapper.Actions;
+
+namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher 
+{
+	public partial class GngActionDispatcher : IDisposable
+	{
+		/// <summary>
+		/// One event per incoming action type, each with its own handler delegate and event-args
+		/// type, so a subscriber receives only the action it registered for. Several handlers may
+		/// be attached to the same event, and each of them receives the same sender and e.
+		/// </summary>
+		public event GCore_Action_PPDeviceAlarmEventHandler	OnPPDeviceAlarm;
+		public event GCore_Action_PPDeviceInputEventHandler	OnPPDeviceInput;
+		public event GCore_Action_PPDeviceOfflineEventHandler	OnPPDeviceOffline;
+		public event GCore_Action_PPDeviceOnlineEventHandler	OnPPDeviceOnline;
+		public event GCore_Action_PPInterfaceOfflineEventHandler	OnPPInterfaceOffline;
+		public event GCore_Action_PPInterfaceOnlineEventHandler	OnPPInterfaceOnline;
+		public event GCore_Action_PPQueryInterfaceEventHandler	OnPPQueryInterface;
+		public event GCore_Action_PPSetDeviceOutputEventHandler	OnPPSetDeviceOutput;
+		public event GCore_Action_PPSubcellAlarmEventHandler	OnPPSubcellAlarm;
+		public event GCore_Action_PPZoneAlarmEventHandler	OnPPZoneAlarm;
+		public event GCore_Action_PrePosCallUpEventHandler	OnPrePosCallUp;
+		public event GCore_Action_PrePosClearEventHandler	OnPrePosClear;
+		public event GCore_Action_PrePosSaveEventHandler	OnPrePosSave;
+		public event GCore_Action_RedundantPowerFailureEventHandler	OnRedundantPowerFailure;
+		public event GCore_Action_RedundantPowerOkEventHandler	OnRedundantPowerOk;
+		public event GCore_Action_ResetMainboardEventHandler	OnResetMainboard;
+		public event GCore_Action_SafebagCloseEventHandler	OnSafebagClose;
+		public event GCore_Action_SafebagDataEventHandler	OnSafebagData;
+		public event GCore_Action_SafebagOpenEventHandler	OnSafebagOpen;
+		public event GCore_Action_SafebagPassingOfRiskDataEventHandler	OnSafebagPassingOfRiskData;
+		public event GCore_Action_SafebagPassingOfRiskStartEventHandler	OnSafebagPassingOfRiskStart;
+		public event GCore_Action_SafebagPassingOfRiskStopEventHandler	OnSafebagPassingOfRiskStop;
+		public event GCore_Action_SceneStoreModificationEventHandler	OnSceneStoreModification;
+		public event GCore_Action_SensorAlarmFinishedEventHandler	OnSensorAlarmFinished;
+		public event GCore_Action_SensorAudioAlarmEventHandler	OnSensorAudioAlarm;
+		public event GCore_Action_SensorInhibitAlarmFinishedEventHandler	OnSensorInhibitAlarmFinished;
+		public event GCore_Action_SensorInhibitVideoAlarmExEventHandler	OnSensorInhibitVideoAlarmEx;
+		public event GCore_Action_SensorVideoAlarmExEventHandler	OnSensorVideoAlarmEx;
+		public event GCore_Action_SetCameraTextEventHandler	OnSetCameraText;
+		public event GCore_Action_SetClientVCAEventHandler	OnSetClientVCA;
+		public event GCore_Action_SetClockEventHandler	OnSetClock;
+		public event GCore_Action_SetDigitalOutputEventHandler	OnSetDigitalOutput;
+		public event GCore_Action_SetExportMarkerEventHandler	OnSetExportMarker;
+		public event GCore_Action_SetLEDEventHandler	OnSetLED;
+		public event GCore_Action_SetLEDBlinkEventHandler	OnSetLEDBlink;
+		public event GCore_Action_SetSystemTimeEventHandler	OnSetSystemTime;
+		public event GCore_Action_SetTestPictureModeEventHandler	OnSetTestPictureMode;
+		public event GCore_Action_SetupChangedEventHandler	OnSetupChanged;
+		public event GCore_Action_SetupUploadProgressEventHandler	OnSetupUploadProgress;
+		public event GCore_Action_SetWatchdogEventHandler	OnSetWatchdog;
+		public event GCore_Action_SkidataControlEventHandler	OnSkidataControl;
+		public event GCore_Action_SkidataDeviceEventEventHandler	OnSkidataDeviceEvent;
+
+		/// <summary>
+		/// Events can only be invoked from inside the declaring class, so these public raise_
+		/// methods are how code outside it fires a notification. Each one runs the handlers
+		/// synchronously on the caller's thread, in the order they were subscribed, and returns
+		/// only after the last one finishes.
+		/// </summary>
+		public void raise_OnPPDeviceAlarm(object sender, GCore_Action_PPDeviceAlarmEventArgs e)
+		{
+			// With no subscriber the event field is null and this call throws
+			// NullReferenceException, so at least one handler must be attached before raising. If
+			// a handler throws, the handlers after it are not run and the exception reaches the
+			// caller of raise_.
+			this.OnPPDeviceAlarm(sender, e);
+		}
+
+		/// <summary>
+		/// Same contract as raise_OnPPDeviceAlarm: sender and e are handed on unchecked, so null
+		/// values reach the handlers as given. Raising throws when nothing is subscribed, and the
+		/// handlers run synchronously in subscription order.
+		/// </summary>
+		public void raise_OnPPDeviceInput(object sender, GCore_Action_PPDeviceInputEventArgs e)
+		{
+			this.OnPPDeviceInput(sender, e);
+		}
+
+		public void raise_OnPPDeviceOffline(object sender, GCore_Action_PPDeviceOfflineEventArgs e)
+		{
+			this.OnPPDeviceOffline(sender, e);
+		}
+
+		public void raise_OnPPDeviceOnline(object sender, GCore_Action_PPDeviceOnlineEventArgs e)
+		{
+			this.OnPPDeviceOnline(sender, e);
+		}
+
+		public void raise_OnPPInterfaceOffline(object sender, GCore_Action_PPInterfaceOfflineEventArgs e)
+		{
+			this.OnPPInterfaceOffline(sender, e);
+		}
+
+		public void raise_OnPPInterfaceOnline(object sender, GCore_Action_PPInterfaceOnlineEventArgs e)
+		{
+			this.OnPPInterfaceOnline(sender, e);
+		}
+
+		public void raise_OnPPQueryInterface(object sender, GCore_Action_PPQueryInterfaceEventArgs e)
+		{
+			this.OnPPQueryInterface(sender, e);
+		}
+
+		public void raise_OnPPSetDeviceOutput(object sender, GCore_Action_PPSetDeviceOutputEventArgs e)
+		{
+			this.OnPPSetDeviceOutput(sender, e);
+		}
+
+		public void raise_OnPPSubcellAlarm(object sender, GCore_Action_PPSubcellAlarmEventArgs e)
+		{
+			this.OnPPSubcellAlarm(sender, e);
+		}
+
+		public void raise_OnPPZoneAlarm(object sender, GCore_Action_PPZoneAlarmEventArgs e)
+		{
+			this.OnPPZoneAlarm(sender, e);
+		}
+
+		public void raise_OnPrePosCallUp(object sender, GCore_Action_PrePosCallUpEventArgs e)
+		{
+			this.OnPrePosCallUp(sender, e);
+		}
+
+		public void raise_OnPrePosClear(object sender, GCore_Action_PrePosClearEventArgs e)
+		{
+			this.OnPrePosClear(sender, e);
+		}
+
+		public void raise_OnPrePosSave(object sender, GCore_Action_PrePosSaveEventArgs e)
+		{
+			this.OnPrePosSave(sender, e);
+		}
+
+		/// <summary>
+		/// As with every raise_ method here, nothing is queued or deduplicated. Raising the same
+		/// action twice runs every handler twice, and the caller is blocked until they all return.
+		/// </summary>
+		public void raise_OnRedundantPowerFailure(object sender, GCore_Action_RedundantPowerFailureEventArgs e)
+		{
+			this.OnRedundantPowerFailure(sender, e);
+		}
+
+		public void raise_OnRedundantPowerOk(object sender, GCore_Action_RedundantPowerOkEventArgs e)
+		{
+			this.OnRedundantPowerOk(sender, e);
+		}
+
+		public void raise_OnResetMainboard(object sender, GCore_Action_ResetMainboardEventArgs e)
+		{
+			this.OnResetMainboard(sender, e);
+		}
+
+		public void raise_OnSafebagClose(object sender, GCore_Action_SafebagCloseEventArgs e)
+		{
+			this.OnSafebagClose(sender, e);
+		}
+
+		public void raise_OnSafebagData(object sender, GCore_Action_SafebagDataEventArgs e)
+		{
+			this.OnSafebagData(sender, e);
+		}
+
+		public void raise_OnSafebagOpen(object sender, GCore_Action_SafebagOpenEventArgs e)
+		{
+			this.OnSafebagOpen(sender, e);
+		}
+
+		public void raise_OnSafebagPassingOfRiskData(object sender, GCore_Action_SafebagPassingOfRiskDataEventArgs e)
+		{
+			this.OnSafebagPassingOfRiskData(sender, e);
+		}
+
+		public void raise_OnSafebagPassingOfRiskStart(object sender, GCore_Action_SafebagPassingOfRiskStartEventArgs e)
+		{
+			this.OnSafebagPassingOfRiskStart(sender, e);
+		}
+
+		public void raise_OnSafebagPassingOfRiskStop(object sender, GCore_Action_SafebagPassingOfRiskStopEventArgs e)
+		{
+			this.OnSafebagPassingOfRiskStop(sender, e);
+		}
+
+		public void raise_OnSceneStoreModification(object sender, GCore_Action_SceneStoreModificationEventArgs e)
+		{
+			this.OnSceneStoreModification(sender, e);
+		}
+
+		public void raise_OnSensorAlarmFinished(object sender, GCore_Action_SensorAlarmFinishedEventArgs e)
+		{
+			this.OnSensorAlarmFinished(sender, e);
+		}
+
+		public void raise_OnSensorAudioAlarm(object sender, GCore_Action_SensorAudioAlarmEventArgs e)
+		{
+			this.OnSensorAudioAlarm(sender, e);
+		}
+
+		public void raise_OnSensorInhibitAlarmFinished(object sender, GCore_Action_SensorInhibitAlarmFinishedEventArgs e)
+		{
+			this.OnSensorInhibitAlarmFinished(sender, e);
+		}
+
+		public void raise_OnSensorInhibitVideoAlarmEx(object sender, GCore_Action_SensorInhibitVideoAlarmExEventArgs e)
+		{
+			this.OnSensorInhibitVideoAlarmEx(sender, e);
+		}
+
+		public void raise_OnSensorVideoAlarmEx(object sender, GCore_Action_SensorVideoAlarmExEventArgs e)
+		{
+			this.OnSensorVideoAlarmEx(sender, e);
+		}
+
+		public void raise_OnSetCameraText(object sender, GCore_Action_SetCameraTextEventArgs e)
+		{
+			this.OnSetCameraText(sender, e);
+		}
+
+		public void raise_OnSetClientVCA(object sender, GCore_Action_SetClientVCAEventArgs e)
+		{
+			this.OnSetClientVCA(sender, e);
+		}
+
+		public void raise_OnSetClock(object sender, GCore_Action_SetClockEventArgs e)
+		{
+			this.OnSetClock(sender, e);
+		}
+
+		public void raise_OnSetDigitalOutput(object sender, GCore_Action_SetDigitalOutputEventArgs e)
+		{
+			this.OnSetDigitalOutput(sender, e);
+		}
+
+		public void raise_OnSetExportMarker(object sender, GCore_Action_SetExportMarkerEventArgs e)
+		{
+			this.OnSetExportMarker(sender, e);
+		}
+
+		public void raise_OnSetLED(object sender, GCore_Action_SetLEDEventArgs e)
+		{
+			this.OnSetLED(sender, e);
+		}
+
+		public void raise_OnSetLEDBlink(object sender, GCore_Action_SetLEDBlinkEventArgs e)
+		{
+			this.OnSetLEDBlink(sender, e);
+		}
+
+		public void raise_OnSetSystemTime(object sender, GCore_Action_SetSystemTimeEventArgs e)
+		{
+			this.OnSetSystemTime(sender, e);
+		}
+
+		public void raise_OnSetTestPictureMode(object sender, GCore_Action_SetTestPictureModeEventArgs e)
+		{
+			this.OnSetTestPictureMode(sender, e);
+		}
+
+		public void raise_OnSetupChanged(object sender, GCore_Action_SetupChangedEventArgs e)
+		{
+			this.OnSetupChanged(sender, e);
+		}
+
+		public void raise_OnSetupUploadProgress(object sender, GCore_Action_SetupUploadProgressEventArgs e)
+		{
+			this.OnSetupUploadProgress(sender, e);
+		}
+
+		public void raise_OnSetWatchdog(object sender, GCore_Action_SetWatchdogEventArgs e)
+		{
+			this.OnSetWatchdog(sender, e);
+		}
+
+		public void raise_OnSkidataControl(object sender, GCore_Action_SkidataControlEventArgs e)
+		{
+			this.OnSkidataControl(sender, e);
+		}
+	}
+}

@@ -1,0 +1,488 @@
+namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
+{
+    using System;
+    using ALVEZO.Ellevia;
+    using ALVEZO.Ellevia.Wrapper;
+    using ALVEZO.Ellevia.Wrapper.Actions;
+    
+	public partial class GngActionDispatcher : IDisposable {
+
+        /// <summary>
+        /// Every event in this part has the same shape: a public field-like event and a public
+        /// raise method named after it with a raise_ prefix. Each raise method reaches only the
+        /// handlers of its own event, so an action added here needs both members.
+        /// </summary>
+        public event GCore_Action_VCAlarmQueueRemoveEventHandler OnVCAlarmQueueRemove;
+        /// <summary>
+        /// The raise runs on the caller's thread and returns only after every handler has finished.
+        /// Nothing is queued or moved to another thread, so a slow handler delays whoever raised
+        /// the action.
+        /// </summary>
+        public void raise_OnVCAlarmQueueRemove(object sender, GCore_Action_VCAlarmQueueRemoveEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCAlarmQueueRemove;
+		    // Delegate lists are immutable, so the local copy is a snapshot. A handler removed
+		    // after the copy is taken can still be called once, and one added after it waits for
+		    // the next raise. Handlers must therefore accept a call that arrives just after they
+		    // unsubscribed.
+		    if (handler != null) handler(sender, e);
+        }
+
+        /// <summary>
+        /// This is a separate event from OnVCAlarmQueueRemove and OnVCAlarmQueueRemoveByType.
+        /// Raising one of the three remove actions never reaches subscribers of the other two, so
+        /// code that must see every removal has to subscribe to all three.
+        /// </summary>
+        public event GCore_Action_VCAlarmQueueRemoveByInstanceEventHandler OnVCAlarmQueueRemoveByInstance;
+        public void raise_OnVCAlarmQueueRemoveByInstance(object sender, GCore_Action_VCAlarmQueueRemoveByInstanceEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCAlarmQueueRemoveByInstance;
+		    // Handlers run in the order they subscribed. If one throws, the handlers after it are
+		    // skipped for this raise and the exception propagates to the caller of the raise
+		    // method.
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCAlarmQueueRemoveByTypeEventHandler OnVCAlarmQueueRemoveByType;
+        public void raise_OnVCAlarmQueueRemoveByType(object sender, GCore_Action_VCAlarmQueueRemoveByTypeEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCAlarmQueueRemoveByType;
+		    if (handler != null) handler(sender, e);
+        }
+
+        /// <summary>
+        /// Select, SelectByInstance and SelectByType are kept apart in the same way as the remove
+        /// actions, and none of them forwards to another.
+        /// </summary>
+        public event GCore_Action_VCAlarmQueueSelectEventHandler OnVCAlarmQueueSelect;
+        public void raise_OnVCAlarmQueueSelect(object sender, GCore_Action_VCAlarmQueueSelectEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCAlarmQueueSelect;
+		    // The sender and e are passed on unchecked. A null argument reaches every handler as
+		    // null, so handlers must not assume either one is set.
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCAlarmQueueSelectByInstanceEventHandler OnVCAlarmQueueSelectByInstance;
+        public void raise_OnVCAlarmQueueSelectByInstance(object sender, GCore_Action_VCAlarmQueueSelectByInstanceEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCAlarmQueueSelectByInstance;
+		    // A handler subscribed twice is called twice per raise. Unsubscribing it removes only
+		    // the most recent of those subscriptions.
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCAlarmQueueSelectByTypeEventHandler OnVCAlarmQueueSelectByType;
+        public void raise_OnVCAlarmQueueSelectByType(object sender, GCore_Action_VCAlarmQueueSelectByTypeEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCAlarmQueueSelectByType;
+		    // With no handlers attached, the event field is null and the raise does nothing. An
+		    // action raised before anyone subscribes is dropped, not held back for later
+		    // subscribers.
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCASetArmedEventHandler OnVCASetArmed;
+        public void raise_OnVCASetArmed(object sender, GCore_Action_VCASetArmedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCASetArmed;
+		    // A handler that subscribes or unsubscribes while this raise is running does not
+		    // change which handlers this raise calls, because the snapshot was taken first.
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCAStatusAnswerEventHandler OnVCAStatusAnswer;
+        /// <summary>
+        /// Raising the answer is independent of OnVCAStatusRequest. Nothing here pairs an answer
+        /// with the request that caused it.
+        /// </summary>
+        public void raise_OnVCAStatusAnswer(object sender, GCore_Action_VCAStatusAnswerEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCAStatusAnswer;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCAStatusRequestEventHandler OnVCAStatusRequest;
+        /// <summary>
+        /// Raising a request does not produce an answer here. Any answer has to be raised
+        /// separately through raise_OnVCAStatusAnswer.
+        /// </summary>
+        public void raise_OnVCAStatusRequest(object sender, GCore_Action_VCAStatusRequestEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCAStatusRequest;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCChangeMapByNameEventHandler OnVCChangeMapByName;
+        /// <summary>
+        /// Raising this does not also raise OnVCMapChanged. Subscribers that need to know the map
+        /// actually changed must listen to that event as well.
+        /// </summary>
+        public void raise_OnVCChangeMapByName(object sender, GCore_Action_VCChangeMapByNameEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCChangeMapByName;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCChangeSceneByNameEventHandler OnVCChangeSceneByName;
+        /// <summary>
+        /// Separate from OnVCSceneChanged and OnViewerChangeScene. Raising one of them never
+        /// reaches handlers of the others.
+        /// </summary>
+        public void raise_OnVCChangeSceneByName(object sender, GCore_Action_VCChangeSceneByNameEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCChangeSceneByName;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCClearSceneByNameEventHandler OnVCClearSceneByName;
+        /// <summary>
+        /// Separate from OnViewerClearScene, so a handler for one does not see the other.
+        /// </summary>
+        public void raise_OnVCClearSceneByName(object sender, GCore_Action_VCClearSceneByNameEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCClearSceneByName;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCFullModeEventHandler OnVCFullMode;
+        public void raise_OnVCFullMode(object sender, GCore_Action_VCFullModeEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCFullMode;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCMapChangedEventHandler OnVCMapChanged;
+        /// <summary>
+        /// Raised on its own and not triggered by raise_OnVCChangeMapByName in this class.
+        /// </summary>
+        public void raise_OnVCMapChanged(object sender, GCore_Action_VCMapChangedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCMapChanged;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCSceneChangedEventHandler OnVCSceneChanged;
+        /// <summary>
+        /// Raised on its own and not triggered by raise_OnVCChangeSceneByName in this class.
+        /// </summary>
+        public void raise_OnVCSceneChanged(object sender, GCore_Action_VCSceneChangedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCSceneChanged;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCSetAudioLevelEventHandler OnVCSetAudioLevel;
+        public void raise_OnVCSetAudioLevel(object sender, GCore_Action_VCSetAudioLevelEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCSetAudioLevel;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCShowViewerTextEventHandler OnVCShowViewerText;
+        public void raise_OnVCShowViewerText(object sender, GCore_Action_VCShowViewerTextEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCShowViewerText;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VCStretchModeEventHandler OnVCStretchMode;
+        public void raise_OnVCStretchMode(object sender, GCore_Action_VCStretchModeEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVCStretchMode;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VideoContrastDetectedEventHandler OnVideoContrastDetected;
+        /// <summary>
+        /// Detected and Failed are separate events. A subscriber that tracks the current state must
+        /// handle both.
+        /// </summary>
+        public void raise_OnVideoContrastDetected(object sender, GCore_Action_VideoContrastDetectedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVideoContrastDetected;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VideoContrastFailedEventHandler OnVideoContrastFailed;
+        /// <summary>
+        /// Separate from OnVideoContrastDetected. Raising one never reaches handlers of the other.
+        /// </summary>
+        public void raise_OnVideoContrastFailed(object sender, GCore_Action_VideoContrastFailedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVideoContrastFailed;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VideoResultEventHandler OnVideoResult;
+        public void raise_OnVideoResult(object sender, GCore_Action_VideoResultEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVideoResult;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VideoSetImageBrightnessEventHandler OnVideoSetImageBrightness;
+        public void raise_OnVideoSetImageBrightness(object sender, GCore_Action_VideoSetImageBrightnessEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVideoSetImageBrightness;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VideoSetImageContrastEventHandler OnVideoSetImageContrast;
+        public void raise_OnVideoSetImageContrast(object sender, GCore_Action_VideoSetImageContrastEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVideoSetImageContrast;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VideoSetImageSaturationEventHandler OnVideoSetImageSaturation;
+        public void raise_OnVideoSetImageSaturation(object sender, GCore_Action_VideoSetImageSaturationEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVideoSetImageSaturation;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VideoSourceChangedEventHandler OnVideoSourceChanged;
+        public void raise_OnVideoSourceChanged(object sender, GCore_Action_VideoSourceChangedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVideoSourceChanged;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VideoSyncDetectedEventHandler OnVideoSyncDetected;
+        /// <summary>
+        /// Detected and Failed are separate events here too. A subscriber that tracks the current
+        /// state must handle both.
+        /// </summary>
+        public void raise_OnVideoSyncDetected(object sender, GCore_Action_VideoSyncDetectedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVideoSyncDetected;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_VideoSyncFailedEventHandler OnVideoSyncFailed;
+        /// <summary>
+        /// Separate from OnVideoSyncDetected. Raising one never reaches handlers of the other.
+        /// </summary>
+        public void raise_OnVideoSyncFailed(object sender, GCore_Action_VideoSyncFailedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnVideoSyncFailed;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerChangeSceneEventHandler OnViewerChangeScene;
+        /// <summary>
+        /// Separate from OnVCChangeSceneByName and OnVCSceneChanged, even though the names are
+        /// close.
+        /// </summary>
+        public void raise_OnViewerChangeScene(object sender, GCore_Action_ViewerChangeSceneEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerChangeScene;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerClearEventHandler OnViewerClear;
+        /// <summary>
+        /// Clear, Cleared, ClearScene and ClearTextOutput are four independent events. Raising
+        /// OnViewerClear does not raise OnViewerCleared.
+        /// </summary>
+        public void raise_OnViewerClear(object sender, GCore_Action_ViewerClearEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerClear;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerClearedEventHandler OnViewerCleared;
+        /// <summary>
+        /// Raised on its own and never triggered by raise_OnViewerClear in this class.
+        /// </summary>
+        public void raise_OnViewerCleared(object sender, GCore_Action_ViewerClearedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerCleared;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerClearSceneEventHandler OnViewerClearScene;
+        /// <summary>
+        /// Separate from OnViewerClear and OnVCClearSceneByName. Raising one never reaches handlers
+        /// of the others.
+        /// </summary>
+        public void raise_OnViewerClearScene(object sender, GCore_Action_ViewerClearSceneEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerClearScene;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerClearTextOutputEventHandler OnViewerClearTextOutput;
+        /// <summary>
+        /// Separate from the other clear events, so a handler for OnViewerClear does not see this
+        /// one.
+        /// </summary>
+        public void raise_OnViewerClearTextOutput(object sender, GCore_Action_ViewerClearTextOutputEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerClearTextOutput;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerConnectEventHandler OnViewerConnect;
+        /// <summary>
+        /// Connect, Connected and ConnectLive are independent events. Raising OnViewerConnect does
+        /// not raise OnViewerConnected.
+        /// </summary>
+        public void raise_OnViewerConnect(object sender, GCore_Action_ViewerConnectEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerConnect;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerConnectedEventHandler OnViewerConnected;
+        /// <summary>
+        /// Raised on its own and never triggered by raise_OnViewerConnect or
+        /// raise_OnViewerConnectLive in this class.
+        /// </summary>
+        public void raise_OnViewerConnected(object sender, GCore_Action_ViewerConnectedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerConnected;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerConnectLiveEventHandler OnViewerConnectLive;
+        /// <summary>
+        /// Separate from OnViewerConnect, so a handler for one does not receive the other.
+        /// </summary>
+        public void raise_OnViewerConnectLive(object sender, GCore_Action_ViewerConnectLiveEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerConnectLive;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerExportPictureEventHandler OnViewerExportPicture;
+        public void raise_OnViewerExportPicture(object sender, GCore_Action_ViewerExportPictureEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerExportPicture;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerJumpByTimeEventHandler OnViewerJumpByTime;
+        /// <summary>
+        /// A handler may call this raise method again from inside itself. The nested raise runs on
+        /// the same stack before the outer one continues, and nothing guards against unbounded
+        /// recursion.
+        /// </summary>
+        public void raise_OnViewerJumpByTime(object sender, GCore_Action_ViewerJumpByTimeEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerJumpByTime;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerMaximizeEventHandler OnViewerMaximize;
+        public void raise_OnViewerMaximize(object sender, GCore_Action_ViewerMaximizeEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerMaximize;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerPlayFromTimeEventHandler OnViewerPlayFromTime;
+        /// <summary>
+        /// Separate from OnViewerJumpByTime and OnViewerPlayModeChanged. Raising this never raises
+        /// either of them.
+        /// </summary>
+        public void raise_OnViewerPlayFromTime(object sender, GCore_Action_ViewerPlayFromTimeEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerPlayFromTime;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerPlayModeChangedEventHandler OnViewerPlayModeChanged;
+        /// <summary>
+        /// Raised on its own and not triggered by raise_OnViewerPlayFromTime in this class.
+        /// </summary>
+        public void raise_OnViewerPlayModeChanged(object sender, GCore_Action_ViewerPlayModeChangedEventArgs e)
+        {
+		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
+		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
+		    var handler = OnViewerPlayModeChanged;
+		    if (handler != null) handler(sender, e);
+        }
+
+        public event GCore_Action_ViewerPrintPictureEventHandler OnViewerPrintPicture;
+	}
+}

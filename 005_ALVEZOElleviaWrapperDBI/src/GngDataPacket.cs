@@ -1,0 +1,119 @@
+using System;
+using Wrap;
+
+namespace ALVEZO.Ellevia.Wrapper.DBI
+{
+    /// <summary>
+    /// This class wraps a native data packet used to run SQL statements and fetch datasets.
+    /// </summary>
+    public partial class GngDataPacket : IDisposable
+    {
+        /// <summary>
+        /// A handle to the native datapacket object
+        /// </summary>
+        private unsafe global::Ellevia.TGngDataPacket* m_NativeGngDataPacketHandle;
+
+        /// <summary>
+        /// Not usable from outside. Instances come from a constructor that takes a server, as in
+        /// GngServerBase.CreateDataPacket.
+        /// </summary>
+        private GngDataPacket()
+        {
+        }
+
+        #region Dispose-Method
+
+        /// <summary>
+        /// Release the native datapacket object.
+        /// </summary>
+        unsafe private void Dispose_Impl()
+        {
+            // The null test makes repeated Dispose calls harmless.
+            if (m_NativeGngDataPacketHandle != null)
+            {
+                Module1.GngDataPacket_Destroy(m_NativeGngDataPacketHandle);
+
+                m_NativeGngDataPacketHandle = null;
+            }
+        }   // dispose()
+        #endregion  // Dispose & GC
+        #region Dispose-Pattern
+
+        public void Fetch(GngDataSet gngDataSet, GngSQLFetchMode FetchMode, ref GngFetchExtension FetchExt)
+        {
+            // null fills the last parameter of the full Fetch.
+            Fetch(gngDataSet, FetchMode, ref FetchExt, null);
+        }
+
+        /// <summary>
+        /// Redundance of method
+        /// </summary>
+        public void Fetch(GngDataSet gngDataSet, GngSQLFetchMode FetchMode)
+        {
+            GngFetchExtension fetchExtension = null;
+            // A fresh extension is created because the full overload takes it by ref. Whatever it
+            // writes back is dropped when this method returns.
+            fetchExtension = new GngFetchExtension();
+            Fetch(gngDataSet, FetchMode, ref fetchExtension, null);
+        }
+
+        /// <summary>
+        /// Overloading-friendly redundance of method.
+        /// </summary>
+        public bool Accept(out GngDataPacketState PacketState)
+        {
+            // -1 is passed as the second argument of the full Accept.
+            return Accept(out PacketState, -1);
+        }
+
+
+        /// <summary>
+        /// Overload friendly redundance of method.
+        /// </summary>
+        public bool ExecuteSqlAndWait(out GngDataPacketState PacketState, String Statement, GngFetchExtension FetchExt, GngSQLFetchMode FetchMode)
+        {
+            // null fills the last parameter.
+            return ExecuteSqlAndWait(out PacketState, Statement, FetchExt, FetchMode, null);
+        }
+
+        /// <summary>
+        /// Overload friendly redundance of method.
+        /// </summary>
+        public bool ExecuteSqlAndWait(out GngDataPacketState PacketState, String Statement, GngFetchExtension FetchExt)
+        {
+            // The fetch mode defaults to sfmFetchFirst.
+            return ExecuteSqlAndWait(out PacketState, Statement, FetchExt, GngSQLFetchMode.sfmFetchFirst, null);
+        }
+
+        /// <summary>
+        /// Overload friendly redundance of method.
+        /// </summary>
+        public bool ExecuteSqlAndWait(out GngDataPacketState PacketState, String Statement)
+        {
+            // FetchExt is passed as null here, whereas the short Fetch overload creates an
+            // extension.
+            return ExecuteSqlAndWait(out PacketState, Statement, null, GngSQLFetchMode.sfmFetchFirst, null);
+        }
+
+
+        /// <summary>
+        /// Dispose the managed object, free associated unmanaged resources.
+        /// </summary>
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        virtual protected void Dispose(Boolean disposing)
+        {
+            // The same release runs for both values of disposing.
+            Dispose_Impl();
+        }
+
+        /// <summary>
+        /// Dispose the managed object and suppress its finalization.
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+        #endregion
+    }
+}

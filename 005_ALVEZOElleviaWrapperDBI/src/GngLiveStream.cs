@@ -1,0 +1,51 @@
+using System;
+
+namespace ALVEZO.Ellevia.Wrapper.DBI
+{
+    public partial class GngLiveStream : IDisposable
+    {
+        /// <summary>
+        /// Native live stream handle, released through Destroy.
+        /// </summary>
+        unsafe private global::Ellevia.TGngLiveStream* m_NativeLiveStreamHandle;
+
+        #region Dispose-Method & garbage collection mechanisms
+
+        /// <summary>
+        /// Release the native live stream object.
+        /// </summary>
+        private void Dispose_Impl()
+        {
+            // Dispose only routes to Destroy.
+            Destroy();
+        }
+        #endregion  // Dispose & GC
+
+        public void Open(ref GngLiveStreamDescriptor Descriptor, GngLiveStreamConnectionType ConnectionType, out IntPtr ReceiveNotification, out GngMediaTaskMode TaskMode)
+        {
+            // null fills the last parameter of the full Open.
+            Open(ref Descriptor, ConnectionType, out ReceiveNotification, out TaskMode, null);
+        }
+
+        #region Dispose-Pattern
+        /// <summary>
+        /// Dispose the managed object, free associated unmanaged resources.
+        /// </summary>
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        virtual protected void Dispose(Boolean disposing)
+        {
+            Dispose_Impl();
+        }
+
+        /// <summary>
+        /// Dispose the managed object and suppress its finalization.
+        /// </summary>
+        public void Dispose()
+        {
+            // Release first, then tell the GC that no finalization is needed.
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+        #endregion
+    }
+}
