@@ -3,7 +3,7 @@ using System.Runtime.ExceptionServices;
 
 namespace ALVEZO.Ellevia.Wrapper.DBI
 {
-   public class ElleviaDataPacketState : IDisposable
+   public partial class ElleviaDataPacketState : IDisposable
    {
       private ElleviaSQLFetchState _FetchState;
       private System.Int32 _RecordCount;

@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.Ellevia.Wrapper.DBI
 {
-   public class ElleviaDbeFileOperationResult
+   public partial class ElleviaDbeFileOperationResult
    {
       private ElleviaDbeFileOperationResultCode _Result;
       private ElleviaDbeDatabaseState _DatabaseState;

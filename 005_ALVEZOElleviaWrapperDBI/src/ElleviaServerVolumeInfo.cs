@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace ALVEZO.Ellevia.Wrapper.DBI
 {
-   public class ElleviaServerVolumeInfo
+   public partial class ElleviaServerVolumeInfo
    {
       private System.UInt32 _DriveType;
       private System.Int64 _DriveSize;

@@ -39,7 +39,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         #endregion  // Dispose & GC
         #region Dispose-Pattern
 
-        public void Fetch(GngDataSet gngDataSet, GngSQLFetchMode FetchMode, ref GngFetchExtension FetchExt)
+        public void Fetch(GngDataSet gngDataSet, GngSQLFetchMode FetchMode, ref ElleviaFetchExtension FetchExt)
         {
             // null fills the last parameter of the full Fetch.
             Fetch(gngDataSet, FetchMode, ref FetchExt, null);
@@ -50,17 +50,17 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void Fetch(GngDataSet gngDataSet, GngSQLFetchMode FetchMode)
         {
-            GngFetchExtension fetchExtension = null;
+            ElleviaFetchExtension fetchExtension = null;
             // A fresh extension is created because the full overload takes it by ref. Whatever it
             // writes back is dropped when this method returns.
-            fetchExtension = new GngFetchExtension();
+            fetchExtension = new ElleviaFetchExtension();
             Fetch(gngDataSet, FetchMode, ref fetchExtension, null);
         }
 
         /// <summary>
         /// Overloading-friendly redundance of method.
         /// </summary>
-        public bool Accept(out GngDataPacketState PacketState)
+        public bool Accept(out ElleviaDataPacketState PacketState)
         {
             // -1 is passed as the second argument of the full Accept.
             return Accept(out PacketState, -1);
@@ -70,7 +70,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <summary>
         /// Overload friendly redundance of method.
         /// </summary>
-        public bool ExecuteSqlAndWait(out GngDataPacketState PacketState, String Statement, GngFetchExtension FetchExt, GngSQLFetchMode FetchMode)
+        public bool ExecuteSqlAndWait(out ElleviaDataPacketState PacketState, String Statement, ElleviaFetchExtension FetchExt, GngSQLFetchMode FetchMode)
         {
             // null fills the last parameter.
             return ExecuteSqlAndWait(out PacketState, Statement, FetchExt, FetchMode, null);
@@ -79,7 +79,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <summary>
         /// Overload friendly redundance of method.
         /// </summary>
-        public bool ExecuteSqlAndWait(out GngDataPacketState PacketState, String Statement, GngFetchExtension FetchExt)
+        public bool ExecuteSqlAndWait(out ElleviaDataPacketState PacketState, String Statement, ElleviaFetchExtension FetchExt)
         {
             // The fetch mode defaults to sfmFetchFirst.
             return ExecuteSqlAndWait(out PacketState, Statement, FetchExt, GngSQLFetchMode.sfmFetchFirst, null);
@@ -88,7 +88,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <summary>
         /// Overload friendly redundance of method.
         /// </summary>
-        public bool ExecuteSqlAndWait(out GngDataPacketState PacketState, String Statement)
+        public bool ExecuteSqlAndWait(out ElleviaDataPacketState PacketState, String Statement)
         {
             // FetchExt is passed as null here, whereas the short Fetch overload creates an
             // extension.

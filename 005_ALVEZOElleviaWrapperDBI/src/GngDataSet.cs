@@ -7,7 +7,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
     /// <summary>
     /// Owns one native dataset handle, destroyed once on Dispose.
     /// </summary>
-    public class GngDataSet : IDisposable
+    public partial class GngDataSet : IDisposable
     {
         /// <summary>
         /// A handle to the native dataset object

@@ -43,7 +43,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <summary>
         /// arg-less Overloading-friendly redundance of  method.
         /// </summary>
-        public void GetRingBufferStatistics(out Int64 PageSize, out Int64 TotalPages, out Int64 FreePages, out DateTimeOffset CurrentTime, out List<GngDbeRingBufferStatistics> RingBufferStatistics, GngDbeRingBufferStatisticsMode StatisticsMode)
+        public void GetRingBufferStatistics(out Int64 PageSize, out Int64 TotalPages, out Int64 FreePages, out DateTimeOffset CurrentTime, out List<ElleviaDbeRingBufferStatistics> RingBufferStatistics, GngDbeRingBufferStatisticsMode StatisticsMode)
         {
             // The two trailing arguments of the full overload are filled with their type maxima,
             // UInt32.MaxValue and UInt64.MaxValue.
@@ -53,7 +53,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <summary>
         /// arg-less Overloading-friendly redundance of method
         /// </summary>
-        public void DbeFileOperation(out GngDbeFileOperationResult OperationResult, out List<GngServerVolumeInfo> VolumeInfoList, GngDbeFileOperation Operation, string VolumeRoot, Int64 FileSize)
+        public void DbeFileOperation(out ElleviaDbeFileOperationResult OperationResult, out List<ElleviaServerVolumeInfo> VolumeInfoList, GngDbeFileOperation Operation, string VolumeRoot, Int64 FileSize)
         {
             // Guid.Empty fills the Guid parameter of the full overload.
             this.DbeFileOperation(out OperationResult, out VolumeInfoList, Operation, Guid.Empty, VolumeRoot, FileSize);
@@ -62,7 +62,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <summary>
         /// arg-less Overloading-friendly redundance of method
         /// </summary>
-        public void DbeFileOperation(out GngDbeFileOperationResult OperationResult, out List<GngServerVolumeInfo> VolumeInfoList, GngDbeFileOperation Operation, string VolumeRoot)
+        public void DbeFileOperation(out ElleviaDbeFileOperationResult OperationResult, out List<ElleviaServerVolumeInfo> VolumeInfoList, GngDbeFileOperation Operation, string VolumeRoot)
         {
             // Same as above, with FileSize 0.
             this.DbeFileOperation(out OperationResult, out VolumeInfoList, Operation, Guid.Empty, VolumeRoot, 0);
@@ -72,7 +72,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <summary>
         /// arg-less Overloading-friendly redundance of  method.
         /// </summary>
-        public void DbeFileOperation(out GngDbeFileOperationResult OperationResult, out List<GngServerVolumeInfo> VolumeInfoList, GngDbeFileOperation Operation)
+        public void DbeFileOperation(out ElleviaDbeFileOperationResult OperationResult, out List<ElleviaServerVolumeInfo> VolumeInfoList, GngDbeFileOperation Operation)
         {
             // VolumeRoot is null and FileSize is 0.
             this.DbeFileOperation(out OperationResult, out VolumeInfoList, Operation, Guid.Empty, null, 0);
@@ -81,7 +81,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <summary>
         /// arg-less Overloading-friendly redundance of  method.
         /// </summary>
-        public void DbeFileOperation(out GngDbeFileOperationResult OperationResult, GngDbeFileOperation Operation, string VolumeRoot)
+        public void DbeFileOperation(out ElleviaDbeFileOperationResult OperationResult, GngDbeFileOperation Operation, string VolumeRoot)
         {
             // This forwards to the overload without VolumeInfoList, with FileSize 0.
             this.DbeFileOperation(out OperationResult, Operation, VolumeRoot, 0);
@@ -90,7 +90,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <summary>
         /// arg-less Overloading-friendly redundance of  method.
         /// </summary>
-        public void DbeFileOperation(out GngDbeFileOperationResult OperationResult, GngDbeFileOperation Operation)
+        public void DbeFileOperation(out ElleviaDbeFileOperationResult OperationResult, GngDbeFileOperation Operation)
         {
             this.DbeFileOperation(out OperationResult, Operation, null, 0);
         }

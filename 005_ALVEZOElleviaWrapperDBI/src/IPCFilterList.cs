@@ -6,7 +6,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
     /// <summary>
     /// Owns one native IPC filter list; GngServer.GetIPCFilterList creates a new one per call.
     /// </summary>
-    public class IPCFilterList : IDisposable
+    public partial class IPCFilterList : IDisposable
     {
         /// <summary>
         /// Some constant end index used internally...

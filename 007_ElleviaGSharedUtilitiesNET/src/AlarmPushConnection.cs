@@ -1,5 +1,6 @@
 using ALVEZO.Ellevia.Wrapper.DBI;
 using System;
+using GngServerConnectionBandwidth = ALVEZO.Ellevia.Wrapper.MediaPlayer.ElleviaServerConnectionBandwidth;
 namespace Ellevia.GSharedUtilitiesNET
 {
     public class AlarmPushConnection

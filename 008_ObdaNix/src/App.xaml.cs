@@ -81,8 +81,8 @@ namespace ObdaNix
 
         public ANPRMediaChannel(RegistryKey connectionKey, ConnectionObject connection, string mcName, long id, int framerate, long globalNum, int rotation, int resultsSeconds, int resultsReadings, string laneName, double minChSize, double maxChSize, int minChNum, int maxChNum, int minContr, bool onerowonly, bool showwithspaces, Enums.SearchInverted searchInverted, Enums.FilterNoise filterNoise, Enums.StreamingMode streamingMode, Enums.EngineMode engineMode, string country, int scaleX, int scaleY, Enums.ActionTypes actionType, bool ColorDetection, bool StateRecognition, int? MaxPlates)
         {
-            // ConnectionKey and the MappedID field must be set before the registry lookup below,
-            // which reads both.
+            // ConnectionKey and the MappedID field must be set before the registry key below is
+            // opened, which reads both.
             ConnectionKey = connectionKey;
             _mediaChannelName = mcName;
             _mappedID = id;
@@ -120,7 +120,7 @@ namespace ObdaNix
             _StateRecognition = StateRecognition;
             _MaxPlates = MaxPlates;
 
-            if (ConnectionKey.OpenSubKey(Convert.ToString(MappedID)) == null)
+            if (MediaChannelKey == null)
             {
                 NodeNameProvider nodeNameProvider = new NodeNameProvider();
                 string nodeName = nodeNameProvider.GetMediaChannelNodeName(MappedID);
@@ -602,9 +602,9 @@ namespace ObdaNix
 
         public void WriteToRegistry()
         {
-            // The subkey is created only when the lookup finds nothing. MediaChannelKey is
-            // otherwise left as it was, and nothing below is written while it is null.
-            if (ConnectionKey.OpenSubKey(Convert.ToString(MappedID)) == null)
+            // CreateSubKey opens the camera's subkey under NodeNameProvider's name, or creates it
+            // when missing.
+            if (MediaChannelKey == null)
             {
                 NodeNameProvider nodeNameProvider = new NodeNameProvider();
                 string nodeName = nodeNameProvider.GetMediaChannelNodeName(MappedID);

@@ -68,12 +68,12 @@ namespace Ellevia
                         arg = "file:///";
 
                     if (ISOEM) // no G-HELP
-                        arg = String.Format("{0}",helpPath);
+                        arg += String.Format("{0}",helpPath);
                     else  // G-HELP No particular Version given (just a simple path=
                         if (filterArguments == null || (!filterArguments.Contains("/") && !filterArguments.Contains("\\")))
-                        arg = String.IsNullOrEmpty(filterArguments) ? String.Format("{0}/Content/{1}/Index{1}.htm", helpPath, CurrentLanguage) : String.Format("{0}/Content/{2}/Index{2}.htm#search-{1}", helpPath, filterArguments, CurrentLanguage);
+                        arg += String.IsNullOrEmpty(filterArguments) ? String.Format("{0}/Content/{1}/Index{1}.htm", helpPath, CurrentLanguage) : String.Format("{0}/Content/{2}/Index{2}.htm#search-{1}", helpPath, filterArguments, CurrentLanguage);
                     else // G-HELP Full URL 
-                        arg = String.IsNullOrEmpty(filterArguments) ? String.Format("{0}/Content/{1}", helpPath, CurrentLanguage) : String.Format("{0}/Content/{1}", helpPath, filterArguments, CurrentLanguage);
+                        arg += String.IsNullOrEmpty(filterArguments) ? String.Format("{0}/Content/{1}", helpPath, CurrentLanguage) : String.Format("{0}/Content/{1}", helpPath, filterArguments, CurrentLanguage);
 
                     lastProcess = System.Diagnostics.Process.Start(def, arg);
                 }

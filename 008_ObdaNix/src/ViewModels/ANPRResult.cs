@@ -25,8 +25,8 @@ namespace ObdaNix.ViewModels
             // before anyone can have subscribed.
             this.RecognizedNumberPlate = result;
             this.Confidence = confidence;
-            // ResultsViewModel passes DateTime.Now from the dispatcher, so this is the local time
-            // the row was added.
+            // ResultsViewModel passes DateTime.Now when the recognition arrives, so this is the
+            // local time it was received.
             this.TimeStamp = timestamp;
             this.Channel = channel;
             // For LPR recognitions this holds "country/city", with either side possibly empty.

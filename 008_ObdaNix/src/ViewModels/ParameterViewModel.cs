@@ -884,13 +884,13 @@ namespace ObdaNix.ViewModels
                     else
                     {
                         //WarningMessageBox
-                        DialogWindowBase messageWindow = new DialogWindowBase(Ellevia.Components.WPF.DialogInfoType.Warning, Ellevia.Components.WPF.DialogButtonStyle.Ok);
+                        DialogWindowBase messageWindow = new DialogWindowBase(DialogInfoType.Warning, DialogButtonStyle.OnlyOk);
 
                         MessageBoxControl mbc = new MessageBoxControl();
                         messageWindow.DialogHeader = "Warning";
                         mbc.DialogMessage = "No country classifier found, LPR service will not run correctly!";
                         messageWindow.DialogContent = mbc;
-                        messageWindow.DefaultButton = Ellevia.Components.WPF.ButtonCodeTable.ButtonOK;
+                        messageWindow.DefaultButton = ButtonCodeTable.ButtonCode_OK;
                         messageWindow.DataContext = this;
                         //TopMost enforcement
                         messageWindow.Activate();

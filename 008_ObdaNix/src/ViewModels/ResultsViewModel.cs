@@ -334,10 +334,9 @@ namespace ObdaNix.ViewModels
                         Confidence = receivedAction.WeightExists() ? receivedAction.Parameters["Weight"].AsNumeric32Bit() : 0;
                         SymbolHeight = receivedAction.Parameters["SymHeight"].Exists() ? receivedAction.Parameters["SymHeight"].AsNumeric32Bit() : 0;
 
-                        // A channel must already be selected. Otherwise this dereference throws,
-                        // and the catch below discards the recognition before it is queued for
-                        // ResultList.
-                        if (Channel == MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.MediaChannelName)
+                        // With no channel selected only the single channel view is skipped; the
+                        // recognition is still queued for ResultList.
+                        if (Channel == MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel?.MediaChannelName)
                         {
                             MainWinViewModel.ParameterVM.Result = Result;
                             MainWinViewModel.ParameterVM.Channel = Channel;
@@ -351,10 +350,11 @@ namespace ObdaNix.ViewModels
                             CurrentSymbolHeight = Convert.ToString(SymbolHeight);
                         }
 
-                        // The bound collections are changed on the UI dispatcher. BeginInvoke only
-                        // queues the lambda, so it reads Result, Channel and the other fields when
-                        // it runs, not when queued. Exceptions thrown inside it are not caught by
-                        // the surrounding try.
+                        // The bound collections are changed on the UI dispatcher. The row is built
+                        // before BeginInvoke queues the lambda, so a later recognition cannot change
+                        // it. Exceptions thrown inside the lambda are not caught by the surrounding
+                        // try.
+                        ANPRResult row = new ANPRResult(Result, Channel, Confidence, SymbolHeight, Country, DateTime.Now);
                         Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                         {
                             // The same trim-then-add rule as in SetFilteredList keeps ResultList
@@ -363,8 +363,7 @@ namespace ObdaNix.ViewModels
                             {
                                 ResultList.RemoveAt(0);
                             }
-                            // The timestamp is taken when the dispatcher runs this lambda.
-                            ResultList.Add(new ANPRResult(Result, Channel, Confidence, SymbolHeight, Country, DateTime.Now));
+                            ResultList.Add(row);
 
                             // Covers recognitions that arrive before SetFilteredList has ever been
                             // called.
@@ -415,7 +414,7 @@ namespace ObdaNix.ViewModels
                         Confidence = receivedAction.WeightExists() ? receivedAction.Parameters["Weight"].AsNumeric32Bit() : 0;
                         SymbolHeight = receivedAction.Parameters["SymHeight"].Exists() ? receivedAction.Parameters["SymHeight"].AsNumeric32Bit() : 0;
 
-                        if (Channel == MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.MediaChannelName)
+                        if (Channel == MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel?.MediaChannelName)
                         {
                             MainWinViewModel.ParameterVM.Result = Result;
                             MainWinViewModel.ParameterVM.Channel = Channel;
@@ -431,13 +430,14 @@ namespace ObdaNix.ViewModels
 
                         // The same dispatcher rules apply as for the NPR overload: the lambda runs
                         // later on the UI thread, and exceptions inside it escape the try.
+                        ANPRResult row = new ANPRResult(Result, Channel, Confidence, SymbolHeight, Country, DateTime.Now);
                         Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                         {
                             if (ResultList.Count > 100)
                             {
                                 ResultList.RemoveAt(0);
                             }
-                            ResultList.Add(new ANPRResult(Result, Channel, Confidence, SymbolHeight, Country, DateTime.Now));
+                            ResultList.Add(row);
                             if (FilteredList == null)
                             {
                                 FilteredList = new ObservableCollection<ANPRResult>();
