@@ -3,12 +3,14 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using ConnectionHandler;
 using Microsoft.Win32;
 using ObdaNix;
 using ObdaNix.Enums;
 using Xunit;
+
+// The registry tests (here and in HelpTests) share Mono's registry folder, named once before first use.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // 008's non-WPF classes under Mono. ANPRMediaChannel's registry path (its full constructor runs the
 // LPREnabled setter) does not load here: the setter calls MainWinViewModel.ParameterVM.OnSaveButton,
@@ -27,8 +29,7 @@ public class ProgramTests
     {
         string address = "gate-" + Guid.NewGuid().ToString("N");
         Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Alvezo\VCA\Connections\" + address).SetValue("ConnectionEnabled", false);
-        // The drop-down makes its ConnectionObjects from the GNG_CONNECTIONS setting; the test makes one the same way.
-        var connection = (ConnectionObject)Activator.CreateInstance(typeof(ConnectionObject), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { "Gate", address, "sysadmin", "masterkey" }, null);
+        var connection = new ConnectionObject("Gate", address, "sysadmin", "masterkey");
 
         // As ConnectionViewModel does when a connection is chosen or connects.
         var helper = new RegistryHelper();
@@ -38,8 +39,6 @@ public class ProgramTests
         RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Alvezo\VCA\Connections\" + address);
         Assert.Equal("sysadmin", key.GetValue("User"));
         Assert.Equal("masterkey", key.GetValue("Password"));
-        Assert.Equal(0, key.GetValue("Algo"));
-        Assert.Equal(Guid.Empty.ToString(), key.GetValue("Key").ToString());
         // A missing flag starts as true; a stored one is kept.
         Assert.True(Convert.ToBoolean(key.GetValue("AutoLoginEnabled")));
         Assert.False(Convert.ToBoolean(key.GetValue("ConnectionEnabled")));

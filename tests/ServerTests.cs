@@ -44,12 +44,16 @@ public class ServerTests
     public void ConnectNeedsTheRightPassword()
     {
         Server("server-connect");
-        using (GngServer right = Connect("server-connect"), wrong = Connect("server-connect", "nope"))
+        var progress = new List<int>();
+        using (GngServer right = Connect("server-connect"), wrong = Connect("server-connect", "nope"), reporting = new GngServer())
         {
             Assert.Equal(GngServerConnectResult.connectOk, right.GetConnectResult());
             Assert.True(right.IsConnected);
             Assert.Equal(GngServerConnectResult.connectWrongUserOrPassword, wrong.GetConnectResult());
             Assert.False(wrong.IsConnected);
+            reporting.SetConnectParams(new GngServerConnectParams("server-connect", "admin", "pw"));
+            Assert.Equal(GngServerConnectResult.connectOk, reporting.ConnectEx(e => progress.Add(e.Progress)).ConnectResult);
+            Assert.Equal(100, progress.Last());
         }
     }
 
@@ -70,6 +74,9 @@ public class ServerTests
             var recognition = new NPRRecognition(received[0].Action);
             Assert.Equal("AB123", recognition.PlateNo);
             Assert.Equal("Gate", recognition.Channel.ChannelName);
+            plc.CloseCallback();
+            stub.PushAction(1375, "NPRRecognition", new Dictionary<string, object> { { "PlateNo", "CD456" } });
+            Assert.Single(received);
         }
     }
 
@@ -177,13 +184,29 @@ public class ServerTests
         {
             var pictures = new List<byte[]>();
             var gate = new GngLiveStreamDescriptor(1);
+            server.SendDirectImageFeedPicture(Jpeg(20), 1);
             stream.Open(ref gate, GngLiveStreamConnectionType.lsctTcp, out IntPtr notification, out GngMediaTaskMode mode, p => pictures.Add(p));
+            Assert.Equal(20, Assert.Single(pictures).Length);
             Assert.Equal("Gate", gate.MediaChannelName);
             Assert.Equal(GngMediaTaskMode.mtmLive, mode);
             server.SendDirectImageFeedPicture(Jpeg(10), 1);
-            Assert.Single(pictures);
+            Assert.Equal(new[] { 20, 10 }, pictures.Select(p => p.Length));
             var unknown = new GngLiveStreamDescriptor(7);
             Assert.Throws<ArgumentException>(() => server.CreateLiveStream().Open(ref unknown, GngLiveStreamConnectionType.lsctTcp, out notification, out mode));
+        }
+    }
+
+    [Fact]
+    public void IpcFilterListJoinsTheMacWithTheSeparator()
+    {
+        StubServer stub = Server("server-ipc");
+        stub.IPCFilters.Add(new KeyValuePair<string, string>("workstation1", "0011223344AA"));
+        using (GngServer server = Connect("server-ipc"))
+        using (IPCFilterList filters = server.GetIPCFilterList(':'))
+        {
+            Assert.Equal(1u, filters.Count);
+            Assert.Equal("workstation1", filters.GetFilter(0, out string mac));
+            Assert.Equal("00:11:22:33:44:AA", mac);
         }
     }
 

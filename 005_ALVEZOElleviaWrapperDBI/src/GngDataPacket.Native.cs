@@ -23,16 +23,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         sfsError = 3
     }
 
-    public partial class ElleviaDataPacketState
-    {
-        internal ElleviaDataPacketState(ElleviaSQLFetchState fetchState, Int32 recordCount, Int32 fieldCount)
-        {
-            _FetchState = fetchState;
-            _RecordCount = recordCount;
-            _FieldCount = fieldCount;
-        }
-    }
-
     public partial class GngDataPacket
     {
         /// <summary>
@@ -81,33 +71,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             Module1.GngDataPacket_GetState(m_NativeGngDataPacketHandle, out int fetchState, out int recordCount, out int fieldCount);
             PacketState = new ElleviaDataPacketState((ElleviaSQLFetchState)fetchState, recordCount, fieldCount);
             return PacketState.FetchState == ElleviaSQLFetchState.sfsRecordsFetched;
-        }
-    }
-
-    public partial class GngDataSet
-    {
-        /// <summary>
-        /// A native data set, filled by GngDataPacket.Fetch; see GngServerBase.CreateDataSet.
-        /// </summary>
-        internal unsafe GngDataSet(GngServerBase server)
-        {
-            m_NativeGngDataSetHandle = Module1.GngDataSet_Create();
-        }
-
-        /// <summary>
-        /// The number of records fetched into this data set.
-        /// </summary>
-        public unsafe Int32 RecordCount
-        {
-            get { return Module1.GngDataSet_RecordCount(m_NativeGngDataSetHandle); }
-        }
-
-        /// <summary>
-        /// The value of a field of a record, null when the record has none.
-        /// </summary>
-        public unsafe Object GetValue(Int32 Record, String FieldName)
-        {
-            return Module1.GngDataSet_GetValue(m_NativeGngDataSetHandle, Record, FieldName);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
     public class PLCCallbackEventArgs : EventArgs
     {
-        public PLCCallbackEventArgs(PlcNotification plcNotification)
+        internal PLCCallbackEventArgs(PlcNotification plcNotification)
         {
             PlcNotification = plcNotification;
         }

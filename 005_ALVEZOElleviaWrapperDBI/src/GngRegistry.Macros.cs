@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Wrap;
 
 namespace ALVEZO.Ellevia.Wrapper.DBI
@@ -12,48 +11,18 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <summary>
         /// The GUIDs of all media channels.
         /// </summary>
-        public GngRegistryMacroResult GetMediaChannels(out List<Guid> MediaChannels)
-        {
-            MediaChannels = new List<Guid>();
-            RegNode list = m_Root.Find("MediaChannels");
-            if (list == null)
-                return GngRegistryMacroResult.kGngRegistryNodeNotFound;
-            foreach (RegNode channel in list.Children)
-                if (Guid.TryParse(channel.Name, out Guid id))
-                    MediaChannels.Add(id);
-            return GngRegistryMacroResult.kGngRegistrySuccess;
-        }
+        public GngRegistryMacroResult GetMediaChannels(out List<Guid> MediaChannels) => ReadList(FindNode("MediaChannels"), out MediaChannels);
 
         /// <summary>
         /// The settings of one media channel.
         /// </summary>
         public GngRegistryMacroResult GetMediaChannelSettings(Guid MediaChannel, out Int64 MappedID, out Int64 GlobalNumber, out Boolean Active, out String Name, out String Description)
-        {
-            MappedID = GlobalNumber = 0;
-            Active = false;
-            Name = Description = null;
-            RegNode channel = ObjectNode("MediaChannels", MediaChannel);
-            if (channel == null)
-                return GngRegistryMacroResult.kGngRegistryNodeNotFound;
-            if (!new[] { "MappedID", "GlobalNumber", "Active", "Name", "Description" }.All(channel.Values.ContainsKey))
-                return GngRegistryMacroResult.kGngRegistryValueNotFound;
-            var node = new GngRegNode(channel);
-            MappedID = node.ReadInt64("MappedID");
-            GlobalNumber = node.ReadInt64("GlobalNumber");
-            Active = node.ReadBool("Active");
-            Name = node.ReadWideString("Name");
-            Description = node.ReadWideString("Description");
-            return GngRegistryMacroResult.kGngRegistrySuccess;
-        }
+            => Values(MediaChannel).Read("MappedID", out MappedID).Read("GlobalNumber", out GlobalNumber).Read("Active", out Active).Read("Name", out Name).Read("Description", out Description).Result;
 
         /// <summary>
         /// True for a media channel whose camera can be telecontrolled (pan, tilt, zoom).
         /// </summary>
-        public Boolean IsTelecontrolCamera(Guid MediaChannel)
-        {
-            RegNode channel = ObjectNode("MediaChannels", MediaChannel);
-            return channel != null && new GngRegNode(channel).ReadBool("TelecontrolCamera");
-        }
+        public Boolean IsTelecontrolCamera(Guid MediaChannel) => FindNode(MediaChannel)?.ReadBool("TelecontrolCamera") == true;
 
         public GngRegistryMacroResult SetLPRAnalyserSettings(Guid MediaChannel, Boolean ColorDetection, String Country, Int32 EngineMode, Int32 FilterNoise, Int32 MaxPlates,
             Int32 NumberCores, Int32 ResultsAfterNReadings, Int32 UseSearchInverted, Boolean StateRecognition, Int32 StreamingMode)
@@ -101,7 +70,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         private GngRegistryMacroResult SetLPRValues(Guid MediaChannel, Dictionary<String, object> values)
         {
-            RegNode channel = ObjectNode("MediaChannels", MediaChannel);
+            RegNode channel = m_Root.FindByGuid(MediaChannel);
             if (channel == null)
                 return GngRegistryMacroResult.kGngRegistryNodeNotFound;
             RegNode lpr = channel.FindOrCreate("LPR");

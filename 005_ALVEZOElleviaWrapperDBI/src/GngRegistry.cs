@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Wrap;
 
 namespace ALVEZO.Ellevia.Wrapper.DBI
@@ -98,14 +97,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             if (ReloadAfterWrite)
                 ReadNodes(new[] { new GngRegistryReadRequest("/", 0L) });
             return GngRegistryMacroResult.kGngRegistrySuccess;
-        }
-
-        /// <summary>
-        /// The node of an object ("{guid}") in a list node, null when missing.
-        /// </summary>
-        private RegNode ObjectNode(String list, Guid id)
-        {
-            return m_Root.Find(list)?.Children.FirstOrDefault(c => Guid.TryParse(c.Name, out Guid name) && name == id);
         }
 
         public void Dispose()

@@ -9,11 +9,11 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
     /// </summary>
     public enum GngServerConnectResult
     {
-        connectOk = StubConnection.ConnectOk,
-        connectServerNotFound = StubConnection.ConnectServerNotFound,
-        connectWrongUserOrPassword = StubConnection.ConnectWrongUserOrPassword,
+        connectOk = 0,
+        connectServerNotFound = 1,
+        connectWrongUserOrPassword = 2,
         /// <summary>No connect has been started yet.</summary>
-        connectNotStarted = StubConnection.ConnectNotStarted
+        connectNotStarted = 3
     }
 
     /// <summary>
@@ -21,7 +21,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
     /// </summary>
     public class GngServerConnectResultEx
     {
-        public GngServerConnectResultEx(GngServerConnectResult connectResult)
+        internal GngServerConnectResultEx(GngServerConnectResult connectResult)
         {
             ConnectResult = connectResult;
         }
@@ -41,9 +41,9 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             Password = password;
         }
 
-        public String Address { get; set; }
-        public String Username { get; set; }
-        public String Password { get; set; }
+        public String Address { get; }
+        public String Username { get; }
+        public String Password { get; }
     }
 
     /// <summary>

@@ -108,33 +108,4 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             return (SendDirectImageFeedPictureReturnValue)Module1.GngServer_SendDirectImageFeedPicture(m_NativeGngServerHandle, ImageBinaryBuffer, mediaChannel, (int)Type, Flags);
         }
     }
-
-    public partial class ElleviaDbeFileOperationResult
-    {
-        internal ElleviaDbeFileOperationResult(ElleviaDbeFileOperationResultCode result, ElleviaDbeDatabaseState databaseState, Int64 databaseSize, Int64 licencedDbSize,
-            Int64 maxRecommendedDatabaseSize, Guid activeDatabase)
-        {
-            _Result = result;
-            _DatabaseState = databaseState;
-            _DatabaseSize = databaseSize;
-            _LicencedDbSize = licencedDbSize;
-            _MaxRecommendedDatabaseSize = maxRecommendedDatabaseSize;
-            _ActiveDatabase = activeDatabase;
-        }
-    }
-
-    public partial class ElleviaServerVolumeInfo
-    {
-        internal ElleviaServerVolumeInfo(Volume volume) : this()
-        {
-            _DriveSize = volume.Size;
-            _DriveFree = volume.Free;
-            _DatabaseFileSize = volume.DatabaseFileSize;
-            _DatabaseSerialNo = volume.DatabaseFileSize > 0 ? volume.DatabaseSerialNo : Guid.Empty;
-            _IsSystemVolume = volume.IsSystem;
-            _VolumeName = volume.Root;
-            _VolumeLabel = volume.Label;
-            _VolumeMountPoints = volume.Root;
-        }
-    }
 }

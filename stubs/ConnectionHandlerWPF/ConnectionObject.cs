@@ -9,7 +9,7 @@ namespace ConnectionHandler
 {
     public class ConnectionObject
     {
-        internal ConnectionObject(string alias, string address, string user, string password)
+        public ConnectionObject(string alias, string address, string user, string password)
         {
             Connection = new ServerConnection(alias, address, user, password);
         }

@@ -203,11 +203,6 @@ namespace Wrap
             return (TGngDataSet*)Handles.Add(new List<Dictionary<string, object>>());
         }
 
-        public static int GngDataSet_RecordCount(TGngDataSet* dataSet)
-        {
-            return Handles.Get<List<Dictionary<string, object>>>(dataSet).Count;
-        }
-
         public static object GngDataSet_GetValue(TGngDataSet* dataSet, int record, string field)
         {
             Handles.Get<List<Dictionary<string, object>>>(dataSet)[record].TryGetValue(field, out object value);
@@ -228,13 +223,15 @@ namespace Wrap
 
         /// <summary>
         /// Opens the stream of a known channel: receiveNotification is a wait handle set for each
-        /// picture recorded there, which callback (if any) also gets. False for an unknown channel.
+        /// picture recorded there, which callback (if any) also gets. Like a live stream starting
+        /// with the current frame, the stream gets the channel's latest recorded picture at once.
+        /// False for an unknown channel.
         /// </summary>
         public static bool GngLiveStream_Open(TGngLiveStream* stream, long channelID, Action<byte[]> callback, out string channelName, out bool active, out IntPtr receiveNotification)
         {
             StubLiveStream target = Handles.Get<StubLiveStream>(stream);
             channelName = target.Server?.ChannelName(channelID);
-            RegNode channel = target.Server?.Registry.Find("MediaChannels")?.Children.FirstOrDefault(c => c.Values.TryGetValue("MappedID", out object id) && Convert.ToInt64(id) == channelID);
+            RegNode channel = target.Server?.ChannelNode(channelID);
             active = channel != null && channel.Values.TryGetValue("Active", out object on) && Convert.ToBoolean(on);
             receiveNotification = IntPtr.Zero;
             if (channelName == null) return false;
@@ -242,6 +239,9 @@ namespace Wrap
             target.Callback = callback;
             receiveNotification = target.Received.SafeWaitHandle.DangerousGetHandle();
             lock (target.Server.LiveStreams) target.Server.LiveStreams.Add(target);
+            Picture latest;
+            lock (target.Server.Pictures) latest = target.Server.Pictures.Where(p => p.Channel == channelID && p.Data != null).OrderBy(p => p.Time).LastOrDefault();
+            if (latest != null) target.Receive(latest.Data);
             return true;
         }
 

@@ -4,6 +4,7 @@
 //   <Database ID="{guid}" PageSize="65536" LicencedSize="...">
 //     <Volume Root="D:\" Label="Data" Size="..." Free="..." System="false" DatabaseFileSize="..." />
 //     <Picture Channel="1" Ring="1" ArchiveLevel="0" Size="..." Time="2024-05-01T10:00:00+02:00" />
+//     <Picture Channel="1" Time="..." Data="(JPEG or BMP, Base64)" />   (Size: the data's length when left out)
 //     <Table Name="Plates"><Row PlateNo="AB123" Channel="1" /></Table>
 //   </Database>
 //   <IPCFilter Address="workstation1" MAC="001122334455" />
@@ -51,11 +52,14 @@ namespace Wrap
                         DatabaseFileSize = (long?)v.Attribute("DatabaseFileSize") ?? 0
                     });
                 foreach (XElement p in database.Elements("Picture"))
+                {
+                    byte[] data = p.Attribute("Data") == null ? null : Convert.FromBase64String((string)p.Attribute("Data"));
                     Pictures.Add(new Picture
                     {
                         Channel = (long)p.Attribute("Channel"), Ring = (int?)p.Attribute("Ring") ?? 1, ArchiveLevel = (int?)p.Attribute("ArchiveLevel") ?? 0,
-                        Size = (long)p.Attribute("Size"), Time = DateTimeOffset.Parse((string)p.Attribute("Time"), CultureInfo.InvariantCulture)
+                        Size = (long?)p.Attribute("Size") ?? data.Length, Data = data, Time = DateTimeOffset.Parse((string)p.Attribute("Time"), CultureInfo.InvariantCulture)
                     });
+                }
                 foreach (XElement t in database.Elements("Table"))
                     Tables[(string)t.Attribute("Name")] = t.Elements("Row").Select(r => r.Attributes().ToDictionary(a => a.Name.LocalName, a => (object)a.Value, StringComparer.OrdinalIgnoreCase)).ToList();
             }
@@ -67,9 +71,9 @@ namespace Wrap
         }
 
         /// <summary>The name of the media channel with this mapped ID, null for an unknown one.</summary>
-        public string ChannelName(long channelID)
+        internal string ChannelName(long channelID)
         {
-            RegNode channel = Registry.Find("MediaChannels")?.Children.FirstOrDefault(c => c.Values.TryGetValue("MappedID", out object id) && Convert.ToInt64(id) == channelID);
+            RegNode channel = ChannelNode(channelID);
             return channel == null ? null : channel.Values.TryGetValue("Name", out object name) ? (string)name : "";
         }
 
@@ -92,7 +96,7 @@ namespace Wrap
         }
 
         /// <summary>Records a picture on a known channel; false for an unknown one.</summary>
-        public bool RecordPicture(long channelID, byte[] data, string type)
+        internal bool RecordPicture(long channelID, byte[] data, string type)
         {
             if (ChannelName(channelID) == null) return false;
             lock (Pictures) Pictures.Add(new Picture { Channel = channelID, Ring = 1, Size = data.Length, Data = data, Type = type, Time = DateTimeOffset.Now });

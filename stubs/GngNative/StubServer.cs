@@ -61,12 +61,6 @@ namespace Wrap
             }
         }
 
-        /// <summary>Forgets every server, so the next Find loads the setup file again.</summary>
-        public static void Reset()
-        {
-            lock (servers) servers.Clear();
-        }
-
         public void Load(XElement setup)
         {
             foreach (XElement user in setup.Elements("User"))
@@ -79,12 +73,10 @@ namespace Wrap
         /// <summary>Loads the rest of the server's state (database, pictures, ...).</summary>
         partial void LoadState(XElement setup);
 
-        /// <summary>The mapped IDs of the media channels in the setup registry.</summary>
-        public IEnumerable<long> MediaChannelIDs()
+        /// <summary>The registry node of the media channel with this mapped ID, null for an unknown one.</summary>
+        internal RegNode ChannelNode(long id)
         {
-            RegNode channels = Registry.Find("MediaChannels");
-            if (channels == null) return Enumerable.Empty<long>();
-            return channels.Children.Where(c => c.Values.ContainsKey("MappedID")).Select(c => Convert.ToInt64(c.Values["MappedID"]));
+            return Registry.Find("MediaChannels")?.Children.FirstOrDefault(c => c.Values.TryGetValue("MappedID", out object mapped) && Convert.ToInt64(mapped) == id);
         }
     }
 
