@@ -77,5 +77,12 @@ public class ProgramTests
         Assert.Equal(SearchInverted.none, Enum.Parse(typeof(SearchInverted), value(local, "UseSearchInverted"), true));
         // A camera without stored settings gets GetOldSettings' defaults.
         Assert.Null(reader.ReadInfosFromXmlFileAt("localhost", 8, "0"));
+
+        // A later session that connected only "localhost" saves; "yard" keeps its settings.
+        gate.Country = "F";
+        new SettingsReaderWriter(file).WriteInfosToXmlFile(new WriteInfosToXmlFileHelper(new Servers(new List<Server> { servers[0] })));
+        reader.ReadInfosFromXmlFile();
+        Assert.Equal("F", value(reader.ReadInfosFromXmlFileAt("localhost", 7, "0"), "Country"));
+        Assert.Equal("AU", value(reader.ReadInfosFromXmlFileAt("yard", 7, "0"), "Country"));
     }
 }

@@ -53,7 +53,9 @@ public class SetupReaderTests
             "<Node Name='UserAccounts'><Node Name='{90000000-0000-0000-0000-000000000001}'><Value Name='Name'>guard</Value><Value Name='Password'>pw</Value><Value Name='UserRights' Type='Int32'>1</Value>" +
             "<Value Name='AccountLockFeatureEnabled' Type='Bool'>true</Value><Node Name='BlockedMediaChannels'><Node Name='{91000000-0000-0000-0000-000000000001}'>" +
             $"<Value Name='MediaChannel'>{Yard:B}</Value><Value Name='BlockAudio' Type='Bool'>true</Value><Value Name='BlockDatabase' Type='Bool'>false</Value><Value Name='BlockLive' Type='Bool'>false</Value>" +
-            "<Value Name='BlockTelecontrol' Type='Bool'>true</Value><Value Name='BlockMotionPrivacyZones' Type='Bool'>false</Value><Value Name='BlockClientPrivacyZones' Type='Bool'>false</Value></Node></Node></Node></Node>"));
+            "<Value Name='BlockTelecontrol' Type='Bool'>true</Value><Value Name='BlockMotionPrivacyZones' Type='Bool'>false</Value><Value Name='BlockClientPrivacyZones' Type='Bool'>false</Value></Node></Node></Node></Node>" +
+            "<Node Name='AlarmPushConnections'><Node Name='{60000000-0000-0000-0000-000000000001}'><Value Name='Name'>Centre</Value><Value Name='User'/></Node>" +
+            "<Node Name='{60000000-0000-0000-0000-000000000002}'><Value Name='Name'>Backup</Value><Value Name='User'/></Node></Node>"));
 
         Assert.Equal(new[] { "Gate", "Yard", "Dock" }, setup.MediaChannels.Select(c => c.Name));
         Assert.Equal(new[] { "Entrance" }, setup.MediaChannelGroups);
@@ -80,9 +82,14 @@ public class SetupReaderTests
         Assert.Equal(Yard, blocked.MediaChannelGuid);
         Assert.True(blocked.BlockAudio && blocked.BlockTelecontrol && !blocked.BlockLive);
 
-        // kinds the setup does not hold: their list node is missing, the readers return nothing
+        // connections with no user read as Guid.Empty, and each is told apart by its node
+        var pushConnections = setup.AlarmPushConnections;
+        Assert.Equal(new[] { Guid.Empty, Guid.Empty }, pushConnections.Select(c => c.User));
+        Assert.Equal(new Guid("60000000-0000-0000-0000-000000000002"), pushConnections[1].RegNode);
+        Assert.NotEqual(pushConnections[0], pushConnections[1]);
+
+        // a kind the setup does not hold: its list node is missing, the reader returns nothing
         Assert.Empty(setup.Tours);
-        Assert.Empty(setup.AlarmPushConnections);
     }
 
     [Fact]
@@ -108,5 +115,23 @@ public class SetupReaderTests
         Assert.Equal(new[] { "", "Day" }, setup.VMDParameterSets.Select(p => p.Name));
         Assert.Equal(new[] { "" }, setup.ADParameterSets.Select(p => p.Name));
         Assert.Equal(new[] { "Day", "Draft" }, Assert.Single(setup.VCAMediaChannels).VMDParameterSets.Select(p => p.Name));
+    }
+
+    class Manager : IGCoreObjectsManager
+    {
+        public GngRegistry Setup;
+        public GngServer GetGngServer() => null;
+        public GngRegistry GetSetupRegistry() => Setup;
+        public GngRegistry GetStreamingRegistry() => null;
+    }
+
+    [Fact]
+    public void ASetupHandedInByAManagerReadsAChannelsParameterSets()
+    {
+        var setup = new GSetConfigurationObject(new Manager { Setup = ReadSetup("setup-manager", "<Node Name='MediaChannels'>" +
+            Camera(Gate, "Gate", null, false, "<Node Name='IASTemplates'><Node Name='2'><Node Name='{11000000-0000-0000-0000-000000000001}'><Value Name='Name'>Day</Value>" +
+                "<Value Name='Order' Type='Int32'>1</Value></Node></Node></Node>") + "</Node>") });
+
+        Assert.Equal(new[] { "Day" }, setup.GetParamaterSetsForMediaChannel(setup.MediaChannels[0], GngIASSettingTypes.ST_IntelligentMotionDetection).Select(p => p.Name));
     }
 }

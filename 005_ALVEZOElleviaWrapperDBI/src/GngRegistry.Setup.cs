@@ -305,7 +305,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             }
 
             /// <summary>
-            /// Reads a string, bool, Int32 (also an enum), Int64, double, Guid (text) or byte[] (Base64 text) value;
+            /// Reads a string, bool, Int32 (also an enum), Int64, double, Guid (text, empty for none) or byte[] (Base64 text) value;
             /// the default value when it is missing.
             /// </summary>
             public ValueReader Read<T>(string name, out T value)
@@ -330,7 +330,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
                 else if (type == typeof(double))
                     read = node.ReadDouble(name);
                 else if (type == typeof(Guid))
-                    read = Guid.Parse(node.ReadWideString(name));
+                    read = string.IsNullOrEmpty(node.ReadWideString(name)) ? Guid.Empty : Guid.Parse(node.ReadWideString(name));
                 else if (type == typeof(byte[]))
                     read = Convert.FromBase64String(node.ReadWideString(name));
                 else

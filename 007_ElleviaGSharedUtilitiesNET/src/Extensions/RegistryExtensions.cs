@@ -536,6 +536,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                     {
                         result.Add(new AlarmPushConnection
                         {
+                            RegNode = item,
                             Name = name,
                             Address = address,
                             Port = port,

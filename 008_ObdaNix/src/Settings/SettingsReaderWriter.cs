@@ -33,13 +33,15 @@ namespace ObdaNix
         }
 
         /// <summary>
-        /// Writes every camera of every server, replacing the file.
+        /// Writes every camera of every given server, replacing their entries and keeping the
+        /// other servers' entries in the file.
         /// </summary>
         public void WriteInfosToXmlFile(WriteInfosToXmlFileHelper helper)
         {
-            XElement root = new XElement("Settings");
+            XElement root = File.Exists(filePath) ? XDocument.Load(filePath).Root : new XElement("Settings");
             foreach (Server server in helper.Servers.ServerList)
             {
+                root.Elements("Server").Where(s => (string)s.Attribute("Address") == server.Name).Remove();
                 XElement serverElement = new XElement("Server", new XAttribute("Address", server.Name));
                 foreach (ANPRMediaChannel mc in server.ANPRMediaChannels)
                 {
