@@ -330,7 +330,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
                 else if (type == typeof(double))
                     read = node.ReadDouble(name);
                 else if (type == typeof(Guid))
-                    read = string.IsNullOrEmpty(node.ReadWideString(name)) ? Guid.Empty : Guid.Parse(node.ReadWideString(name));
+                    read = node.ReadWideString(name) is string text && text.Length > 0 ? Guid.Parse(text) : Guid.Empty;
                 else if (type == typeof(byte[]))
                     read = Convert.FromBase64String(node.ReadWideString(name));
                 else
