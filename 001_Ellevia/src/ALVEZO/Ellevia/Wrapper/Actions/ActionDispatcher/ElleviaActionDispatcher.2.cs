@@ -45,10 +45,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             // Being public, this lets code outside the class fire OnFocusFar, which the event
             // keyword alone would not allow. Handlers run synchronously on the caller's thread, in
             // subscription order, and all receive the same sender and e instances. With no
-            // subscriber the field is null and this call throws NullReferenceException, so raise
-            // only after a handler is attached. An exception from one handler skips the remaining
-            // handlers and reaches the caller.
-            _OnFocusFar( sender, e );
+            // subscriber the field is null and this call does nothing. An exception from one
+            // handler skips the remaining handlers and reaches the caller.
+            _OnFocusFar?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -78,9 +77,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnFocusNear( System.Object sender, GCore_Action_FocusNearEventArgs e )
         {
-            // Throws NullReferenceException when OnFocusNear has no subscriber. Otherwise every
+            // Does nothing when OnFocusNear has no subscriber. Otherwise every
             // handler runs in turn on this thread.
-            _OnFocusNear( sender, e );
+            _OnFocusNear?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -110,9 +109,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnFocusStop( System.Object sender, GCore_Action_FocusStopEventArgs e )
         {
-            // With an empty list this throws NullReferenceException. A throwing handler stops the
+            // With an empty list this does nothing. A throwing handler stops the
             // handlers after it.
-            _OnFocusStop( sender, e );
+            _OnFocusStop?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -142,9 +141,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnFRCNotification( System.Object sender, GCore_Action_FRCNotificationEventArgs e )
         {
-            // Requires at least one subscriber, or the null field throws. The same e reaches every
+            // Does nothing with no subscriber. The same e reaches every
             // handler.
-            _OnFRCNotification( sender, e );
+            _OnFRCNotification?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -173,9 +172,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGamingMachine( System.Object sender, GCore_Action_GamingMachineEventArgs e )
         {
-            // Throws NullReferenceException with no subscriber. Handlers run synchronously in the
+            // Does nothing with no subscriber. Handlers run synchronously in the
             // order they were added.
-            _OnGamingMachine( sender, e );
+            _OnGamingMachine?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -205,9 +204,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGEMOSalarm( System.Object sender, GCore_Action_GEMOSalarmEventArgs e )
         {
-            // Requires at least one subscriber. An exception from a handler reaches the caller of
+            // Does nothing with no subscriber. An exception from a handler reaches the caller of
             // this method.
-            _OnGEMOSalarm( sender, e );
+            _OnGEMOSalarm?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -237,8 +236,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGSCSVehicleAccessDenied( System.Object sender, GCore_Action_GSCSVehicleAccessDeniedEventArgs e )
         {
-            // Throws NullReferenceException with no subscriber to OnGSCSVehicleAccessDenied.
-            _OnGSCSVehicleAccessDenied( sender, e );
+            // Does nothing with no subscriber to OnGSCSVehicleAccessDenied.
+            _OnGSCSVehicleAccessDenied?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -267,8 +266,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGSCSVehicleAccessExpired( System.Object sender, GCore_Action_GSCSVehicleAccessExpiredEventArgs e )
         {
-            // Requires at least one subscriber. Handlers run in subscription order.
-            _OnGSCSVehicleAccessExpired( sender, e );
+            // Does nothing with no subscriber. Handlers run in subscription order.
+            _OnGSCSVehicleAccessExpired?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -297,9 +296,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGSCSVehicleAccessGranted( System.Object sender, GCore_Action_GSCSVehicleAccessGrantedEventArgs e )
         {
-            // Throws NullReferenceException when no handler is attached. A throwing handler skips
+            // Does nothing when no handler is attached. A throwing handler skips
             // the later ones.
-            _OnGSCSVehicleAccessGranted( sender, e );
+            _OnGSCSVehicleAccessGranted?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -329,8 +328,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGSCSVehicleAccessPending( System.Object sender, GCore_Action_GSCSVehicleAccessPendingEventArgs e )
         {
-            // Requires at least one subscriber. All handlers get the same sender and e.
-            _OnGSCSVehicleAccessPending( sender, e );
+            // Does nothing with no subscriber. All handlers get the same sender and e.
+            _OnGSCSVehicleAccessPending?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -360,8 +359,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexADAlarm( System.Object sender, GCore_Action_TelviNexADAlarmEventArgs e )
         {
-            // Throws NullReferenceException when OnTelviNexADAlarm has no subscriber.
-            _OnTelviNexADAlarm( sender, e );
+            // Does nothing when OnTelviNexADAlarm has no subscriber.
+            _OnTelviNexADAlarm?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -390,8 +389,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexADAlarmFinished( System.Object sender, GCore_Action_TelviNexADAlarmFinishedEventArgs e )
         {
-            // Requires at least one subscriber. Handlers run synchronously on the caller's thread.
-            _OnTelviNexADAlarmFinished( sender, e );
+            // Does nothing with no subscriber. Handlers run synchronously on the caller's thread.
+            _OnTelviNexADAlarmFinished?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -420,8 +419,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexADReport( System.Object sender, GCore_Action_TelviNexADReportEventArgs e )
         {
-            // Throws NullReferenceException with an empty handler list.
-            _OnTelviNexADReport( sender, e );
+            // Does nothing with an empty handler list.
+            _OnTelviNexADReport?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -450,9 +449,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexAnalyticsLiveCheck( System.Object sender, GCore_Action_TelviNexAnalyticsLiveCheckEventArgs e )
         {
-            // Requires at least one subscriber. An exception from a handler propagates to the
+            // Does nothing with no subscriber. An exception from a handler propagates to the
             // caller.
-            _OnTelviNexAnalyticsLiveCheck( sender, e );
+            _OnTelviNexAnalyticsLiveCheck?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -482,8 +481,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexContrastFailed( System.Object sender, GCore_Action_TelviNexContrastFailedEventArgs e )
         {
-            // Throws NullReferenceException when no handler is attached.
-            _OnTelviNexContrastFailed( sender, e );
+            // Does nothing when no handler is attached.
+            _OnTelviNexContrastFailed?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -512,8 +511,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexContrastOK( System.Object sender, GCore_Action_TelviNexContrastOKEventArgs e )
         {
-            // Requires at least one subscriber. Handlers run in the order they were added.
-            _OnTelviNexContrastOK( sender, e );
+            // Does nothing with no subscriber. Handlers run in the order they were added.
+            _OnTelviNexContrastOK?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -542,8 +541,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexContrastReport( System.Object sender, GCore_Action_TelviNexContrastReportEventArgs e )
         {
-            // Throws NullReferenceException with no subscriber. A throwing handler stops the rest.
-            _OnTelviNexContrastReport( sender, e );
+            // Does nothing with no subscriber. A throwing handler stops the rest.
+            _OnTelviNexContrastReport?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -573,8 +572,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexDualSensorAlarm( System.Object sender, GCore_Action_TelviNexDualSensorAlarmEventArgs e )
         {
-            // Requires at least one subscriber, or the null field throws.
-            _OnTelviNexDualSensorAlarm( sender, e );
+            // Does nothing with no subscriber.
+            _OnTelviNexDualSensorAlarm?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -603,8 +602,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexDualSensorAlarmFinished( System.Object sender, GCore_Action_TelviNexDualSensorAlarmFinishedEventArgs e )
         {
-            // Throws NullReferenceException when the list is empty.
-            _OnTelviNexDualSensorAlarmFinished( sender, e );
+            // Does nothing when the list is empty.
+            _OnTelviNexDualSensorAlarmFinished?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -634,8 +633,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexSceneValidationAlarm( System.Object sender, GCore_Action_TelviNexSceneValidationAlarmEventArgs e )
         {
-            // Requires at least one subscriber. The same e reaches every handler.
-            _OnTelviNexSceneValidationAlarm( sender, e );
+            // Does nothing with no subscriber. The same e reaches every handler.
+            _OnTelviNexSceneValidationAlarm?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -665,8 +664,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexSceneValidationAlarmFinished( System.Object sender, GCore_Action_TelviNexSceneValidationAlarmFinishedEventArgs e )
         {
-            // Throws NullReferenceException with no subscriber.
-            _OnTelviNexSceneValidationAlarmFinished( sender, e );
+            // Does nothing with no subscriber.
+            _OnTelviNexSceneValidationAlarmFinished?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -695,8 +694,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexSceneValidationReport( System.Object sender, GCore_Action_TelviNexSceneValidationReportEventArgs e )
         {
-            // Requires at least one subscriber. Handlers run synchronously in subscription order.
-            _OnTelviNexSceneValidationReport( sender, e );
+            // Does nothing with no subscriber. Handlers run synchronously in subscription order.
+            _OnTelviNexSceneValidationReport?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -725,8 +724,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMDAlarm( System.Object sender, GCore_Action_TelviNexVMDAlarmEventArgs e )
         {
-            // Throws NullReferenceException when OnTelviNexVMDAlarm has no subscriber.
-            _OnTelviNexVMDAlarm( sender, e );
+            // Does nothing when OnTelviNexVMDAlarm has no subscriber.
+            _OnTelviNexVMDAlarm?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -755,8 +754,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMDAlarmFinished( System.Object sender, GCore_Action_TelviNexVMDAlarmFinishedEventArgs e )
         {
-            // Requires at least one subscriber. An exception from a handler skips the later ones.
-            _OnTelviNexVMDAlarmFinished( sender, e );
+            // Does nothing with no subscriber. An exception from a handler skips the later ones.
+            _OnTelviNexVMDAlarmFinished?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -785,8 +784,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMDInhibitAlarm( System.Object sender, GCore_Action_TelviNexVMDInhibitAlarmEventArgs e )
         {
-            // Throws NullReferenceException with an empty handler list.
-            _OnTelviNexVMDInhibitAlarm( sender, e );
+            // Does nothing with an empty handler list.
+            _OnTelviNexVMDInhibitAlarm?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -815,8 +814,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMDInhibitAlarmFinished( System.Object sender, GCore_Action_TelviNexVMDInhibitAlarmFinishedEventArgs e )
         {
-            // Requires at least one subscriber.
-            _OnTelviNexVMDInhibitAlarmFinished( sender, e );
+            // Does nothing with no subscriber.
+            _OnTelviNexVMDInhibitAlarmFinished?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -845,9 +844,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMDReport( System.Object sender, GCore_Action_TelviNexVMDReportEventArgs e )
         {
-            // Throws NullReferenceException when no handler is attached. Handlers share the same
+            // Does nothing when no handler is attached. Handlers share the same
             // e.
-            _OnTelviNexVMDReport( sender, e );
+            _OnTelviNexVMDReport?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -876,8 +875,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMXAlarm( System.Object sender, GCore_Action_TelviNexVMXAlarmEventArgs e )
         {
-            // Requires at least one subscriber, or this call throws.
-            _OnTelviNexVMXAlarm( sender, e );
+            // Does nothing with no subscriber.
+            _OnTelviNexVMXAlarm?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -906,8 +905,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMXAlarmFinished( System.Object sender, GCore_Action_TelviNexVMXAlarmFinishedEventArgs e )
         {
-            // Throws NullReferenceException with no subscriber.
-            _OnTelviNexVMXAlarmFinished( sender, e );
+            // Does nothing with no subscriber.
+            _OnTelviNexVMXAlarmFinished?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -936,8 +935,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMXReport( System.Object sender, GCore_Action_TelviNexVMXReportEventArgs e )
         {
-            // Requires at least one subscriber. Handlers run synchronously on the caller's thread.
-            _OnTelviNexVMXReport( sender, e );
+            // Does nothing with no subscriber. Handlers run synchronously on the caller's thread.
+            _OnTelviNexVMXReport?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -966,8 +965,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnIASSettingsChanged( System.Object sender, GCore_Action_IASSettingsChangedEventArgs e )
         {
-            // Throws NullReferenceException when no handler is attached.
-            _OnIASSettingsChanged( sender, e );
+            // Does nothing when no handler is attached.
+            _OnIASSettingsChanged?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -996,8 +995,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImageExportNotification( System.Object sender, GCore_Action_ImageExportNotificationEventArgs e )
         {
-            // Requires at least one subscriber. A throwing handler stops the rest.
-            _OnImageExportNotification( sender, e );
+            // Does nothing with no subscriber. A throwing handler stops the rest.
+            _OnImageExportNotification?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -1027,8 +1026,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexCapacityFileAutoDeleted( System.Object sender, GCore_Action_ImexCapacityFileAutoDeletedEventArgs e )
         {
-            // Throws NullReferenceException with no subscriber.
-            _OnImexCapacityFileAutoDeleted( sender, e );
+            // Does nothing with no subscriber.
+            _OnImexCapacityFileAutoDeleted?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -1057,8 +1056,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexCapacityOutOfDiskSpace( System.Object sender, GCore_Action_ImexCapacityOutOfDiskSpaceEventArgs e )
         {
-            // Requires at least one subscriber. Handlers run in subscription order.
-            _OnImexCapacityOutOfDiskSpace( sender, e );
+            // Does nothing with no subscriber. Handlers run in subscription order.
+            _OnImexCapacityOutOfDiskSpace?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -1087,8 +1086,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexCapacityWarning( System.Object sender, GCore_Action_ImexCapacityWarningEventArgs e )
         {
-            // Throws NullReferenceException when the list is empty.
-            _OnImexCapacityWarning( sender, e );
+            // Does nothing when the list is empty.
+            _OnImexCapacityWarning?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -1117,8 +1116,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexExportEventImage( System.Object sender, GCore_Action_ImexExportEventImageEventArgs e )
         {
-            // Requires at least one subscriber, or the null field throws.
-            _OnImexExportEventImage( sender, e );
+            // Does nothing with no subscriber.
+            _OnImexExportEventImage?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -1147,8 +1146,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexExportImageFromDB( System.Object sender, GCore_Action_ImexExportImageFromDBEventArgs e )
         {
-            // Throws NullReferenceException with no subscriber. The same e reaches every handler.
-            _OnImexExportImageFromDB( sender, e );
+            // Does nothing with no subscriber. The same e reaches every handler.
+            _OnImexExportImageFromDB?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -1177,8 +1176,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexExportImageFromLiveStream( System.Object sender, GCore_Action_ImexExportImageFromLiveStreamEventArgs e )
         {
-            // Requires at least one subscriber. An exception from a handler reaches the caller.
-            _OnImexExportImageFromLiveStream( sender, e );
+            // Does nothing with no subscriber. An exception from a handler reaches the caller.
+            _OnImexExportImageFromLiveStream?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.
@@ -1207,9 +1206,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnInfoEvent( System.Object sender, GCore_Action_InfoEventEventArgs e )
         {
-            // Throws NullReferenceException when OnInfoEvent has no subscriber. Handlers run
+            // Does nothing when OnInfoEvent has no subscriber. Handlers run
             // synchronously in the order they were added.
-            _OnInfoEvent( sender, e );
+            _OnInfoEvent?.Invoke( sender, e );
         }
 
         #endregion // declaration of event  related members.

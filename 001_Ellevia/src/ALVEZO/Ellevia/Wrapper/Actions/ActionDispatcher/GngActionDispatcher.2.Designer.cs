@@ -23,7 +23,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelOffBoardRelayOutputResponse(object sender, GCore_Action_LenelOffBoardRelayOutputResponseEventArgs e)
 		{
-			_OnLenelOffBoardRelayOutputResponse(sender, e);
+			_OnLenelOffBoardRelayOutputResponse?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelOnBoardRelayOutput
@@ -39,7 +39,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelOnBoardRelayOutput(object sender, GCore_Action_LenelOnBoardRelayOutputEventArgs e)
 		{
-			_OnLenelOnBoardRelayOutput(sender, e);
+			_OnLenelOnBoardRelayOutput?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelOnBoardRelayOutputResponse
@@ -55,7 +55,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelOnBoardRelayOutputResponse(object sender, GCore_Action_LenelOnBoardRelayOutputResponseEventArgs e)
 		{
-			_OnLenelOnBoardRelayOutputResponse(sender, e);
+			_OnLenelOnBoardRelayOutputResponse?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelRawData
@@ -71,7 +71,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelRawData(object sender, GCore_Action_LenelRawDataEventArgs e)
 		{
-			_OnLenelRawData(sender, e);
+			_OnLenelRawData?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelReader
@@ -87,7 +87,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelReader(object sender, GCore_Action_LenelReaderEventArgs e)
 		{
-			_OnLenelReader(sender, e);
+			_OnLenelReader?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelReaderInput1
@@ -103,7 +103,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelReaderInput1(object sender, GCore_Action_LenelReaderInput1EventArgs e)
 		{
-			_OnLenelReaderInput1(sender, e);
+			_OnLenelReaderInput1?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelReaderInput1Response
@@ -119,7 +119,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelReaderInput1Response(object sender, GCore_Action_LenelReaderInput1ResponseEventArgs e)
 		{
-			_OnLenelReaderInput1Response(sender, e);
+			_OnLenelReaderInput1Response?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelReaderInput2
@@ -135,7 +135,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelReaderInput2(object sender, GCore_Action_LenelReaderInput2EventArgs e)
 		{
-			_OnLenelReaderInput2(sender, e);
+			_OnLenelReaderInput2?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelReaderInput2Response
@@ -151,7 +151,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelReaderInput2Response(object sender, GCore_Action_LenelReaderInput2ResponseEventArgs e)
 		{
-			_OnLenelReaderInput2Response(sender, e);
+			_OnLenelReaderInput2Response?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelReaderOutput1
@@ -167,7 +167,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelReaderOutput1(object sender, GCore_Action_LenelReaderOutput1EventArgs e)
 		{
-			_OnLenelReaderOutput1(sender, e);
+			_OnLenelReaderOutput1?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelReaderOutput1Response
@@ -183,7 +183,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelReaderOutput1Response(object sender, GCore_Action_LenelReaderOutput1ResponseEventArgs e)
 		{
-			_OnLenelReaderOutput1Response(sender, e);
+			_OnLenelReaderOutput1Response?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelReaderOutput2
@@ -199,7 +199,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelReaderOutput2(object sender, GCore_Action_LenelReaderOutput2EventArgs e)
 		{
-			_OnLenelReaderOutput2(sender, e);
+			_OnLenelReaderOutput2?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelReaderOutput2Response
@@ -215,7 +215,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelReaderOutput2Response(object sender, GCore_Action_LenelReaderOutput2ResponseEventArgs e)
 		{
-			_OnLenelReaderOutput2Response(sender, e);
+			_OnLenelReaderOutput2Response?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelReaderResponse
@@ -231,7 +231,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelReaderResponse(object sender, GCore_Action_LenelReaderResponseEventArgs e)
 		{
-			_OnLenelReaderResponse(sender, e);
+			_OnLenelReaderResponse?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelRefreshNames
@@ -247,7 +247,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelRefreshNames(object sender, GCore_Action_LenelRefreshNamesEventArgs e)
 		{
-			_OnLenelRefreshNames(sender, e);
+			_OnLenelRefreshNames?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelSecurityEvent
@@ -263,7 +263,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelSecurityEvent(object sender, GCore_Action_LenelSecurityEventEventArgs e)
 		{
-			_OnLenelSecurityEvent(sender, e);
+			_OnLenelSecurityEvent?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLenelVideoEvent
@@ -279,7 +279,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLenelVideoEvent(object sender, GCore_Action_LenelVideoEventEventArgs e)
 		{
-			_OnLenelVideoEvent(sender, e);
+			_OnLenelVideoEvent?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLiveCheck
@@ -295,7 +295,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLiveCheck(object sender, GCore_Action_LiveCheckEventArgs e)
 		{
-			_OnLiveCheck(sender, e);
+			_OnLiveCheck?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLogBarcodeData
@@ -311,7 +311,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLogBarcodeData(object sender, GCore_Action_LogBarcodeDataEventArgs e)
 		{
-			_OnLogBarcodeData(sender, e);
+			_OnLogBarcodeData?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLogBarcodeDataLPS
@@ -327,7 +327,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLogBarcodeDataLPS(object sender, GCore_Action_LogBarcodeDataLPSEventArgs e)
 		{
-			_OnLogBarcodeDataLPS(sender, e);
+			_OnLogBarcodeDataLPS?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLogBarcodeID
@@ -343,7 +343,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLogBarcodeID(object sender, GCore_Action_LogBarcodeIDEventArgs e)
 		{
-			_OnLogBarcodeID(sender, e);
+			_OnLogBarcodeID?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLogBarcodeOrderID
@@ -359,7 +359,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLogBarcodeOrderID(object sender, GCore_Action_LogBarcodeOrderIDEventArgs e)
 		{
-			_OnLogBarcodeOrderID(sender, e);
+			_OnLogBarcodeOrderID?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLogNPRRecognition
@@ -375,7 +375,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLogNPRRecognition(object sender, GCore_Action_LogNPRRecognitionEventArgs e)
 		{
-			_OnLogNPRRecognition(sender, e);
+			_OnLogNPRRecognition?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLPRRecognition
@@ -391,7 +391,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLPRRecognition(object sender, GCore_Action_LPRRecognitionEventArgs e)
 		{
-			_OnLPRRecognition(sender, e);
+			_OnLPRRecognition?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLPSPositionData
@@ -407,7 +407,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLPSPositionData(object sender, GCore_Action_LPSPositionDataEventArgs e)
 		{
-			_OnLPSPositionData(sender, e);
+			_OnLPSPositionData?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnLPSQueryPosition
@@ -423,7 +423,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnLPSQueryPosition(object sender, GCore_Action_LPSQueryPositionEventArgs e)
 		{
-			_OnLPSQueryPosition(sender, e);
+			_OnLPSQueryPosition?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnMediaChannelSetupInfo
@@ -439,7 +439,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnMediaChannelSetupInfo(object sender, GCore_Action_MediaChannelSetupInfoEventArgs e)
 		{
-			_OnMediaChannelSetupInfo(sender, e);
+			_OnMediaChannelSetupInfo?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnMoveToAbsolutePosition
@@ -455,7 +455,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnMoveToAbsolutePosition(object sender, GCore_Action_MoveToAbsolutePositionEventArgs e)
 		{
-			_OnMoveToAbsolutePosition(sender, e);
+			_OnMoveToAbsolutePosition?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnMoveToBySpeed
@@ -471,7 +471,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnMoveToBySpeed(object sender, GCore_Action_MoveToBySpeedEventArgs e)
 		{
-			_OnMoveToBySpeed(sender, e);
+			_OnMoveToBySpeed?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnMoveToRelativePosition
@@ -487,7 +487,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnMoveToRelativePosition(object sender, GCore_Action_MoveToRelativePositionEventArgs e)
 		{
-			_OnMoveToRelativePosition(sender, e);
+			_OnMoveToRelativePosition?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnNPRRawData
@@ -503,7 +503,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnNPRRawData(object sender, GCore_Action_NPRRawDataEventArgs e)
 		{
-			_OnNPRRawData(sender, e);
+			_OnNPRRawData?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnNPRRecognition
@@ -519,7 +519,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnNPRRecognition(object sender, GCore_Action_NPRRecognitionEventArgs e)
 		{
-			_OnNPRRecognition(sender, e);
+			_OnNPRRecognition?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnOnvifNotificationMessage
@@ -535,7 +535,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnOnvifNotificationMessage(object sender, GCore_Action_OnvifNotificationMessageEventArgs e)
 		{
-			_OnOnvifNotificationMessage(sender, e);
+			_OnOnvifNotificationMessage?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnPanAuto
@@ -551,7 +551,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnPanAuto(object sender, GCore_Action_PanAutoEventArgs e)
 		{
-			_OnPanAuto(sender, e);
+			_OnPanAuto?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnPanLeft
@@ -567,7 +567,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnPanLeft(object sender, GCore_Action_PanLeftEventArgs e)
 		{
-			_OnPanLeft(sender, e);
+			_OnPanLeft?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnPanRight
@@ -583,7 +583,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnPanRight(object sender, GCore_Action_PanRightEventArgs e)
 		{
-			_OnPanRight(sender, e);
+			_OnPanRight?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnPanStop
@@ -599,7 +599,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnPanStop(object sender, GCore_Action_PanStopEventArgs e)
 		{
-			_OnPanStop(sender, e);
+			_OnPanStop?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnPlazaTransaction
@@ -615,7 +615,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnPlazaTransaction(object sender, GCore_Action_PlazaTransactionEventArgs e)
 		{
-			_OnPlazaTransaction(sender, e);
+			_OnPlazaTransaction?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnPOSData
@@ -631,7 +631,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnPOSData(object sender, GCore_Action_POSDataEventArgs e)
 		{
-			_OnPOSData(sender, e);
+			_OnPOSData?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnPOSDataEx
@@ -647,7 +647,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnPOSDataEx(object sender, GCore_Action_POSDataExEventArgs e)
 		{
-			_OnPOSDataEx(sender, e);
+			_OnPOSDataEx?.Invoke(sender, e);
 		}
 
         // Instantiate Event OnPOSStatus
@@ -663,7 +663,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		[System.Diagnostics.DebuggerNonUserCode]
 		public void raise_OnPOSStatus(object sender, GCore_Action_POSStatusEventArgs e)
 		{
-			_OnPOSStatus(sender, e);
+			_OnPOSStatus?.Invoke(sender, e);
 		}
     }
 }

@@ -30,7 +30,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
             // were subscribed. If a handler throws, the handlers after it are skipped and the
             // exception goes back to the caller of raise_OnABCConnect. The sender and the args are
             // passed through unchanged, so every handler sees the same args instance.
-            OnABCConnect(sender, e);
+            OnABCConnect?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_ABCDisconnectEventHandler) raised by
@@ -43,7 +43,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnABCDisconnect(object sender, GCore_Action_ABCDisconnectEventArgs e)
         {
-            OnABCDisconnect(sender, e);
+            OnABCDisconnect?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_ABCPlayFileEventHandler) raised by
@@ -52,7 +52,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_ABCPlayFileEventHandler OnABCPlayFile;
         public void raise_OnABCPlayFile(object sender, GCore_Action_ABCPlayFileEventArgs e)
         {
-            OnABCPlayFile(sender, e);
+            OnABCPlayFile?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AbortAllAutoBackupsEventHandler) raised by
@@ -61,7 +61,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AbortAllAutoBackupsEventHandler OnAbortAllAutoBackups;
         public void raise_OnAbortAllAutoBackups(object sender, GCore_Action_AbortAllAutoBackupsEventArgs e)
         {
-            OnAbortAllAutoBackups(sender, e);
+            OnAbortAllAutoBackups?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AbortAutoBackupEventHandler) raised by
@@ -70,7 +70,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AbortAutoBackupEventHandler OnAbortAutoBackup;
         public void raise_OnAbortAutoBackup(object sender, GCore_Action_AbortAutoBackupEventArgs e)
         {
-            OnAbortAutoBackup(sender, e);
+            OnAbortAutoBackup?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_ACSAccessDeniedEventHandler) raised by
@@ -79,7 +79,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_ACSAccessDeniedEventHandler OnACSAccessDenied;
         public void raise_OnACSAccessDenied(object sender, GCore_Action_ACSAccessDeniedEventArgs e)
         {
-            OnACSAccessDenied(sender, e);
+            OnACSAccessDenied?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_ACSAccessGrantedEventHandler) raised by
@@ -88,7 +88,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_ACSAccessGrantedEventHandler OnACSAccessGranted;
         public void raise_OnACSAccessGranted(object sender, GCore_Action_ACSAccessGrantedEventArgs e)
         {
-            OnACSAccessGranted(sender, e);
+            OnACSAccessGranted?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_ACSRawAnswerEventHandler) raised by
@@ -97,7 +97,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_ACSRawAnswerEventHandler OnACSRawAnswer;
         public void raise_OnACSRawAnswer(object sender, GCore_Action_ACSRawAnswerEventArgs e)
         {
-            OnACSRawAnswer(sender, e);
+            OnACSRawAnswer?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_ACSRawDataEventHandler) raised by
@@ -106,7 +106,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_ACSRawDataEventHandler OnACSRawData;
         public void raise_OnACSRawData(object sender, GCore_Action_ACSRawDataEventArgs e)
         {
-            OnACSRawData(sender, e);
+            OnACSRawData?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_ActivateExternalProcessEventHandler) raised by
@@ -115,7 +115,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_ActivateExternalProcessEventHandler OnActivateExternalProcess;
         public void raise_OnActivateExternalProcess(object sender, GCore_Action_ActivateExternalProcessEventArgs e)
         {
-            OnActivateExternalProcess(sender, e);
+            OnActivateExternalProcess?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_ATMRawAnswerEventHandler) raised by
@@ -124,7 +124,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_ATMRawAnswerEventHandler OnATMRawAnswer;
         public void raise_OnATMRawAnswer(object sender, GCore_Action_ATMRawAnswerEventArgs e)
         {
-            OnATMRawAnswer(sender, e);
+            OnATMRawAnswer?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_ATMRawDataEventHandler) raised by
@@ -133,7 +133,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_ATMRawDataEventHandler OnATMRawData;
         public void raise_OnATMRawData(object sender, GCore_Action_ATMRawDataEventArgs e)
         {
-            OnATMRawData(sender, e);
+            OnATMRawData?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_ATMTransactionEventHandler) raised by
@@ -142,7 +142,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_ATMTransactionEventHandler OnATMTransaction;
         public void raise_OnATMTransaction(object sender, GCore_Action_ATMTransactionEventArgs e)
         {
-            OnATMTransaction(sender, e);
+            OnATMTransaction?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoBackupCapacityMonitoringCapacityWarningEventHandler) raised by
@@ -151,7 +151,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoBackupCapacityMonitoringCapacityWarningEventHandler OnAutoBackupCapacityMonitoringCapacityWarning;
         public void raise_OnAutoBackupCapacityMonitoringCapacityWarning(object sender, GCore_Action_AutoBackupCapacityMonitoringCapacityWarningEventArgs e)
         {
-            OnAutoBackupCapacityMonitoringCapacityWarning(sender, e);
+            OnAutoBackupCapacityMonitoringCapacityWarning?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoBackupCapacityMonitoringFileAutoDeletedEventHandler) raised by
@@ -160,7 +160,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoBackupCapacityMonitoringFileAutoDeletedEventHandler OnAutoBackupCapacityMonitoringFileAutoDeleted;
         public void raise_OnAutoBackupCapacityMonitoringFileAutoDeleted(object sender, GCore_Action_AutoBackupCapacityMonitoringFileAutoDeletedEventArgs e)
         {
-            OnAutoBackupCapacityMonitoringFileAutoDeleted(sender, e);
+            OnAutoBackupCapacityMonitoringFileAutoDeleted?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoBackupCapacityMonitoringOutOfDiskSpaceEventHandler) raised by
@@ -169,7 +169,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoBackupCapacityMonitoringOutOfDiskSpaceEventHandler OnAutoBackupCapacityMonitoringOutOfDiskSpace;
         public void raise_OnAutoBackupCapacityMonitoringOutOfDiskSpace(object sender, GCore_Action_AutoBackupCapacityMonitoringOutOfDiskSpaceEventArgs e)
         {
-            OnAutoBackupCapacityMonitoringOutOfDiskSpace(sender, e);
+            OnAutoBackupCapacityMonitoringOutOfDiskSpace?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoBackupFileDoneEventHandler) raised by
@@ -178,7 +178,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoBackupFileDoneEventHandler OnAutoBackupFileDone;
         public void raise_OnAutoBackupFileDone(object sender, GCore_Action_AutoBackupFileDoneEventArgs e)
         {
-            OnAutoBackupFileDone(sender, e);
+            OnAutoBackupFileDone?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoBackupFileProgressEventHandler) raised by
@@ -191,7 +191,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnAutoBackupFileProgress(object sender, GCore_Action_AutoBackupFileProgressEventArgs e)
         {
-            OnAutoBackupFileProgress(sender, e);
+            OnAutoBackupFileProgress?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoBackupFileStartedEventHandler) raised by
@@ -200,7 +200,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoBackupFileStartedEventHandler OnAutoBackupFileStarted;
         public void raise_OnAutoBackupFileStarted(object sender, GCore_Action_AutoBackupFileStartedEventArgs e)
         {
-            OnAutoBackupFileStarted(sender, e);
+            OnAutoBackupFileStarted?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoBackupOperationDoneEventHandler) raised by
@@ -209,7 +209,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoBackupOperationDoneEventHandler OnAutoBackupOperationDone;
         public void raise_OnAutoBackupOperationDone(object sender, GCore_Action_AutoBackupOperationDoneEventArgs e)
         {
-            OnAutoBackupOperationDone(sender, e);
+            OnAutoBackupOperationDone?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoBackupOperationStartedEventHandler) raised by
@@ -218,7 +218,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoBackupOperationStartedEventHandler OnAutoBackupOperationStarted;
         public void raise_OnAutoBackupOperationStarted(object sender, GCore_Action_AutoBackupOperationStartedEventArgs e)
         {
-            OnAutoBackupOperationStarted(sender, e);
+            OnAutoBackupOperationStarted?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoBackupScheduleDoneEventHandler) raised by
@@ -227,7 +227,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoBackupScheduleDoneEventHandler OnAutoBackupScheduleDone;
         public void raise_OnAutoBackupScheduleDone(object sender, GCore_Action_AutoBackupScheduleDoneEventArgs e)
         {
-            OnAutoBackupScheduleDone(sender, e);
+            OnAutoBackupScheduleDone?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoBackupScheduleStartedEventHandler) raised by
@@ -236,7 +236,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoBackupScheduleStartedEventHandler OnAutoBackupScheduleStarted;
         public void raise_OnAutoBackupScheduleStarted(object sender, GCore_Action_AutoBackupScheduleStartedEventArgs e)
         {
-            OnAutoBackupScheduleStarted(sender, e);
+            OnAutoBackupScheduleStarted?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoFocusOffEventHandler) raised by
@@ -245,7 +245,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoFocusOffEventHandler OnAutoFocusOff;
         public void raise_OnAutoFocusOff(object sender, GCore_Action_AutoFocusOffEventArgs e)
         {
-            OnAutoFocusOff(sender, e);
+            OnAutoFocusOff?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AutoFocusOnEventHandler) raised by
@@ -254,7 +254,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AutoFocusOnEventHandler OnAutoFocusOn;
         public void raise_OnAutoFocusOn(object sender, GCore_Action_AutoFocusOnEventArgs e)
         {
-            OnAutoFocusOn(sender, e);
+            OnAutoFocusOn?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_AxleLoadEventHandler) raised by
@@ -263,7 +263,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_AxleLoadEventHandler OnAxleLoad;
         public void raise_OnAxleLoad(object sender, GCore_Action_AxleLoadEventArgs e)
         {
-            OnAxleLoad(sender, e);
+            OnAxleLoad?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_BackupEventEventHandler) raised by
@@ -272,7 +272,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_BackupEventEventHandler OnBackupEvent;
         public void raise_OnBackupEvent(object sender, GCore_Action_BackupEventEventArgs e)
         {
-            OnBackupEvent(sender, e);
+            OnBackupEvent?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_BarcodeDataEventHandler) raised by
@@ -281,7 +281,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_BarcodeDataEventHandler OnBarcodeData;
         public void raise_OnBarcodeData(object sender, GCore_Action_BarcodeDataEventArgs e)
         {
-            OnBarcodeData(sender, e);
+            OnBarcodeData?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_BlockingFilterActivateEventHandler) raised by
@@ -290,7 +290,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_BlockingFilterActivateEventHandler OnBlockingFilterActivate;
         public void raise_OnBlockingFilterActivate(object sender, GCore_Action_BlockingFilterActivateEventArgs e)
         {
-            OnBlockingFilterActivate(sender, e);
+            OnBlockingFilterActivate?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_BlockingFilterDeactivateEventHandler) raised by
@@ -299,7 +299,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_BlockingFilterDeactivateEventHandler OnBlockingFilterDeactivate;
         public void raise_OnBlockingFilterDeactivate(object sender, GCore_Action_BlockingFilterDeactivateEventArgs e)
         {
-            OnBlockingFilterDeactivate(sender, e);
+            OnBlockingFilterDeactivate?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_CameraAbsolutePositionEventHandler) raised by
@@ -308,7 +308,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_CameraAbsolutePositionEventHandler OnCameraAbsolutePosition;
         public void raise_OnCameraAbsolutePosition(object sender, GCore_Action_CameraAbsolutePositionEventArgs e)
         {
-            OnCameraAbsolutePosition(sender, e);
+            OnCameraAbsolutePosition?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_CameraApplyProfileEventHandler) raised by
@@ -317,7 +317,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_CameraApplyProfileEventHandler OnCameraApplyProfile;
         public void raise_OnCameraApplyProfile(object sender, GCore_Action_CameraApplyProfileEventArgs e)
         {
-            OnCameraApplyProfile(sender, e);
+            OnCameraApplyProfile?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_CameraAreaZoomEventHandler) raised by
@@ -326,7 +326,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_CameraAreaZoomEventHandler OnCameraAreaZoom;
         public void raise_OnCameraAreaZoom(object sender, GCore_Action_CameraAreaZoomEventArgs e)
         {
-            OnCameraAreaZoom(sender, e);
+            OnCameraAreaZoom?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_CameraBacklightCompensationModeEventHandler) raised by
@@ -335,7 +335,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_CameraBacklightCompensationModeEventHandler OnCameraBacklightCompensationMode;
         public void raise_OnCameraBacklightCompensationMode(object sender, GCore_Action_CameraBacklightCompensationModeEventArgs e)
         {
-            OnCameraBacklightCompensationMode(sender, e);
+            OnCameraBacklightCompensationMode?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_CameraClearPrePosTextEventHandler) raised by
@@ -344,7 +344,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_CameraClearPrePosTextEventHandler OnCameraClearPrePosText;
         public void raise_OnCameraClearPrePosText(object sender, GCore_Action_CameraClearPrePosTextEventArgs e)
         {
-            OnCameraClearPrePosText(sender, e);
+            OnCameraClearPrePosText?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_CameraCycleNextEventHandler) raised by
@@ -353,7 +353,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_CameraCycleNextEventHandler OnCameraCycleNext;
         public void raise_OnCameraCycleNext(object sender, GCore_Action_CameraCycleNextEventArgs e)
         {
-            OnCameraCycleNext(sender, e);
+            OnCameraCycleNext?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_CameraCyclePauseEventHandler) raised by
@@ -362,7 +362,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_CameraCyclePauseEventHandler OnCameraCyclePause;
         public void raise_OnCameraCyclePause(object sender, GCore_Action_CameraCyclePauseEventArgs e)
         {
-            OnCameraCyclePause(sender, e);
+            OnCameraCyclePause?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_CameraCyclePrevEventHandler) raised by
@@ -371,7 +371,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_CameraCyclePrevEventHandler OnCameraCyclePrev;
         public void raise_OnCameraCyclePrev(object sender, GCore_Action_CameraCyclePrevEventArgs e)
         {
-            OnCameraCyclePrev(sender, e);
+            OnCameraCyclePrev?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_CameraCycleResumeEventHandler) raised by
@@ -380,7 +380,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_CameraCycleResumeEventHandler OnCameraCycleResume;
         public void raise_OnCameraCycleResume(object sender, GCore_Action_CameraCycleResumeEventArgs e)
         {
-            OnCameraCycleResume(sender, e);
+            OnCameraCycleResume?.Invoke(sender, e);
         }
         /// <summary>
         /// Event (class GCore_Action_CameraCycleStartEventHandler) raised by
@@ -389,7 +389,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         public event GCore_Action_CameraCycleStartEventHandler OnCameraCycleStart;
         public void raise_OnCameraCycleStart(object sender, GCore_Action_CameraCycleStartEventArgs e)
         {
-            OnCameraCycleStart(sender, e);
+            OnCameraCycleStart?.Invoke(sender, e);
         }
         #endregion
     }

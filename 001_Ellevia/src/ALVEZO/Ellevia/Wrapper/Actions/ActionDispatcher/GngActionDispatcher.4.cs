@@ -32,11 +32,10 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// for null, so handlers must accept whatever the caller passes.
     /// </summary>
     public void raise_OnCameraCycleStop(object sender, global::GCore_Action_CameraCycleStopEventArgs e) {
-        // The field is null whenever no handler is attached, and invoking it then throws
-        // NullReferenceException. A caller must therefore know a subscriber exists before calling
-        // this. If a handler throws, the handlers after it in the list do not run and the
+        // The field is null whenever no handler is attached, and raising then does nothing.
+        // If a handler throws, the handlers after it in the list do not run and the
         // exception reaches the caller of this method.
-        this._OnCameraCycleStop(sender, e);
+        this._OnCameraCycleStop?.Invoke(sender, e);
     }
 
     /// <summary>
@@ -53,7 +52,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraDayNightMode(object sender, global::GCore_Action_CameraDayNightModeEventArgs e) {
-        this._OnCameraDayNightMode(sender, e);
+        this._OnCameraDayNightMode?.Invoke(sender, e);
     }
 
     /// <summary>
@@ -73,7 +72,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraLightOff(object sender, global::GCore_Action_CameraLightOffEventArgs e) {
-        this._OnCameraLightOff(sender, e);
+        this._OnCameraLightOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraLightOnEventHandler OnCameraLightOn {
@@ -86,7 +85,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraLightOn(object sender, global::GCore_Action_CameraLightOnEventArgs e) {
-        this._OnCameraLightOn(sender, e);
+        this._OnCameraLightOn?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraManualIrisOffEventHandler OnCameraManualIrisOff {
@@ -99,7 +98,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraManualIrisOff(object sender, global::GCore_Action_CameraManualIrisOffEventArgs e) {
-        this._OnCameraManualIrisOff(sender, e);
+        this._OnCameraManualIrisOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraManualIrisOnEventHandler OnCameraManualIrisOn {
@@ -112,7 +111,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraManualIrisOn(object sender, global::GCore_Action_CameraManualIrisOnEventArgs e) {
-        this._OnCameraManualIrisOn(sender, e);
+        this._OnCameraManualIrisOn?.Invoke(sender, e);
     }
 
     /// <summary>
@@ -130,7 +129,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraOff(object sender, global::GCore_Action_CameraOffEventArgs e) {
-        this._OnCameraOff(sender, e);
+        this._OnCameraOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraOnEventHandler OnCameraOn {
@@ -143,7 +142,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraOn(object sender, global::GCore_Action_CameraOnEventArgs e) {
-        this._OnCameraOn(sender, e);
+        this._OnCameraOn?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraPumpOffEventHandler OnCameraPumpOff {
@@ -156,7 +155,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraPumpOff(object sender, global::GCore_Action_CameraPumpOffEventArgs e) {
-        this._OnCameraPumpOff(sender, e);
+        this._OnCameraPumpOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraPumpOnEventHandler OnCameraPumpOn {
@@ -169,7 +168,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraPumpOn(object sender, global::GCore_Action_CameraPumpOnEventArgs e) {
-        this._OnCameraPumpOn(sender, e);
+        this._OnCameraPumpOn?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraPushAFEventHandler OnCameraPushAF {
@@ -182,7 +181,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraPushAF(object sender, global::GCore_Action_CameraPushAFEventArgs e) {
-        this._OnCameraPushAF(sender, e);
+        this._OnCameraPushAF?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraRAWOutputEventHandler OnCameraRAWOutput {
@@ -195,7 +194,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraRAWOutput(object sender, global::GCore_Action_CameraRAWOutputEventArgs e) {
-        this._OnCameraRAWOutput(sender, e);
+        this._OnCameraRAWOutput?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraSelectCharModeEventHandler OnCameraSelectCharMode {
@@ -208,7 +207,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraSelectCharMode(object sender, global::GCore_Action_CameraSelectCharModeEventArgs e) {
-        this._OnCameraSelectCharMode(sender, e);
+        this._OnCameraSelectCharMode?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraSetPrePosTextEventHandler OnCameraSetPrePosText {
@@ -221,7 +220,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraSetPrePosText(object sender, global::GCore_Action_CameraSetPrePosTextEventArgs e) {
-        this._OnCameraSetPrePosText(sender, e);
+        this._OnCameraSetPrePosText?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraSpecFuncUOffEventHandler OnCameraSpecFuncUOff {
@@ -234,7 +233,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraSpecFuncUOff(object sender, global::GCore_Action_CameraSpecFuncUOffEventArgs e) {
-        this._OnCameraSpecFuncUOff(sender, e);
+        this._OnCameraSpecFuncUOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraSpecFuncUOnEventHandler OnCameraSpecFuncUOn {
@@ -247,7 +246,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraSpecFuncUOn(object sender, global::GCore_Action_CameraSpecFuncUOnEventArgs e) {
-        this._OnCameraSpecFuncUOn(sender, e);
+        this._OnCameraSpecFuncUOn?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraSpecFuncVOffEventHandler OnCameraSpecFuncVOff {
@@ -260,7 +259,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraSpecFuncVOff(object sender, global::GCore_Action_CameraSpecFuncVOffEventArgs e) {
-        this._OnCameraSpecFuncVOff(sender, e);
+        this._OnCameraSpecFuncVOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraSpecFuncVOnEventHandler OnCameraSpecFuncVOn {
@@ -273,7 +272,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraSpecFuncVOn(object sender, global::GCore_Action_CameraSpecFuncVOnEventArgs e) {
-        this._OnCameraSpecFuncVOn(sender, e);
+        this._OnCameraSpecFuncVOn?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraSpecFuncXOffEventHandler OnCameraSpecFuncXOff {
@@ -286,7 +285,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraSpecFuncXOff(object sender, global::GCore_Action_CameraSpecFuncXOffEventArgs e) {
-        this._OnCameraSpecFuncXOff(sender, e);
+        this._OnCameraSpecFuncXOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraSpecFuncXOnEventHandler OnCameraSpecFuncXOn {
@@ -299,7 +298,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraSpecFuncXOn(object sender, global::GCore_Action_CameraSpecFuncXOnEventArgs e) {
-        this._OnCameraSpecFuncXOn(sender, e);
+        this._OnCameraSpecFuncXOn?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraSpecFuncYOffEventHandler OnCameraSpecFuncYOff {
@@ -312,7 +311,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraSpecFuncYOff(object sender, global::GCore_Action_CameraSpecFuncYOffEventArgs e) {
-        this._OnCameraSpecFuncYOff(sender, e);
+        this._OnCameraSpecFuncYOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraSpecFuncYOnEventHandler OnCameraSpecFuncYOn {
@@ -325,7 +324,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraSpecFuncYOn(object sender, global::GCore_Action_CameraSpecFuncYOnEventArgs e) {
-        this._OnCameraSpecFuncYOn(sender, e);
+        this._OnCameraSpecFuncYOn?.Invoke(sender, e);
     }
 
     /// <summary>
@@ -343,7 +342,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraStopAll(object sender, global::GCore_Action_CameraStopAllEventArgs e) {
-        this._OnCameraStopAll(sender, e);
+        this._OnCameraStopAll?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraTextOffEventHandler OnCameraTextOff {
@@ -356,7 +355,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraTextOff(object sender, global::GCore_Action_CameraTextOffEventArgs e) {
-        this._OnCameraTextOff(sender, e);
+        this._OnCameraTextOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraTextOnEventHandler OnCameraTextOn {
@@ -369,7 +368,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraTextOn(object sender, global::GCore_Action_CameraTextOnEventArgs e) {
-        this._OnCameraTextOn(sender, e);
+        this._OnCameraTextOn?.Invoke(sender, e);
     }
 
     /// <summary>
@@ -387,7 +386,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraTourNext(object sender, global::GCore_Action_CameraTourNextEventArgs e) {
-        this._OnCameraTourNext(sender, e);
+        this._OnCameraTourNext?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraTourPauseEventHandler OnCameraTourPause {
@@ -400,7 +399,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraTourPause(object sender, global::GCore_Action_CameraTourPauseEventArgs e) {
-        this._OnCameraTourPause(sender, e);
+        this._OnCameraTourPause?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraTourPrevEventHandler OnCameraTourPrev {
@@ -413,7 +412,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraTourPrev(object sender, global::GCore_Action_CameraTourPrevEventArgs e) {
-        this._OnCameraTourPrev(sender, e);
+        this._OnCameraTourPrev?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraTourResumeEventHandler OnCameraTourResume {
@@ -426,7 +425,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraTourResume(object sender, global::GCore_Action_CameraTourResumeEventArgs e) {
-        this._OnCameraTourResume(sender, e);
+        this._OnCameraTourResume?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraTourStartEventHandler OnCameraTourStart {
@@ -439,7 +438,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraTourStart(object sender, global::GCore_Action_CameraTourStartEventArgs e) {
-        this._OnCameraTourStart(sender, e);
+        this._OnCameraTourStart?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraTourStopEventHandler OnCameraTourStop {
@@ -452,7 +451,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraTourStop(object sender, global::GCore_Action_CameraTourStopEventArgs e) {
-        this._OnCameraTourStop(sender, e);
+        this._OnCameraTourStop?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraVersionOffEventHandler OnCameraVersionOff {
@@ -465,7 +464,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraVersionOff(object sender, global::GCore_Action_CameraVersionOffEventArgs e) {
-        this._OnCameraVersionOff(sender, e);
+        this._OnCameraVersionOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraVersionOnEventHandler OnCameraVersionOn {
@@ -478,7 +477,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraVersionOn(object sender, global::GCore_Action_CameraVersionOnEventArgs e) {
-        this._OnCameraVersionOn(sender, e);
+        this._OnCameraVersionOn?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraWashOffEventHandler OnCameraWashOff {
@@ -491,7 +490,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraWashOff(object sender, global::GCore_Action_CameraWashOffEventArgs e) {
-        this._OnCameraWashOff(sender, e);
+        this._OnCameraWashOff?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CameraWashOnEventHandler OnCameraWashOn {
@@ -504,7 +503,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCameraWashOn(object sender, global::GCore_Action_CameraWashOnEventArgs e) {
-        this._OnCameraWashOn(sender, e);
+        this._OnCameraWashOn?.Invoke(sender, e);
     }
 
     /// <summary>
@@ -526,7 +525,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// state must switch threads itself, because the dispatcher does not.
     /// </summary>
     public void raise_OnCancelExport(object sender, global::GCore_Action_CancelExportEventArgs e) {
-        this._OnCancelExport(sender, e);
+        this._OnCancelExport?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CaseClosedEventHandler OnCaseClosed {
@@ -539,7 +538,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCaseClosed(object sender, global::GCore_Action_CaseClosedEventArgs e) {
-        this._OnCaseClosed(sender, e);
+        this._OnCaseClosed?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_CaseOpenedEventHandler OnCaseOpened {
@@ -552,7 +551,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnCaseOpened(object sender, global::GCore_Action_CaseOpenedEventArgs e) {
-        this._OnCaseOpened(sender, e);
+        this._OnCaseOpened?.Invoke(sender, e);
     }
 
     /// <summary>
@@ -570,7 +569,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnChangeADParameterSet(object sender, global::GCore_Action_ChangeADParameterSetEventArgs e) {
-        this._OnChangeADParameterSet(sender, e);
+        this._OnChangeADParameterSet?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_ChangeCameraProfileEventHandler OnChangeCameraProfile {
@@ -588,7 +587,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// catch around this call.
     /// </summary>
     public void raise_OnChangeCameraProfile(object sender, global::GCore_Action_ChangeCameraProfileEventArgs e) {
-        this._OnChangeCameraProfile(sender, e);
+        this._OnChangeCameraProfile?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_ChangeTelviNexParameterSetEventHandler OnChangeTelviNexParameterSet {
@@ -601,7 +600,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnChangeTelviNexParameterSet(object sender, global::GCore_Action_ChangeTelviNexParameterSetEventArgs e) {
-        this._OnChangeTelviNexParameterSet(sender, e);
+        this._OnChangeTelviNexParameterSet?.Invoke(sender, e);
     }
 
     public event global::GCore_Action_ChangeSVParameterSetEventHandler OnChangeSVParameterSet {
@@ -614,7 +613,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     }
 
     public void raise_OnChangeSVParameterSet(object sender, global::GCore_Action_ChangeSVParameterSetEventArgs e) {
-        this._OnChangeSVParameterSet(sender, e);
+        this._OnChangeSVParameterSet?.Invoke(sender, e);
     }
   }
 }

@@ -26,12 +26,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnInitializeRemoteExport(object sender, GCore_Action_InitializeRemoteExportEventArgs e)
         {
-            // The delegate is invoked without a null check, so the caller must ensure at least one
-            // handler is attached. With none, the field is null and this line throws
-            // NullReferenceException. Nothing here catches an exception from a handler: it reaches
+            // With no handler attached the field is null and this line does nothing. Nothing
+            // here catches an exception from a handler: it reaches
             // the caller, and handlers added after the one that threw are not run. Every raise_
             // method below keeps these same rules.
-            OnInitializeRemoteExport(sender, e);
+            OnInitializeRemoteExport?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -39,7 +38,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnInterfaceRawAnswer(object sender, GCore_Action_InterfaceRawAnswerEventArgs e)
         {
-            OnInterfaceRawAnswer(sender, e);
+            OnInterfaceRawAnswer?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -47,7 +46,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnInterfaceRawData(object sender, GCore_Action_InterfaceRawDataEventArgs e)
         {
-            OnInterfaceRawData(sender, e);
+            OnInterfaceRawData?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -55,7 +54,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIOI43ResetMainboard(object sender, GCore_Action_IOI43ResetMainboardEventArgs e)
         {
-            OnIOI43ResetMainboard(sender, e);
+            OnIOI43ResetMainboard?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -63,7 +62,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIOI43Temperature(object sender, GCore_Action_IOI43TemperatureEventArgs e)
         {
-            OnIOI43Temperature(sender, e);
+            OnIOI43Temperature?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -76,7 +75,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnIOI43WDActivate(object sender, GCore_Action_IOI43WDActivateEventArgs e)
         {
-            OnIOI43WDActivate(sender, e);
+            OnIOI43WDActivate?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -84,7 +83,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIOI43WDDeactivate(object sender, GCore_Action_IOI43WDDeactivateEventArgs e)
         {
-            OnIOI43WDDeactivate(sender, e);
+            OnIOI43WDDeactivate?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -92,7 +91,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIOI43WDTrigger(object sender, GCore_Action_IOI43WDTriggerEventArgs e)
         {
-            OnIOI43WDTrigger(sender, e);
+            OnIOI43WDTrigger?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -100,7 +99,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIPCameraRawCommand(object sender, GCore_Action_IPCameraRawCommandEventArgs e)
         {
-            OnIPCameraRawCommand(sender, e);
+            OnIPCameraRawCommand?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -108,7 +107,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIPCameraRawCommandEx(object sender, GCore_Action_IPCameraRawCommandExEventArgs e)
         {
-            OnIPCameraRawCommandEx(sender, e);
+            OnIPCameraRawCommandEx?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -120,7 +119,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnIPCamFailoverNotification(object sender, GCore_Action_IPCamFailoverNotificationEventArgs e)
         {
-            OnIPCamFailoverNotification(sender, e);
+            OnIPCamFailoverNotification?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -128,7 +127,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIPCamFailoverRestore(object sender, GCore_Action_IPCamFailoverRestoreEventArgs e)
         {
-            OnIPCamFailoverRestore(sender, e);
+            OnIPCamFailoverRestore?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -136,7 +135,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIPSwitchOperation(object sender, GCore_Action_IPSwitchOperationEventArgs e)
         {
-            OnIPSwitchOperation(sender, e);
+            OnIPSwitchOperation?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -144,7 +143,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIrisClose(object sender, GCore_Action_IrisCloseEventArgs e)
         {
-            OnIrisClose(sender, e);
+            OnIrisClose?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -152,7 +151,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIrisOpen(object sender, GCore_Action_IrisOpenEventArgs e)
         {
-            OnIrisOpen(sender, e);
+            OnIrisOpen?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -160,7 +159,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnIrisStop(object sender, GCore_Action_IrisStopEventArgs e)
         {
-            OnIrisStop(sender, e);
+            OnIrisStop?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -168,7 +167,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnKeyPressed(object sender, GCore_Action_KeyPressedEventArgs e)
         {
-            OnKeyPressed(sender, e);
+            OnKeyPressed?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -176,7 +175,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnKeyReleased(object sender, GCore_Action_KeyReleasedEventArgs e)
         {
-            OnKeyReleased(sender, e);
+            OnKeyReleased?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -189,7 +188,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnKillAllEvents(object sender, GCore_Action_KillAllEventsEventArgs e)
         {
-            OnKillAllEvents(sender, e);
+            OnKillAllEvents?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -197,7 +196,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnKillEvent(object sender, GCore_Action_KillEventEventArgs e)
         {
-            OnKillEvent(sender, e);
+            OnKillEvent?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -205,7 +204,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnKillEventByID(object sender, GCore_Action_KillEventByIDEventArgs e)
         {
-            OnKillEventByID(sender, e);
+            OnKillEventByID?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -213,7 +212,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelAccessEvent(object sender, GCore_Action_LenelAccessEventEventArgs e)
         {
-            OnLenelAccessEvent(sender, e);
+            OnLenelAccessEvent?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -221,7 +220,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelAlarmInput(object sender, GCore_Action_LenelAlarmInputEventArgs e)
         {
-            OnLenelAlarmInput(sender, e);
+            OnLenelAlarmInput?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -234,7 +233,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelAlarmInputResponse(object sender, GCore_Action_LenelAlarmInputResponseEventArgs e)
         {
-            OnLenelAlarmInputResponse(sender, e);
+            OnLenelAlarmInputResponse?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -242,7 +241,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelAlarmOutput(object sender, GCore_Action_LenelAlarmOutputEventArgs e)
         {
-            OnLenelAlarmOutput(sender, e);
+            OnLenelAlarmOutput?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -250,7 +249,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelAlarmOutputResponse(object sender, GCore_Action_LenelAlarmOutputResponseEventArgs e)
         {
-            OnLenelAlarmOutputResponse(sender, e);
+            OnLenelAlarmOutputResponse?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -258,7 +257,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelAlarmPanel(object sender, GCore_Action_LenelAlarmPanelEventArgs e)
         {
-            OnLenelAlarmPanel(sender, e);
+            OnLenelAlarmPanel?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -266,7 +265,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelAlarmPanelResponse(object sender, GCore_Action_LenelAlarmPanelResponseEventArgs e)
         {
-            OnLenelAlarmPanelResponse(sender, e);
+            OnLenelAlarmPanelResponse?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -274,7 +273,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelFireEvent(object sender, GCore_Action_LenelFireEventEventArgs e)
         {
-            OnLenelFireEvent(sender, e);
+            OnLenelFireEvent?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -282,7 +281,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelGenericEvent(object sender, GCore_Action_LenelGenericEventEventArgs e)
         {
-            OnLenelGenericEvent(sender, e);
+            OnLenelGenericEvent?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -290,7 +289,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelIntercomEvent(object sender, GCore_Action_LenelIntercomEventEventArgs e)
         {
-            OnLenelIntercomEvent(sender, e);
+            OnLenelIntercomEvent?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -298,7 +297,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelIntrusionArea(object sender, GCore_Action_LenelIntrusionAreaEventArgs e)
         {
-            OnLenelIntrusionArea(sender, e);
+            OnLenelIntrusionArea?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -306,7 +305,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelIntrusionAreaResponse(object sender, GCore_Action_LenelIntrusionAreaResponseEventArgs e)
         {
-            OnLenelIntrusionAreaResponse(sender, e);
+            OnLenelIntrusionAreaResponse?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -314,7 +313,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelIntrusionDoor(object sender, GCore_Action_LenelIntrusionDoorEventArgs e)
         {
-            OnLenelIntrusionDoor(sender, e);
+            OnLenelIntrusionDoor?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -322,7 +321,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelIntrusionDoorResponse(object sender, GCore_Action_LenelIntrusionDoorResponseEventArgs e)
         {
-            OnLenelIntrusionDoorResponse(sender, e);
+            OnLenelIntrusionDoorResponse?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -330,7 +329,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelIntrusionZone(object sender, GCore_Action_LenelIntrusionZoneEventArgs e)
         {
-            OnLenelIntrusionZone(sender, e);
+            OnLenelIntrusionZone?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -342,7 +341,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelIntrusionZoneOutput(object sender, GCore_Action_LenelIntrusionZoneOutputEventArgs e)
         {
-            OnLenelIntrusionZoneOutput(sender, e);
+            OnLenelIntrusionZoneOutput?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -350,7 +349,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelIntrusionZoneOutputResponse(object sender, GCore_Action_LenelIntrusionZoneOutputResponseEventArgs e)
         {
-            OnLenelIntrusionZoneOutputResponse(sender, e);
+            OnLenelIntrusionZoneOutputResponse?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -358,7 +357,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelIntrusionZoneResponse(object sender, GCore_Action_LenelIntrusionZoneResponseEventArgs e)
         {
-            OnLenelIntrusionZoneResponse(sender, e);
+            OnLenelIntrusionZoneResponse?.Invoke(sender, e);
         }
 
         [field: NonSerialized]
@@ -366,10 +365,9 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelOffBoardRelayOutput(object sender, GCore_Action_LenelOffBoardRelayOutputEventArgs e)
         {
-            // Like every other raise_ method, this one depends on the caller having attached a
-            // handler first. It also runs the handlers before returning, so a slow handler delays
-            // the caller.
-            OnLenelOffBoardRelayOutput(sender, e);
+            // Like every other raise_ method, this one does nothing when no handler is attached.
+            // It runs the handlers before returning, so a slow handler delays the caller.
+            OnLenelOffBoardRelayOutput?.Invoke(sender, e);
         }
 
         #endregion

@@ -61,76 +61,75 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnPPDeviceAlarm(object sender, GCore_Action_PPDeviceAlarmEventArgs e)
 		{
-			// With no subscriber the event field is null and this call throws
-			// NullReferenceException, so at least one handler must be attached before raising. If
+			// With no subscriber the event field is null and this call does nothing. If
 			// a handler throws, the handlers after it are not run and the exception reaches the
 			// caller of raise_.
-			this.OnPPDeviceAlarm(sender, e);
+			this.OnPPDeviceAlarm?.Invoke(sender, e);
 		}
 
 		/// <summary>
 		/// Same contract as raise_OnPPDeviceAlarm: sender and e are handed on unchecked, so null
-		/// values reach the handlers as given. Raising throws when nothing is subscribed, and the
+		/// values reach the handlers as given. Raising does nothing when nothing is subscribed, and the
 		/// handlers run synchronously in subscription order.
 		/// </summary>
 		public void raise_OnPPDeviceInput(object sender, GCore_Action_PPDeviceInputEventArgs e)
 		{
-			this.OnPPDeviceInput(sender, e);
+			this.OnPPDeviceInput?.Invoke(sender, e);
 		}
 
 		public void raise_OnPPDeviceOffline(object sender, GCore_Action_PPDeviceOfflineEventArgs e)
 		{
-			this.OnPPDeviceOffline(sender, e);
+			this.OnPPDeviceOffline?.Invoke(sender, e);
 		}
 
 		public void raise_OnPPDeviceOnline(object sender, GCore_Action_PPDeviceOnlineEventArgs e)
 		{
-			this.OnPPDeviceOnline(sender, e);
+			this.OnPPDeviceOnline?.Invoke(sender, e);
 		}
 
 		public void raise_OnPPInterfaceOffline(object sender, GCore_Action_PPInterfaceOfflineEventArgs e)
 		{
-			this.OnPPInterfaceOffline(sender, e);
+			this.OnPPInterfaceOffline?.Invoke(sender, e);
 		}
 
 		public void raise_OnPPInterfaceOnline(object sender, GCore_Action_PPInterfaceOnlineEventArgs e)
 		{
-			this.OnPPInterfaceOnline(sender, e);
+			this.OnPPInterfaceOnline?.Invoke(sender, e);
 		}
 
 		public void raise_OnPPQueryInterface(object sender, GCore_Action_PPQueryInterfaceEventArgs e)
 		{
-			this.OnPPQueryInterface(sender, e);
+			this.OnPPQueryInterface?.Invoke(sender, e);
 		}
 
 		public void raise_OnPPSetDeviceOutput(object sender, GCore_Action_PPSetDeviceOutputEventArgs e)
 		{
-			this.OnPPSetDeviceOutput(sender, e);
+			this.OnPPSetDeviceOutput?.Invoke(sender, e);
 		}
 
 		public void raise_OnPPSubcellAlarm(object sender, GCore_Action_PPSubcellAlarmEventArgs e)
 		{
-			this.OnPPSubcellAlarm(sender, e);
+			this.OnPPSubcellAlarm?.Invoke(sender, e);
 		}
 
 		public void raise_OnPPZoneAlarm(object sender, GCore_Action_PPZoneAlarmEventArgs e)
 		{
-			this.OnPPZoneAlarm(sender, e);
+			this.OnPPZoneAlarm?.Invoke(sender, e);
 		}
 
 		public void raise_OnPrePosCallUp(object sender, GCore_Action_PrePosCallUpEventArgs e)
 		{
-			this.OnPrePosCallUp(sender, e);
+			this.OnPrePosCallUp?.Invoke(sender, e);
 		}
 
 		public void raise_OnPrePosClear(object sender, GCore_Action_PrePosClearEventArgs e)
 		{
-			this.OnPrePosClear(sender, e);
+			this.OnPrePosClear?.Invoke(sender, e);
 		}
 
 		public void raise_OnPrePosSave(object sender, GCore_Action_PrePosSaveEventArgs e)
 		{
-			this.OnPrePosSave(sender, e);
+			this.OnPrePosSave?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -139,142 +138,142 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		public void raise_OnRedundantPowerFailure(object sender, GCore_Action_RedundantPowerFailureEventArgs e)
 		{
-			this.OnRedundantPowerFailure(sender, e);
+			this.OnRedundantPowerFailure?.Invoke(sender, e);
 		}
 
 		public void raise_OnRedundantPowerOk(object sender, GCore_Action_RedundantPowerOkEventArgs e)
 		{
-			this.OnRedundantPowerOk(sender, e);
+			this.OnRedundantPowerOk?.Invoke(sender, e);
 		}
 
 		public void raise_OnResetMainboard(object sender, GCore_Action_ResetMainboardEventArgs e)
 		{
-			this.OnResetMainboard(sender, e);
+			this.OnResetMainboard?.Invoke(sender, e);
 		}
 
 		public void raise_OnSafebagClose(object sender, GCore_Action_SafebagCloseEventArgs e)
 		{
-			this.OnSafebagClose(sender, e);
+			this.OnSafebagClose?.Invoke(sender, e);
 		}
 
 		public void raise_OnSafebagData(object sender, GCore_Action_SafebagDataEventArgs e)
 		{
-			this.OnSafebagData(sender, e);
+			this.OnSafebagData?.Invoke(sender, e);
 		}
 
 		public void raise_OnSafebagOpen(object sender, GCore_Action_SafebagOpenEventArgs e)
 		{
-			this.OnSafebagOpen(sender, e);
+			this.OnSafebagOpen?.Invoke(sender, e);
 		}
 
 		public void raise_OnSafebagPassingOfRiskData(object sender, GCore_Action_SafebagPassingOfRiskDataEventArgs e)
 		{
-			this.OnSafebagPassingOfRiskData(sender, e);
+			this.OnSafebagPassingOfRiskData?.Invoke(sender, e);
 		}
 
 		public void raise_OnSafebagPassingOfRiskStart(object sender, GCore_Action_SafebagPassingOfRiskStartEventArgs e)
 		{
-			this.OnSafebagPassingOfRiskStart(sender, e);
+			this.OnSafebagPassingOfRiskStart?.Invoke(sender, e);
 		}
 
 		public void raise_OnSafebagPassingOfRiskStop(object sender, GCore_Action_SafebagPassingOfRiskStopEventArgs e)
 		{
-			this.OnSafebagPassingOfRiskStop(sender, e);
+			this.OnSafebagPassingOfRiskStop?.Invoke(sender, e);
 		}
 
 		public void raise_OnSceneStoreModification(object sender, GCore_Action_SceneStoreModificationEventArgs e)
 		{
-			this.OnSceneStoreModification(sender, e);
+			this.OnSceneStoreModification?.Invoke(sender, e);
 		}
 
 		public void raise_OnSensorAlarmFinished(object sender, GCore_Action_SensorAlarmFinishedEventArgs e)
 		{
-			this.OnSensorAlarmFinished(sender, e);
+			this.OnSensorAlarmFinished?.Invoke(sender, e);
 		}
 
 		public void raise_OnSensorAudioAlarm(object sender, GCore_Action_SensorAudioAlarmEventArgs e)
 		{
-			this.OnSensorAudioAlarm(sender, e);
+			this.OnSensorAudioAlarm?.Invoke(sender, e);
 		}
 
 		public void raise_OnSensorInhibitAlarmFinished(object sender, GCore_Action_SensorInhibitAlarmFinishedEventArgs e)
 		{
-			this.OnSensorInhibitAlarmFinished(sender, e);
+			this.OnSensorInhibitAlarmFinished?.Invoke(sender, e);
 		}
 
 		public void raise_OnSensorInhibitVideoAlarmEx(object sender, GCore_Action_SensorInhibitVideoAlarmExEventArgs e)
 		{
-			this.OnSensorInhibitVideoAlarmEx(sender, e);
+			this.OnSensorInhibitVideoAlarmEx?.Invoke(sender, e);
 		}
 
 		public void raise_OnSensorVideoAlarmEx(object sender, GCore_Action_SensorVideoAlarmExEventArgs e)
 		{
-			this.OnSensorVideoAlarmEx(sender, e);
+			this.OnSensorVideoAlarmEx?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetCameraText(object sender, GCore_Action_SetCameraTextEventArgs e)
 		{
-			this.OnSetCameraText(sender, e);
+			this.OnSetCameraText?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetClientVCA(object sender, GCore_Action_SetClientVCAEventArgs e)
 		{
-			this.OnSetClientVCA(sender, e);
+			this.OnSetClientVCA?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetClock(object sender, GCore_Action_SetClockEventArgs e)
 		{
-			this.OnSetClock(sender, e);
+			this.OnSetClock?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetDigitalOutput(object sender, GCore_Action_SetDigitalOutputEventArgs e)
 		{
-			this.OnSetDigitalOutput(sender, e);
+			this.OnSetDigitalOutput?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetExportMarker(object sender, GCore_Action_SetExportMarkerEventArgs e)
 		{
-			this.OnSetExportMarker(sender, e);
+			this.OnSetExportMarker?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetLED(object sender, GCore_Action_SetLEDEventArgs e)
 		{
-			this.OnSetLED(sender, e);
+			this.OnSetLED?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetLEDBlink(object sender, GCore_Action_SetLEDBlinkEventArgs e)
 		{
-			this.OnSetLEDBlink(sender, e);
+			this.OnSetLEDBlink?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetSystemTime(object sender, GCore_Action_SetSystemTimeEventArgs e)
 		{
-			this.OnSetSystemTime(sender, e);
+			this.OnSetSystemTime?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetTestPictureMode(object sender, GCore_Action_SetTestPictureModeEventArgs e)
 		{
-			this.OnSetTestPictureMode(sender, e);
+			this.OnSetTestPictureMode?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetupChanged(object sender, GCore_Action_SetupChangedEventArgs e)
 		{
-			this.OnSetupChanged(sender, e);
+			this.OnSetupChanged?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetupUploadProgress(object sender, GCore_Action_SetupUploadProgressEventArgs e)
 		{
-			this.OnSetupUploadProgress(sender, e);
+			this.OnSetupUploadProgress?.Invoke(sender, e);
 		}
 
 		public void raise_OnSetWatchdog(object sender, GCore_Action_SetWatchdogEventArgs e)
 		{
-			this.OnSetWatchdog(sender, e);
+			this.OnSetWatchdog?.Invoke(sender, e);
 		}
 
 		public void raise_OnSkidataControl(object sender, GCore_Action_SkidataControlEventArgs e)
 		{
-			this.OnSkidataControl(sender, e);
+			this.OnSkidataControl?.Invoke(sender, e);
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnChangeVMDParameterSet(object sender, GCore_Action_ChangeVMDParameterSetEventArgs e)
         {
-            _OnChangeVMDParameterSet(sender, e);
+            _OnChangeVMDParameterSet?.Invoke(sender, e);
         }
 
         public event GCore_Action_ChannelErrorEventHandler OnChannelError
@@ -41,7 +41,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnChannelError(object sender, GCore_Action_ChannelErrorEventArgs e)
         {
-            _OnChannelError(sender, e);
+            _OnChannelError?.Invoke(sender, e);
         }
 
         public event GCore_Action_ChannelInfoEventHandler OnChannelInfo
@@ -55,7 +55,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnChannelInfo(object sender, GCore_Action_ChannelInfoEventArgs e)
         {
-            _OnChannelInfo(sender, e);
+            _OnChannelInfo?.Invoke(sender, e);
         }
 
         public event GCore_Action_ChannelLiveCheckEventHandler OnChannelLiveCheck
@@ -74,7 +74,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnChannelLiveCheck(object sender, GCore_Action_ChannelLiveCheckEventArgs e)
         {
-            _OnChannelLiveCheck(sender, e);
+            _OnChannelLiveCheck?.Invoke(sender, e);
         }
 
         public event GCore_Action_ChannelWarningEventHandler OnChannelWarning
@@ -93,7 +93,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnChannelWarning(object sender, GCore_Action_ChannelWarningEventArgs e)
         {
-            _OnChannelWarning(sender, e);
+            _OnChannelWarning?.Invoke(sender, e);
         }
 
         public event GCore_Action_CustomActionEventHandler OnCustomAction
@@ -108,7 +108,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnCustomAction(object sender, GCore_Action_CustomActionEventArgs e)
         {
-            _OnCustomAction(sender, e);
+            _OnCustomAction?.Invoke(sender, e);
         }
 
         public event GCore_Action_CustomActionExEventHandler OnCustomActionEx
@@ -127,7 +127,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnCustomActionEx(object sender, GCore_Action_CustomActionExEventArgs e)
         {
-            _OnCustomActionEx(sender, e);
+            _OnCustomActionEx?.Invoke(sender, e);
         }
 
         public event GCore_Action_DatabaseRecordingInfoRingEventHandler OnDatabaseRecordingInfoRing
@@ -148,7 +148,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDatabaseRecordingInfoRing(object sender, GCore_Action_DatabaseRecordingInfoRingEventArgs e)
         {
-            _OnDatabaseRecordingInfoRing(sender, e);
+            _OnDatabaseRecordingInfoRing?.Invoke(sender, e);
         }
 
         public event GCore_Action_DatabaseRecordingInfoTotalEventHandler OnDatabaseRecordingInfoTotal
@@ -169,7 +169,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDatabaseRecordingInfoTotal(object sender, GCore_Action_DatabaseRecordingInfoTotalEventArgs e)
         {
-            _OnDatabaseRecordingInfoTotal(sender, e);
+            _OnDatabaseRecordingInfoTotal?.Invoke(sender, e);
         }
 
         public event GCore_Action_DatabaseStartedEventHandler OnDatabaseStarted
@@ -188,7 +188,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDatabaseStarted(object sender, GCore_Action_DatabaseStartedEventArgs e)
         {
-            _OnDatabaseStarted(sender, e);
+            _OnDatabaseStarted?.Invoke(sender, e);
         }
 
         public event GCore_Action_DefaultPosCallUpEventHandler OnDefaultPosCallUp
@@ -207,7 +207,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDefaultPosCallUp(object sender, GCore_Action_DefaultPosCallUpEventArgs e)
         {
-            _OnDefaultPosCallUp(sender, e);
+            _OnDefaultPosCallUp?.Invoke(sender, e);
         }
 
         public event GCore_Action_DefaultPosClearEventHandler OnDefaultPosClear
@@ -226,7 +226,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDefaultPosClear(object sender, GCore_Action_DefaultPosClearEventArgs e)
         {
-            _OnDefaultPosClear(sender, e);
+            _OnDefaultPosClear?.Invoke(sender, e);
         }
 
         public event GCore_Action_DefaultPosSaveEventHandler OnDefaultPosSave
@@ -245,7 +245,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDefaultPosSave(object sender, GCore_Action_DefaultPosSaveEventArgs e)
         {
-            _OnDefaultPosSave(sender, e);
+            _OnDefaultPosSave?.Invoke(sender, e);
         }
 
         public event GCore_Action_DeviceFoundEventHandler OnDeviceFound
@@ -260,7 +260,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDeviceFound(object sender, GCore_Action_DeviceFoundEventArgs e)
         {
-            _OnDeviceFound(sender, e);
+            _OnDeviceFound?.Invoke(sender, e);
         }
 
         public event GCore_Action_DeviceNewFirmwareEventHandler OnDeviceNewFirmware
@@ -279,7 +279,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDeviceNewFirmware(object sender, GCore_Action_DeviceNewFirmwareEventArgs e)
         {
-            _OnDeviceNewFirmware(sender, e);
+            _OnDeviceNewFirmware?.Invoke(sender, e);
         }
 
         public event GCore_Action_DevicePluginErrorEventHandler OnDevicePluginError
@@ -298,7 +298,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDevicePluginError(object sender, GCore_Action_DevicePluginErrorEventArgs e)
         {
-            _OnDevicePluginError(sender, e);
+            _OnDevicePluginError?.Invoke(sender, e);
         }
 
         public event GCore_Action_DevicePluginStateEventHandler OnDevicePluginState
@@ -317,7 +317,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDevicePluginState(object sender, GCore_Action_DevicePluginStateEventArgs e)
         {
-            _OnDevicePluginState(sender, e);
+            _OnDevicePluginState?.Invoke(sender, e);
         }
 
         public event GCore_Action_DeviceReattachedEventHandler OnDeviceReattached
@@ -336,7 +336,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDeviceReattached(object sender, GCore_Action_DeviceReattachedEventArgs e)
         {
-            _OnDeviceReattached(sender, e);
+            _OnDeviceReattached?.Invoke(sender, e);
         }
 
         public event GCore_Action_DeviceRemovedEventHandler OnDeviceRemoved
@@ -355,7 +355,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDeviceRemoved(object sender, GCore_Action_DeviceRemovedEventArgs e)
         {
-            _OnDeviceRemoved(sender, e);
+            _OnDeviceRemoved?.Invoke(sender, e);
         }
 
         public event GCore_Action_DigitalInputEventHandler OnDigitalInput
@@ -370,7 +370,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnDigitalInput(object sender, GCore_Action_DigitalInputEventArgs e)
         {
-            _OnDigitalInput(sender, e);
+            _OnDigitalInput?.Invoke(sender, e);
         }
 
         public event GCore_Action_E2VCAAlarmEventHandler OnE2VCAAlarm
@@ -389,7 +389,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnE2VCAAlarm(object sender, GCore_Action_E2VCAAlarmEventArgs e)
         {
-            _OnE2VCAAlarm(sender, e);
+            _OnE2VCAAlarm?.Invoke(sender, e);
         }
 
         public event GCore_Action_E2VCAAlarmFinishedEventHandler OnE2VCAAlarmFinished
@@ -408,7 +408,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnE2VCAAlarmFinished(object sender, GCore_Action_E2VCAAlarmFinishedEventArgs e)
         {
-            _OnE2VCAAlarmFinished(sender, e);
+            _OnE2VCAAlarmFinished?.Invoke(sender, e);
         }
 
         public event GCore_Action_E2VCACounterChangedEventHandler OnE2VCACounterChanged
@@ -427,7 +427,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnE2VCACounterChanged(object sender, GCore_Action_E2VCACounterChangedEventArgs e)
         {
-            _OnE2VCACounterChanged(sender, e);
+            _OnE2VCACounterChanged?.Invoke(sender, e);
         }
 
         public event GCore_Action_E2VCASetCounterValueEventHandler OnE2VCASetCounterValue
@@ -448,7 +448,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnE2VCASetCounterValue(object sender, GCore_Action_E2VCASetCounterValueEventArgs e)
         {
-            _OnE2VCASetCounterValue(sender, e);
+            _OnE2VCASetCounterValue?.Invoke(sender, e);
         }
 
         public event GCore_Action_EdgeRecAddTimeRangeEventHandler OnEdgeRecAddTimeRange
@@ -467,7 +467,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEdgeRecAddTimeRange(object sender, GCore_Action_EdgeRecAddTimeRangeEventArgs e)
         {
-            _OnEdgeRecAddTimeRange(sender, e);
+            _OnEdgeRecAddTimeRange?.Invoke(sender, e);
         }
 
         public event GCore_Action_EdgeRecAllFineEventHandler OnEdgeRecAllFine
@@ -486,7 +486,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEdgeRecAllFine(object sender, GCore_Action_EdgeRecAllFineEventArgs e)
         {
-            _OnEdgeRecAllFine(sender, e);
+            _OnEdgeRecAllFine?.Invoke(sender, e);
         }
 
         public event GCore_Action_EdgeRecIgnoreTimeRangeEventHandler OnEdgeRecIgnoreTimeRange
@@ -507,7 +507,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEdgeRecIgnoreTimeRange(object sender, GCore_Action_EdgeRecIgnoreTimeRangeEventArgs e)
         {
-            _OnEdgeRecIgnoreTimeRange(sender, e);
+            _OnEdgeRecIgnoreTimeRange?.Invoke(sender, e);
         }
 
         public event GCore_Action_EventBackupDoneEventHandler OnEventBackupDone
@@ -526,7 +526,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEventBackupDone(object sender, GCore_Action_EventBackupDoneEventArgs e)
         {
-            _OnEventBackupDone(sender, e);
+            _OnEventBackupDone?.Invoke(sender, e);
         }
 
         public event GCore_Action_EventBackupFileDoneEventHandler OnEventBackupFileDone
@@ -545,7 +545,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEventBackupFileDone(object sender, GCore_Action_EventBackupFileDoneEventArgs e)
         {
-            _OnEventBackupFileDone(sender, e);
+            _OnEventBackupFileDone?.Invoke(sender, e);
         }
 
         public event GCore_Action_EventBackupFileProgressEventHandler OnEventBackupFileProgress
@@ -566,7 +566,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEventBackupFileProgress(object sender, GCore_Action_EventBackupFileProgressEventArgs e)
         {
-            _OnEventBackupFileProgress(sender, e);
+            _OnEventBackupFileProgress?.Invoke(sender, e);
         }
 
         public event GCore_Action_EventBackupFileStartedEventHandler OnEventBackupFileStarted
@@ -587,7 +587,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEventBackupFileStarted(object sender, GCore_Action_EventBackupFileStartedEventArgs e)
         {
-            _OnEventBackupFileStarted(sender, e);
+            _OnEventBackupFileStarted?.Invoke(sender, e);
         }
 
         public event GCore_Action_EventBackupStartedEventHandler OnEventBackupStarted
@@ -608,7 +608,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEventBackupStarted(object sender, GCore_Action_EventBackupStartedEventArgs e)
         {
-            _OnEventBackupStarted(sender, e);
+            _OnEventBackupStarted?.Invoke(sender, e);
         }
 
         public event GCore_Action_EventRecordingChangedEventHandler OnEventRecordingChanged
@@ -629,7 +629,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEventRecordingChanged(object sender, GCore_Action_EventRecordingChangedEventArgs e)
         {
-            _OnEventRecordingChanged(sender, e);
+            _OnEventRecordingChanged?.Invoke(sender, e);
         }
 
         public event GCore_Action_EventStartedExEventHandler OnEventStartedEx
@@ -648,7 +648,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEventStartedEx(object sender, GCore_Action_EventStartedExEventArgs e)
         {
-            _OnEventStartedEx(sender, e);
+            _OnEventStartedEx?.Invoke(sender, e);
         }
 
         public event GCore_Action_EventStoppedEventHandler OnEventStopped
@@ -663,7 +663,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnEventStopped(object sender, GCore_Action_EventStoppedEventArgs e)
         {
-            _OnEventStopped(sender, e);
+            _OnEventStopped?.Invoke(sender, e);
         }
 
         public event GCore_Action_ExportFinishedEventHandler OnExportFinished
@@ -682,7 +682,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnExportFinished(object sender, GCore_Action_ExportFinishedEventArgs e)
         {
-            _OnExportFinished(sender, e);
+            _OnExportFinished?.Invoke(sender, e);
         }
 
         public event GCore_Action_ExportProgressEventHandler OnExportProgress
@@ -701,7 +701,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnExportProgress(object sender, GCore_Action_ExportProgressEventArgs e)
         {
-            _OnExportProgress(sender, e);
+            _OnExportProgress?.Invoke(sender, e);
         }
 
         public event GCore_Action_FaceRecEnrollmentEventHandler OnFaceRecEnrollment
@@ -720,7 +720,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnFaceRecEnrollment(object sender, GCore_Action_FaceRecEnrollmentEventArgs e)
         {
-            _OnFaceRecEnrollment(sender, e);
+            _OnFaceRecEnrollment?.Invoke(sender, e);
         }
 
         public event GCore_Action_FaceRecResultEventHandler OnFaceRecResult
@@ -739,7 +739,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnFaceRecResult(object sender, GCore_Action_FaceRecResultEventArgs e)
         {
-            _OnFaceRecResult(sender, e);
+            _OnFaceRecResult?.Invoke(sender, e);
         }
 
         public event GCore_Action_FastSpeedOffEventHandler OnFastSpeedOff
@@ -758,7 +758,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnFastSpeedOff(object sender, GCore_Action_FastSpeedOffEventArgs e)
         {
-            _OnFastSpeedOff(sender, e);
+            _OnFastSpeedOff?.Invoke(sender, e);
         }
 
         public event GCore_Action_FastSpeedOnEventHandler OnFastSpeedOn
@@ -776,7 +776,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnFastSpeedOn(object sender, GCore_Action_FastSpeedOnEventArgs e)
         {
-            _OnFastSpeedOn(sender, e);
+            _OnFastSpeedOn?.Invoke(sender, e);
         }
 
         public event GCore_Action_FillingPumpStatusEventHandler OnFillingPumpStatus
@@ -795,7 +795,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnFillingPumpStatus(object sender, GCore_Action_FillingPumpStatusEventArgs e)
         {
-            _OnFillingPumpStatus(sender, e);
+            _OnFillingPumpStatus?.Invoke(sender, e);
         }
 
         #endregion
