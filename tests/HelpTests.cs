@@ -21,7 +21,7 @@ public class HelpTests
         Registry.ClassesRoot.CreateSubKey(@"htmlfile\shell\open\command").SetValue(null, "\"" + browser + "\" \"%1\"");
         Registry.LocalMachine.CreateSubKey(@"Software\Alvezo\Gng\GHelpInstaller").SetValue("InstallationPath", dir + "/help/");
 
-        new Ellevia.Help("DE").StartCurrentBrowserWithLinkToHelp("LPR");
+        Assert.True(new Ellevia.Help("DE").StartCurrentBrowserWithLinkToHelp("LPR"));
 
         for (int i = 0; i < 100 && !File.Exists(record); i++) Thread.Sleep(100);
         Assert.Equal("file:///" + dir + "/help/Content/DE/IndexDE.htm#search-LPR", File.ReadAllText(record).Trim());

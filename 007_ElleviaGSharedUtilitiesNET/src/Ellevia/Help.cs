@@ -76,6 +76,7 @@ namespace Ellevia
                         arg += String.IsNullOrEmpty(filterArguments) ? String.Format("{0}/Content/{1}", helpPath, CurrentLanguage) : String.Format("{0}/Content/{1}", helpPath, filterArguments, CurrentLanguage);
 
                     lastProcess = System.Diagnostics.Process.Start(def, arg);
+                    return true;
                 }
                 catch (Exception x)
                 {
@@ -98,8 +99,8 @@ namespace Ellevia
         static string GetDefaultBrowserPath()
         {
             var keyis = @"htmlfile\shell\open\command";
-            RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(keyis, false);
-            return ((string)key.GetValue(null, null)).Split('"')[1];
+            using (RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(keyis, false))
+                return ((string)key.GetValue(null, null)).Split('"')[1];
         }
 
         public string CurrentHelpPath
@@ -108,9 +109,10 @@ namespace Ellevia
             {
                 try
                 {
-                    RegistryKey rootKey = RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, RegistryView.Registry64);
-                    RegistryKey openSubKey = rootKey.OpenSubKey(@"Software\Alvezo\Gng\GHelpInstaller", false);
-                    string gngHelpFromRegistry = (string)openSubKey.GetValue("InstallationPath", "");
+                    string gngHelpFromRegistry;
+                    using (RegistryKey rootKey = RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, RegistryView.Registry64))
+                    using (RegistryKey openSubKey = rootKey.OpenSubKey(@"Software\Alvezo\Gng\GHelpInstaller", false))
+                        gngHelpFromRegistry = (string)openSubKey.GetValue("InstallationPath", "");
 
                     string result = null;
                     if (!String.IsNullOrEmpty(gngHelpFromRegistry))
