@@ -29,6 +29,7 @@ public class ProgramTests
     {
         string address = "gate-" + Guid.NewGuid().ToString("N");
         Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Alvezo\VCA\Connections\" + address).SetValue("ConnectionEnabled", false);
+        Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Alvezo\VCA\Connections\" + address).SetValue("LPR enabled", true);
         var connection = new ConnectionObject("Gate", address, "sysadmin", "masterkey");
 
         // As ConnectionViewModel does when a connection is chosen or connects.
@@ -42,6 +43,20 @@ public class ProgramTests
         // A missing flag starts as true; a stored one is kept.
         Assert.True(Convert.ToBoolean(key.GetValue("AutoLoginEnabled")));
         Assert.False(Convert.ToBoolean(key.GetValue("ConnectionEnabled")));
+        Assert.True(helper.LPREnabled);
+    }
+
+    [Fact]
+    public void ClampedChannelSettingsAreAnnouncedUnderTheirOwnNames()
+    {
+        var channel = new ANPRMediaChannel();
+        var changed = new List<string>();
+        channel.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+        channel.FrameRateForAnalysis = 30;
+        channel.MinCharactersToAccept = 1;
+        Assert.Equal(25, channel.FrameRateForAnalysis);
+        Assert.Equal(3, channel.MinCharactersToAccept);
+        Assert.Equal(new[] { "FrameRateForAnalysis", "MinCharactersToAccept" }, changed);
     }
 
     [Fact]

@@ -150,7 +150,7 @@ namespace ObdaNix
             set
             {
                 _connection = value;
-                OnPropertyChanged("Server");
+                OnPropertyChanged("Connection");
             }
         }
 
@@ -206,7 +206,7 @@ namespace ObdaNix
                     _framerateForAnalysis = 25;
                 else
                     _framerateForAnalysis = value;
-                OnPropertyChanged("FramerateForAnalysis");
+                OnPropertyChanged("FrameRateForAnalysis");
             }
         }
 
@@ -351,7 +351,7 @@ namespace ObdaNix
                     _minCharactersToAccept = 9;
                 else
                     _minCharactersToAccept = value;
-                OnPropertyChanged("MinCharactersToAccep");
+                OnPropertyChanged("MinCharactersToAccept");
             }
         }
 
@@ -435,11 +435,11 @@ namespace ObdaNix
                     {
                         NodeNameProvider nodeNameProvider = new NodeNameProvider();
                         // The key is opened writable because DeleteValue needs write access.
-                        RegistryKey mcKey = ConnectionKey.OpenSubKey(nodeNameProvider.GetMediaChannelNodeName(MappedID), true);
-                        // DeleteValue throws when the value does not exist, so its presence is
-                        // checked first.
-                        if (mcKey != null && mcKey.GetValue("LPR enabled") != null)
-                            mcKey.DeleteValue("LPR enabled");
+                        using (RegistryKey mcKey = ConnectionKey.OpenSubKey(nodeNameProvider.GetMediaChannelNodeName(MappedID), true))
+                            // DeleteValue throws when the value does not exist, so its presence is
+                            // checked first.
+                            if (mcKey != null && mcKey.GetValue("LPR enabled") != null)
+                                mcKey.DeleteValue("LPR enabled");
                     }
                     catch (Exception)
                     {
@@ -450,9 +450,9 @@ namespace ObdaNix
                     // Unlike the disable branch, failures here are not caught and reach the
                     // caller.
                     NodeNameProvider nodeNameProvider = new NodeNameProvider();
-                    RegistryKey mcKey = ConnectionKey.OpenSubKey(nodeNameProvider.GetMediaChannelNodeName(MappedID), true);
-                    if (mcKey != null)
-                        mcKey.SetValue("LPR enabled", _lprEnabled, RegistryValueKind.DWord);
+                    using (RegistryKey mcKey = ConnectionKey.OpenSubKey(nodeNameProvider.GetMediaChannelNodeName(MappedID), true))
+                        if (mcKey != null)
+                            mcKey.SetValue("LPR enabled", _lprEnabled, RegistryValueKind.DWord);
                 }
 
                 // This runs on every assignment, even when the value is unchanged. It also stores
@@ -585,7 +585,7 @@ namespace ObdaNix
         public bool NeedsDefaultValues
         {
             get { return _needsDefaultValues; }
-            set { _needsDefaultValues = value; OnPropertyChanged("NeedsDefaultValue"); }
+            set { _needsDefaultValues = value; OnPropertyChanged("NeedsDefaultValues"); }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

@@ -2,6 +2,8 @@ using ConnectionHandler;
 using System;
 using System.ComponentModel;
 using Microsoft.Win32;
+using System.Security.AccessControl;
+using System.Security.Principal;
 using ObdaNix.ViewModels;
 using ObdaNix.Helper;
 using System.Windows;
@@ -58,14 +60,22 @@ namespace ObdaNix
             // are skipped while it is still null.
             if (ConnectionAddress != null)
             {
+                // The password is stored beside its key and algorithm, so a new connection key
+                // inherits no read rights: only administrators and the system account may open it.
+                RegistrySecurity security = new RegistrySecurity();
+                security.SetAccessRuleProtection(true, false);
+                foreach (WellKnownSidType sid in new[] { WellKnownSidType.BuiltinAdministratorsSid, WellKnownSidType.LocalSystemSid })
+                    security.AddAccessRule(new RegistryAccessRule(new SecurityIdentifier(sid, null), RegistryRights.FullControl, InheritanceFlags.ContainerInherit, PropagationFlags.None, AccessControlType.Allow));
+                // The keys above the connection's own key are closed again; that one is kept, as
+                // the channels are handed it.
                 // The 64-bit view is used so that a 32-bit process writes the same keys as 64-bit
                 // readers, bypassing WOW6432Node redirection.
-                ConnectionKeyInternal = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-                ConnectionKeyInternal = ConnectionKeyInternal.OpenSubKey("SOFTWARE\\", true);
+                using (RegistryKey baseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64))
+                using (RegistryKey softwareKey = baseKey.OpenSubKey("SOFTWARE\\", true))
                 // CreateSubKey opens the key when it already exists, so repeated calls do not
                 // duplicate it.
-                ConnectionKeyInternal = ConnectionKeyInternal.CreateSubKey(subkey);
-                ConnectionKeyInternal = ConnectionKeyInternal.CreateSubKey(ConnectionAddress);
+                using (RegistryKey connectionsKey = softwareKey.CreateSubKey(subkey))
+                    ConnectionKeyInternal = connectionsKey.CreateSubKey(ConnectionAddress, RegistryKeyPermissionCheck.Default, security);
             }
         }
 
@@ -87,9 +97,11 @@ namespace ObdaNix
                 ConnectionInternal.Connection.Get_Key(out EncryptionKey);
 
                 // A missing value reads as true, so a new connection starts with auto login and
-                // the connection enabled. The setters also write the value straight back.
+                // the connection enabled; a missing LPR flag reads as false. The setters also write
+                // the value straight back.
                 ReadAutoLoginEnabledFromRegistry();
                 ReadConnectionEnabledFromRegistry();
+                ReadLPREnabledFromRegistry();
 
                 WriteToRegistry();
             }

@@ -339,7 +339,12 @@ namespace ObdaNix.ViewModels
                     RegistryHandler.UpdateConnectionParams();
 
                     // A new PLC is created and subscribed on every connected notification; the
-                    // disconnect branch closes only the most recent one.
+                    // one from an earlier notification is released first, so only one is open.
+                    if (currentPLCHandle != null)
+                    {
+                        currentPLCHandle.PLCCallback -= (currentPLCHandle_PLCCallback);
+                        currentPLCHandle.Dispose();
+                    }
                     currentPLCHandle = CurrentServer.CreatePLC();
                     currentPLCHandle.PLCCallback += (currentPLCHandle_PLCCallback);
                     currentPLCHandle.OpenPushCallback();

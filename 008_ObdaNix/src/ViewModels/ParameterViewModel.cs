@@ -795,7 +795,10 @@ namespace ObdaNix.ViewModels
         {
             // A Thread can be started only once, so each save needs a fresh one. It is a
             // foreground thread, so closing the application waits for a running write to finish.
-            WriteXmlThread = new Thread(() => UpdateXmlFile());
+            // The service is signalled only once the file is written. Set on an auto-reset event
+            // releases one waiting thread and then resets. With nobody waiting, the event stays
+            // signalled until the next wait.
+            WriteXmlThread = new Thread(() => { UpdateXmlFile(); NotifyLocalConfigChangedEventHandle.Set(); });
             WriteXmlThread.Name = "XmlWriterThread";
 
             // UpdateXmlFile clears finished for as long as a write runs. A click during that time
@@ -807,9 +810,6 @@ namespace ObdaNix.ViewModels
                 {
                     WriteXmlThread.Start();
                 }
-                // Set on an auto-reset event releases one waiting thread and then resets. With
-                // nobody waiting, the event stays signalled until the next wait.
-                NotifyLocalConfigChangedEventHandle.Set();
             }
 
             this.SaveButtonEnabled = false;
@@ -871,7 +871,8 @@ namespace ObdaNix.ViewModels
                                 AvailableCountries = new ObservableCollection<string>();
 
                             fileName = fileInfo.ToString();
-                            fileName = fileName.Remove(fileName.LastIndexOf(@"."));
+                            if (fileName.LastIndexOf(@".") >= 0)
+                                fileName = fileName.Remove(fileName.LastIndexOf(@"."));
                             fileName = fileName.ToUpper();
 
                             if (fileName != currentCountry)

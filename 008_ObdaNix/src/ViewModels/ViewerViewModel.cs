@@ -158,7 +158,8 @@ namespace ObdaNix.ViewModels
                         Args.ViewerDC.DrawLine(MarkerPen, new PointF(minLetterLeft, minLetterTop), new PointF(minLetterLeft, minLetterTop + minLetterHeight));
                         Args.DoUpdateBackbuffer = true;
 
-                        Args.ViewerDC.DrawString("min char height", new System.Drawing.Font("Arial", 10), System.Drawing.Brushes.Yellow, new System.Drawing.PointF(minLetterLeft, minLetterTop));
+                        using (System.Drawing.Font font = new System.Drawing.Font("Arial", 10))
+                            Args.ViewerDC.DrawString("min char height", font, System.Drawing.Brushes.Yellow, new System.Drawing.PointF(minLetterLeft, minLetterTop));
                         Args.DoUpdateBackbuffer = true;
                     }
 
@@ -173,7 +174,8 @@ namespace ObdaNix.ViewModels
                         Args.ViewerDC.DrawLine(MarkerPen, new PointF(maxLetterLeft, maxLetterTop), new PointF(maxLetterLeft, maxLetterTop + maxLetterHeight));
                         Args.DoUpdateBackbuffer = true;
 
-                        Args.ViewerDC.DrawString("max char height", new System.Drawing.Font("Arial", 10), System.Drawing.Brushes.Yellow, new System.Drawing.PointF(maxLetterLeft, maxLetterTop));
+                        using (System.Drawing.Font font = new System.Drawing.Font("Arial", 10))
+                            Args.ViewerDC.DrawString("max char height", font, System.Drawing.Brushes.Yellow, new System.Drawing.PointF(maxLetterLeft, maxLetterTop));
                         Args.DoUpdateBackbuffer = true;
                     }
 
@@ -268,6 +270,7 @@ namespace ObdaNix.ViewModels
             
             // Set on every call, including when the viewer has no size yet.
             Args.DoUpdateBackbuffer = true;
+            MarkerPen.Dispose();
         }
 
         protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
@@ -350,17 +353,16 @@ namespace ObdaNix.ViewModels
         }
 
         /// <summary>
-        /// Converts the drawn rectangle in viewer pixels back to fractions stored as left, top,
-        /// right and bottom. Each term reduces to pixel / ViewerWidth or pixel / ViewerHeight, so
-        /// these fractions match RoiRect only when the client rectangle has the viewer's size.
-        /// Example: x 200, width 400, ViewerWidth 800 gives left 0.25 and right 0.75.
+        /// Converts the drawn rectangle in client pixels back to fractions stored as left, top,
+        /// right and bottom, so they match RoiRect whatever the viewer's size.
+        /// Example: x 200, width 400, client width 800 gives left 0.25 and right 0.75.
         /// </summary>
         private void SetRoiPointsForXml(float x, float y, float width, float height)
         {
-            double xLeft = (x / SourceRect.Width) / (ViewerWidth / SourceRect.Width);
-            double xTop = (y / SourceRect.Height) / (ViewerHeight / SourceRect.Height);
-            double xRight = (width / SourceRect.Width) / (ViewerWidth / SourceRect.Width) + (Convert.ToSingle(x) / Convert.ToSingle(SourceRect.Width)) / Convert.ToSingle((ViewerWidth / SourceRect.Width));
-            double xBottom = (height / SourceRect.Height) / (ViewerHeight / SourceRect.Height) + (Convert.ToSingle(y) / Convert.ToSingle(SourceRect.Height)) / Convert.ToSingle((ViewerHeight / SourceRect.Height));
+            double xLeft = (x / SourceRect.Width);
+            double xTop = (y / SourceRect.Height);
+            double xRight = (width / SourceRect.Width) + (Convert.ToSingle(x) / Convert.ToSingle(SourceRect.Width));
+            double xBottom = (height / SourceRect.Height) + (Convert.ToSingle(y) / Convert.ToSingle(SourceRect.Height));
 
             if (xLeft > 1)
             {
