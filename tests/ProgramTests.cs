@@ -12,7 +12,7 @@ using Xunit;
 // The registry tests (here and in HelpTests) share Mono's registry folder, named once before first use.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// 008's non-WPF classes under Mono. ANPRMediaChannel's registry path (its full constructor runs the
+// The program's non-WPF classes under Mono. ANPRMediaChannel's registry path (its full constructor runs the
 // LPREnabled setter) does not load here: the setter calls MainWinViewModel.ParameterVM.OnSaveButton,
 // and loading MainWinViewModel loads its WPF view models (TypeLoadException: PresentationFramework).
 public class ProgramTests

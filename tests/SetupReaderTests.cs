@@ -15,7 +15,7 @@ public class SetupReaderTests
         $"<Value Name='GlobalNumber' Type='Int64'>7</Value><Value Name='Active' Type='Bool'>true</Value><Value Name='TelecontrolCamera' Type='Bool'>{ptz}</Value>" +
         (group == null ? "" : $"<Value Name='MediaGroups'>{group}</Value>") + inner + "</Node>";
 
-    /// <summary>Fills a stand-in server with these registry nodes and reads its whole registry as 008 does.</summary>
+    /// <summary>Fills a stand-in server with these registry nodes and reads its whole registry as the program does.</summary>
     static GngRegistry ReadSetup(string address, string nodes)
     {
         var stub = Wrap.StubServer.Create(address);

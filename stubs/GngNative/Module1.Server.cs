@@ -9,7 +9,7 @@ namespace Wrap
     /// <summary>A client connection: its parameters, the last connect result and the server once connected.</summary>
     public class StubConnection
     {
-        // The connect results; they mirror GngServerConnectResult of the server wrapper (005).
+        // The connect results; they mirror GngServerConnectResult of the server wrapper (ALVEZO.Ellevia.Wrapper.DBI).
         public const int ConnectOk = 0, ConnectServerNotFound = 1, ConnectWrongUserOrPassword = 2, ConnectNotStarted = 3;
         public string Address, User, Password;
         public int Result = ConnectNotStarted;

@@ -1,4 +1,4 @@
-// Stand-in for the vendor's native client SDK: the opaque native structs that the wrapper (005)
+// Stand-in for the vendor's native client SDK: the opaque native structs that the wrapper (ALVEZO.Ellevia.Wrapper.DBI)
 // holds pointers to. A pointer is no address here but a handle into Wrap.Handles, which maps it
 // to the managed object that does the work.
 using System;
