@@ -5,7 +5,7 @@ namespace Wrapper.Actions.ActionDispatcher {
     using System;
     
     
-    public partial class ElleviaActionDispatcher : System.IDisposable {
+    public partial class GngActionDispatcher : System.IDisposable {
         /// <summary>
         /// Each raise_ method calls its event delegate directly. With no handler attached the
         /// event field is null and the call does nothing. The same holds for every raise_ method

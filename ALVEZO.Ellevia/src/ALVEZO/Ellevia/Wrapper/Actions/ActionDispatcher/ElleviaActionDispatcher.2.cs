@@ -4,11 +4,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     using System.Collections.Generic;
     using ALVEZO.Ellevia.Wrapper.Actions;
 
-    // ==================================  Class ElleviaActionDispatcher  ==================
-
-
-    #region Class ElleviaActionDispatcher
-    public partial class ElleviaActionDispatcher : IDisposable
+    public partial class GngActionDispatcher : IDisposable
     {
         #region declaration of event related members: OnFocusFar
 
@@ -1213,6 +1209,5 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #endregion // declaration of event  related members.
     }
-    #endregion  // Class ElleviaActionDispatcher
 
 }

@@ -3,9 +3,9 @@ using System;
 
 namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 {
-    public partial class ElleviaActionDispatcher : IDisposable
+    public partial class GngActionDispatcher : IDisposable
     {
-        public ElleviaActionDispatcher() { }
+        public GngActionDispatcher() { }
 
         private  void ReservedFirst()
 {
