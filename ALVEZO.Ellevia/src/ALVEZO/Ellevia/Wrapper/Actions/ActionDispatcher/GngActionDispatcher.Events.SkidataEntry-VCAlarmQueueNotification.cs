@@ -1,7 +1,4 @@
-namespace ALVEZO.Ellevia {
-    
-    #region ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
-namespace Wrapper.Actions.ActionDispatcher {
+namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
     using System;
     
     
@@ -211,6 +208,4 @@ namespace Wrapper.Actions.ActionDispatcher {
             this.OnVCAlarmQueueNotification?.Invoke(sender, e);
         }
     }
-}
-#endregion
 }
