@@ -6,13 +6,5 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     public partial class GngActionDispatcher : IDisposable
     {
         public GngActionDispatcher() { }
-
-        private  void ReservedFirst()
-{
-}
-
-        private  void ReservedSecond()
-{
-}
     }
 }
