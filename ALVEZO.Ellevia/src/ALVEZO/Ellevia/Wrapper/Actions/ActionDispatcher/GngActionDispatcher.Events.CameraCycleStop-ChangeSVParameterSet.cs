@@ -8,20 +8,20 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// invokes that field. Any code holding the dispatcher can therefore fire the event, not only
     /// the class itself. The rules written for OnCameraCycleStop hold for every event below.
     /// </summary>
-    public event global::GCore_Action_CameraCycleStopEventHandler OnCameraCycleStop {
+    public event GCore_Action_CameraCycleStopEventHandler OnCameraCycleStop {
         add {
             // Delegate.Combine returns System.Delegate, so the result must be cast back to the
             // handler type before it is stored. When the field is null, Combine returns value
             // itself. When value is null, the field is left as it was. Adding the same handler
             // twice stores it twice, and it then runs twice per raise.
-            this._OnCameraCycleStop = ((global::GCore_Action_CameraCycleStopEventHandler)(global::System.Delegate.Combine(this._OnCameraCycleStop, value)));
+            this._OnCameraCycleStop = (GCore_Action_CameraCycleStopEventHandler)System.Delegate.Combine(this._OnCameraCycleStop, value);
         }
         remove {
             // Delegate.Remove takes out only the last matching occurrence. Removing a handler that
             // was never added leaves the field unchanged and does not throw. Removing the last
             // remaining handler sets the field back to null. Example: adding A, B, A gives [A, B,
             // A]; removing A gives [A, B]; removing A again gives [B]; removing B gives null.
-            this._OnCameraCycleStop = ((global::GCore_Action_CameraCycleStopEventHandler)(global::System.Delegate.Remove(this._OnCameraCycleStop, value)));
+            this._OnCameraCycleStop = (GCore_Action_CameraCycleStopEventHandler)System.Delegate.Remove(this._OnCameraCycleStop, value);
         }
     }
 
@@ -31,7 +31,7 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// finishes. The sender and the event args reach every handler unchanged; neither is checked
     /// for null, so handlers must accept whatever the caller passes.
     /// </summary>
-    public void raise_OnCameraCycleStop(object sender, global::GCore_Action_CameraCycleStopEventArgs e) {
+    public void raise_OnCameraCycleStop(object sender, GCore_Action_CameraCycleStopEventArgs e) {
         // The field is null whenever no handler is attached, and raising then does nothing.
         // If a handler throws, the handlers after it in the list do not run and the
         // exception reaches the caller of this method.
@@ -42,16 +42,16 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// Day/night mode is a single event rather than an On/Off pair, so which mode is meant has to
     /// travel in the event args. Nothing in this method picks between modes.
     /// </summary>
-    public event global::GCore_Action_CameraDayNightModeEventHandler OnCameraDayNightMode {
+    public event GCore_Action_CameraDayNightModeEventHandler OnCameraDayNightMode {
         add {
-            this._OnCameraDayNightMode = ((global::GCore_Action_CameraDayNightModeEventHandler)(global::System.Delegate.Combine(this._OnCameraDayNightMode, value)));
+            this._OnCameraDayNightMode = (GCore_Action_CameraDayNightModeEventHandler)System.Delegate.Combine(this._OnCameraDayNightMode, value);
         }
         remove {
-            this._OnCameraDayNightMode = ((global::GCore_Action_CameraDayNightModeEventHandler)(global::System.Delegate.Remove(this._OnCameraDayNightMode, value)));
+            this._OnCameraDayNightMode = (GCore_Action_CameraDayNightModeEventHandler)System.Delegate.Remove(this._OnCameraDayNightMode, value);
         }
     }
 
-    public void raise_OnCameraDayNightMode(object sender, global::GCore_Action_CameraDayNightModeEventArgs e) {
+    public void raise_OnCameraDayNightMode(object sender, GCore_Action_CameraDayNightModeEventArgs e) {
         this._OnCameraDayNightMode?.Invoke(sender, e);
     }
 
@@ -62,55 +62,55 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// functions, text, version and wash. Raising the Off event also never removes or changes the
     /// handlers of the On event.
     /// </summary>
-    public event global::GCore_Action_CameraLightOffEventHandler OnCameraLightOff {
+    public event GCore_Action_CameraLightOffEventHandler OnCameraLightOff {
         add {
-            this._OnCameraLightOff = ((global::GCore_Action_CameraLightOffEventHandler)(global::System.Delegate.Combine(this._OnCameraLightOff, value)));
+            this._OnCameraLightOff = (GCore_Action_CameraLightOffEventHandler)System.Delegate.Combine(this._OnCameraLightOff, value);
         }
         remove {
-            this._OnCameraLightOff = ((global::GCore_Action_CameraLightOffEventHandler)(global::System.Delegate.Remove(this._OnCameraLightOff, value)));
+            this._OnCameraLightOff = (GCore_Action_CameraLightOffEventHandler)System.Delegate.Remove(this._OnCameraLightOff, value);
         }
     }
 
-    public void raise_OnCameraLightOff(object sender, global::GCore_Action_CameraLightOffEventArgs e) {
+    public void raise_OnCameraLightOff(object sender, GCore_Action_CameraLightOffEventArgs e) {
         this._OnCameraLightOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraLightOnEventHandler OnCameraLightOn {
+    public event GCore_Action_CameraLightOnEventHandler OnCameraLightOn {
         add {
-            this._OnCameraLightOn = ((global::GCore_Action_CameraLightOnEventHandler)(global::System.Delegate.Combine(this._OnCameraLightOn, value)));
+            this._OnCameraLightOn = (GCore_Action_CameraLightOnEventHandler)System.Delegate.Combine(this._OnCameraLightOn, value);
         }
         remove {
-            this._OnCameraLightOn = ((global::GCore_Action_CameraLightOnEventHandler)(global::System.Delegate.Remove(this._OnCameraLightOn, value)));
+            this._OnCameraLightOn = (GCore_Action_CameraLightOnEventHandler)System.Delegate.Remove(this._OnCameraLightOn, value);
         }
     }
 
-    public void raise_OnCameraLightOn(object sender, global::GCore_Action_CameraLightOnEventArgs e) {
+    public void raise_OnCameraLightOn(object sender, GCore_Action_CameraLightOnEventArgs e) {
         this._OnCameraLightOn?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraManualIrisOffEventHandler OnCameraManualIrisOff {
+    public event GCore_Action_CameraManualIrisOffEventHandler OnCameraManualIrisOff {
         add {
-            this._OnCameraManualIrisOff = ((global::GCore_Action_CameraManualIrisOffEventHandler)(global::System.Delegate.Combine(this._OnCameraManualIrisOff, value)));
+            this._OnCameraManualIrisOff = (GCore_Action_CameraManualIrisOffEventHandler)System.Delegate.Combine(this._OnCameraManualIrisOff, value);
         }
         remove {
-            this._OnCameraManualIrisOff = ((global::GCore_Action_CameraManualIrisOffEventHandler)(global::System.Delegate.Remove(this._OnCameraManualIrisOff, value)));
+            this._OnCameraManualIrisOff = (GCore_Action_CameraManualIrisOffEventHandler)System.Delegate.Remove(this._OnCameraManualIrisOff, value);
         }
     }
 
-    public void raise_OnCameraManualIrisOff(object sender, global::GCore_Action_CameraManualIrisOffEventArgs e) {
+    public void raise_OnCameraManualIrisOff(object sender, GCore_Action_CameraManualIrisOffEventArgs e) {
         this._OnCameraManualIrisOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraManualIrisOnEventHandler OnCameraManualIrisOn {
+    public event GCore_Action_CameraManualIrisOnEventHandler OnCameraManualIrisOn {
         add {
-            this._OnCameraManualIrisOn = ((global::GCore_Action_CameraManualIrisOnEventHandler)(global::System.Delegate.Combine(this._OnCameraManualIrisOn, value)));
+            this._OnCameraManualIrisOn = (GCore_Action_CameraManualIrisOnEventHandler)System.Delegate.Combine(this._OnCameraManualIrisOn, value);
         }
         remove {
-            this._OnCameraManualIrisOn = ((global::GCore_Action_CameraManualIrisOnEventHandler)(global::System.Delegate.Remove(this._OnCameraManualIrisOn, value)));
+            this._OnCameraManualIrisOn = (GCore_Action_CameraManualIrisOnEventHandler)System.Delegate.Remove(this._OnCameraManualIrisOn, value);
         }
     }
 
-    public void raise_OnCameraManualIrisOn(object sender, global::GCore_Action_CameraManualIrisOnEventArgs e) {
+    public void raise_OnCameraManualIrisOn(object sender, GCore_Action_CameraManualIrisOnEventArgs e) {
         this._OnCameraManualIrisOn?.Invoke(sender, e);
     }
 
@@ -119,211 +119,211 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// one. A raise that has already read the field keeps calling the list it read, even if a
     /// handler is added or removed while it runs.
     /// </summary>
-    public event global::GCore_Action_CameraOffEventHandler OnCameraOff {
+    public event GCore_Action_CameraOffEventHandler OnCameraOff {
         add {
-            this._OnCameraOff = ((global::GCore_Action_CameraOffEventHandler)(global::System.Delegate.Combine(this._OnCameraOff, value)));
+            this._OnCameraOff = (GCore_Action_CameraOffEventHandler)System.Delegate.Combine(this._OnCameraOff, value);
         }
         remove {
-            this._OnCameraOff = ((global::GCore_Action_CameraOffEventHandler)(global::System.Delegate.Remove(this._OnCameraOff, value)));
+            this._OnCameraOff = (GCore_Action_CameraOffEventHandler)System.Delegate.Remove(this._OnCameraOff, value);
         }
     }
 
-    public void raise_OnCameraOff(object sender, global::GCore_Action_CameraOffEventArgs e) {
+    public void raise_OnCameraOff(object sender, GCore_Action_CameraOffEventArgs e) {
         this._OnCameraOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraOnEventHandler OnCameraOn {
+    public event GCore_Action_CameraOnEventHandler OnCameraOn {
         add {
-            this._OnCameraOn = ((global::GCore_Action_CameraOnEventHandler)(global::System.Delegate.Combine(this._OnCameraOn, value)));
+            this._OnCameraOn = (GCore_Action_CameraOnEventHandler)System.Delegate.Combine(this._OnCameraOn, value);
         }
         remove {
-            this._OnCameraOn = ((global::GCore_Action_CameraOnEventHandler)(global::System.Delegate.Remove(this._OnCameraOn, value)));
+            this._OnCameraOn = (GCore_Action_CameraOnEventHandler)System.Delegate.Remove(this._OnCameraOn, value);
         }
     }
 
-    public void raise_OnCameraOn(object sender, global::GCore_Action_CameraOnEventArgs e) {
+    public void raise_OnCameraOn(object sender, GCore_Action_CameraOnEventArgs e) {
         this._OnCameraOn?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraPumpOffEventHandler OnCameraPumpOff {
+    public event GCore_Action_CameraPumpOffEventHandler OnCameraPumpOff {
         add {
-            this._OnCameraPumpOff = ((global::GCore_Action_CameraPumpOffEventHandler)(global::System.Delegate.Combine(this._OnCameraPumpOff, value)));
+            this._OnCameraPumpOff = (GCore_Action_CameraPumpOffEventHandler)System.Delegate.Combine(this._OnCameraPumpOff, value);
         }
         remove {
-            this._OnCameraPumpOff = ((global::GCore_Action_CameraPumpOffEventHandler)(global::System.Delegate.Remove(this._OnCameraPumpOff, value)));
+            this._OnCameraPumpOff = (GCore_Action_CameraPumpOffEventHandler)System.Delegate.Remove(this._OnCameraPumpOff, value);
         }
     }
 
-    public void raise_OnCameraPumpOff(object sender, global::GCore_Action_CameraPumpOffEventArgs e) {
+    public void raise_OnCameraPumpOff(object sender, GCore_Action_CameraPumpOffEventArgs e) {
         this._OnCameraPumpOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraPumpOnEventHandler OnCameraPumpOn {
+    public event GCore_Action_CameraPumpOnEventHandler OnCameraPumpOn {
         add {
-            this._OnCameraPumpOn = ((global::GCore_Action_CameraPumpOnEventHandler)(global::System.Delegate.Combine(this._OnCameraPumpOn, value)));
+            this._OnCameraPumpOn = (GCore_Action_CameraPumpOnEventHandler)System.Delegate.Combine(this._OnCameraPumpOn, value);
         }
         remove {
-            this._OnCameraPumpOn = ((global::GCore_Action_CameraPumpOnEventHandler)(global::System.Delegate.Remove(this._OnCameraPumpOn, value)));
+            this._OnCameraPumpOn = (GCore_Action_CameraPumpOnEventHandler)System.Delegate.Remove(this._OnCameraPumpOn, value);
         }
     }
 
-    public void raise_OnCameraPumpOn(object sender, global::GCore_Action_CameraPumpOnEventArgs e) {
+    public void raise_OnCameraPumpOn(object sender, GCore_Action_CameraPumpOnEventArgs e) {
         this._OnCameraPumpOn?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraPushAFEventHandler OnCameraPushAF {
+    public event GCore_Action_CameraPushAFEventHandler OnCameraPushAF {
         add {
-            this._OnCameraPushAF = ((global::GCore_Action_CameraPushAFEventHandler)(global::System.Delegate.Combine(this._OnCameraPushAF, value)));
+            this._OnCameraPushAF = (GCore_Action_CameraPushAFEventHandler)System.Delegate.Combine(this._OnCameraPushAF, value);
         }
         remove {
-            this._OnCameraPushAF = ((global::GCore_Action_CameraPushAFEventHandler)(global::System.Delegate.Remove(this._OnCameraPushAF, value)));
+            this._OnCameraPushAF = (GCore_Action_CameraPushAFEventHandler)System.Delegate.Remove(this._OnCameraPushAF, value);
         }
     }
 
-    public void raise_OnCameraPushAF(object sender, global::GCore_Action_CameraPushAFEventArgs e) {
+    public void raise_OnCameraPushAF(object sender, GCore_Action_CameraPushAFEventArgs e) {
         this._OnCameraPushAF?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraRAWOutputEventHandler OnCameraRAWOutput {
+    public event GCore_Action_CameraRAWOutputEventHandler OnCameraRAWOutput {
         add {
-            this._OnCameraRAWOutput = ((global::GCore_Action_CameraRAWOutputEventHandler)(global::System.Delegate.Combine(this._OnCameraRAWOutput, value)));
+            this._OnCameraRAWOutput = (GCore_Action_CameraRAWOutputEventHandler)System.Delegate.Combine(this._OnCameraRAWOutput, value);
         }
         remove {
-            this._OnCameraRAWOutput = ((global::GCore_Action_CameraRAWOutputEventHandler)(global::System.Delegate.Remove(this._OnCameraRAWOutput, value)));
+            this._OnCameraRAWOutput = (GCore_Action_CameraRAWOutputEventHandler)System.Delegate.Remove(this._OnCameraRAWOutput, value);
         }
     }
 
-    public void raise_OnCameraRAWOutput(object sender, global::GCore_Action_CameraRAWOutputEventArgs e) {
+    public void raise_OnCameraRAWOutput(object sender, GCore_Action_CameraRAWOutputEventArgs e) {
         this._OnCameraRAWOutput?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraSelectCharModeEventHandler OnCameraSelectCharMode {
+    public event GCore_Action_CameraSelectCharModeEventHandler OnCameraSelectCharMode {
         add {
-            this._OnCameraSelectCharMode = ((global::GCore_Action_CameraSelectCharModeEventHandler)(global::System.Delegate.Combine(this._OnCameraSelectCharMode, value)));
+            this._OnCameraSelectCharMode = (GCore_Action_CameraSelectCharModeEventHandler)System.Delegate.Combine(this._OnCameraSelectCharMode, value);
         }
         remove {
-            this._OnCameraSelectCharMode = ((global::GCore_Action_CameraSelectCharModeEventHandler)(global::System.Delegate.Remove(this._OnCameraSelectCharMode, value)));
+            this._OnCameraSelectCharMode = (GCore_Action_CameraSelectCharModeEventHandler)System.Delegate.Remove(this._OnCameraSelectCharMode, value);
         }
     }
 
-    public void raise_OnCameraSelectCharMode(object sender, global::GCore_Action_CameraSelectCharModeEventArgs e) {
+    public void raise_OnCameraSelectCharMode(object sender, GCore_Action_CameraSelectCharModeEventArgs e) {
         this._OnCameraSelectCharMode?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraSetPrePosTextEventHandler OnCameraSetPrePosText {
+    public event GCore_Action_CameraSetPrePosTextEventHandler OnCameraSetPrePosText {
         add {
-            this._OnCameraSetPrePosText = ((global::GCore_Action_CameraSetPrePosTextEventHandler)(global::System.Delegate.Combine(this._OnCameraSetPrePosText, value)));
+            this._OnCameraSetPrePosText = (GCore_Action_CameraSetPrePosTextEventHandler)System.Delegate.Combine(this._OnCameraSetPrePosText, value);
         }
         remove {
-            this._OnCameraSetPrePosText = ((global::GCore_Action_CameraSetPrePosTextEventHandler)(global::System.Delegate.Remove(this._OnCameraSetPrePosText, value)));
+            this._OnCameraSetPrePosText = (GCore_Action_CameraSetPrePosTextEventHandler)System.Delegate.Remove(this._OnCameraSetPrePosText, value);
         }
     }
 
-    public void raise_OnCameraSetPrePosText(object sender, global::GCore_Action_CameraSetPrePosTextEventArgs e) {
+    public void raise_OnCameraSetPrePosText(object sender, GCore_Action_CameraSetPrePosTextEventArgs e) {
         this._OnCameraSetPrePosText?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraSpecFuncUOffEventHandler OnCameraSpecFuncUOff {
+    public event GCore_Action_CameraSpecFuncUOffEventHandler OnCameraSpecFuncUOff {
         add {
-            this._OnCameraSpecFuncUOff = ((global::GCore_Action_CameraSpecFuncUOffEventHandler)(global::System.Delegate.Combine(this._OnCameraSpecFuncUOff, value)));
+            this._OnCameraSpecFuncUOff = (GCore_Action_CameraSpecFuncUOffEventHandler)System.Delegate.Combine(this._OnCameraSpecFuncUOff, value);
         }
         remove {
-            this._OnCameraSpecFuncUOff = ((global::GCore_Action_CameraSpecFuncUOffEventHandler)(global::System.Delegate.Remove(this._OnCameraSpecFuncUOff, value)));
+            this._OnCameraSpecFuncUOff = (GCore_Action_CameraSpecFuncUOffEventHandler)System.Delegate.Remove(this._OnCameraSpecFuncUOff, value);
         }
     }
 
-    public void raise_OnCameraSpecFuncUOff(object sender, global::GCore_Action_CameraSpecFuncUOffEventArgs e) {
+    public void raise_OnCameraSpecFuncUOff(object sender, GCore_Action_CameraSpecFuncUOffEventArgs e) {
         this._OnCameraSpecFuncUOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraSpecFuncUOnEventHandler OnCameraSpecFuncUOn {
+    public event GCore_Action_CameraSpecFuncUOnEventHandler OnCameraSpecFuncUOn {
         add {
-            this._OnCameraSpecFuncUOn = ((global::GCore_Action_CameraSpecFuncUOnEventHandler)(global::System.Delegate.Combine(this._OnCameraSpecFuncUOn, value)));
+            this._OnCameraSpecFuncUOn = (GCore_Action_CameraSpecFuncUOnEventHandler)System.Delegate.Combine(this._OnCameraSpecFuncUOn, value);
         }
         remove {
-            this._OnCameraSpecFuncUOn = ((global::GCore_Action_CameraSpecFuncUOnEventHandler)(global::System.Delegate.Remove(this._OnCameraSpecFuncUOn, value)));
+            this._OnCameraSpecFuncUOn = (GCore_Action_CameraSpecFuncUOnEventHandler)System.Delegate.Remove(this._OnCameraSpecFuncUOn, value);
         }
     }
 
-    public void raise_OnCameraSpecFuncUOn(object sender, global::GCore_Action_CameraSpecFuncUOnEventArgs e) {
+    public void raise_OnCameraSpecFuncUOn(object sender, GCore_Action_CameraSpecFuncUOnEventArgs e) {
         this._OnCameraSpecFuncUOn?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraSpecFuncVOffEventHandler OnCameraSpecFuncVOff {
+    public event GCore_Action_CameraSpecFuncVOffEventHandler OnCameraSpecFuncVOff {
         add {
-            this._OnCameraSpecFuncVOff = ((global::GCore_Action_CameraSpecFuncVOffEventHandler)(global::System.Delegate.Combine(this._OnCameraSpecFuncVOff, value)));
+            this._OnCameraSpecFuncVOff = (GCore_Action_CameraSpecFuncVOffEventHandler)System.Delegate.Combine(this._OnCameraSpecFuncVOff, value);
         }
         remove {
-            this._OnCameraSpecFuncVOff = ((global::GCore_Action_CameraSpecFuncVOffEventHandler)(global::System.Delegate.Remove(this._OnCameraSpecFuncVOff, value)));
+            this._OnCameraSpecFuncVOff = (GCore_Action_CameraSpecFuncVOffEventHandler)System.Delegate.Remove(this._OnCameraSpecFuncVOff, value);
         }
     }
 
-    public void raise_OnCameraSpecFuncVOff(object sender, global::GCore_Action_CameraSpecFuncVOffEventArgs e) {
+    public void raise_OnCameraSpecFuncVOff(object sender, GCore_Action_CameraSpecFuncVOffEventArgs e) {
         this._OnCameraSpecFuncVOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraSpecFuncVOnEventHandler OnCameraSpecFuncVOn {
+    public event GCore_Action_CameraSpecFuncVOnEventHandler OnCameraSpecFuncVOn {
         add {
-            this._OnCameraSpecFuncVOn = ((global::GCore_Action_CameraSpecFuncVOnEventHandler)(global::System.Delegate.Combine(this._OnCameraSpecFuncVOn, value)));
+            this._OnCameraSpecFuncVOn = (GCore_Action_CameraSpecFuncVOnEventHandler)System.Delegate.Combine(this._OnCameraSpecFuncVOn, value);
         }
         remove {
-            this._OnCameraSpecFuncVOn = ((global::GCore_Action_CameraSpecFuncVOnEventHandler)(global::System.Delegate.Remove(this._OnCameraSpecFuncVOn, value)));
+            this._OnCameraSpecFuncVOn = (GCore_Action_CameraSpecFuncVOnEventHandler)System.Delegate.Remove(this._OnCameraSpecFuncVOn, value);
         }
     }
 
-    public void raise_OnCameraSpecFuncVOn(object sender, global::GCore_Action_CameraSpecFuncVOnEventArgs e) {
+    public void raise_OnCameraSpecFuncVOn(object sender, GCore_Action_CameraSpecFuncVOnEventArgs e) {
         this._OnCameraSpecFuncVOn?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraSpecFuncXOffEventHandler OnCameraSpecFuncXOff {
+    public event GCore_Action_CameraSpecFuncXOffEventHandler OnCameraSpecFuncXOff {
         add {
-            this._OnCameraSpecFuncXOff = ((global::GCore_Action_CameraSpecFuncXOffEventHandler)(global::System.Delegate.Combine(this._OnCameraSpecFuncXOff, value)));
+            this._OnCameraSpecFuncXOff = (GCore_Action_CameraSpecFuncXOffEventHandler)System.Delegate.Combine(this._OnCameraSpecFuncXOff, value);
         }
         remove {
-            this._OnCameraSpecFuncXOff = ((global::GCore_Action_CameraSpecFuncXOffEventHandler)(global::System.Delegate.Remove(this._OnCameraSpecFuncXOff, value)));
+            this._OnCameraSpecFuncXOff = (GCore_Action_CameraSpecFuncXOffEventHandler)System.Delegate.Remove(this._OnCameraSpecFuncXOff, value);
         }
     }
 
-    public void raise_OnCameraSpecFuncXOff(object sender, global::GCore_Action_CameraSpecFuncXOffEventArgs e) {
+    public void raise_OnCameraSpecFuncXOff(object sender, GCore_Action_CameraSpecFuncXOffEventArgs e) {
         this._OnCameraSpecFuncXOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraSpecFuncXOnEventHandler OnCameraSpecFuncXOn {
+    public event GCore_Action_CameraSpecFuncXOnEventHandler OnCameraSpecFuncXOn {
         add {
-            this._OnCameraSpecFuncXOn = ((global::GCore_Action_CameraSpecFuncXOnEventHandler)(global::System.Delegate.Combine(this._OnCameraSpecFuncXOn, value)));
+            this._OnCameraSpecFuncXOn = (GCore_Action_CameraSpecFuncXOnEventHandler)System.Delegate.Combine(this._OnCameraSpecFuncXOn, value);
         }
         remove {
-            this._OnCameraSpecFuncXOn = ((global::GCore_Action_CameraSpecFuncXOnEventHandler)(global::System.Delegate.Remove(this._OnCameraSpecFuncXOn, value)));
+            this._OnCameraSpecFuncXOn = (GCore_Action_CameraSpecFuncXOnEventHandler)System.Delegate.Remove(this._OnCameraSpecFuncXOn, value);
         }
     }
 
-    public void raise_OnCameraSpecFuncXOn(object sender, global::GCore_Action_CameraSpecFuncXOnEventArgs e) {
+    public void raise_OnCameraSpecFuncXOn(object sender, GCore_Action_CameraSpecFuncXOnEventArgs e) {
         this._OnCameraSpecFuncXOn?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraSpecFuncYOffEventHandler OnCameraSpecFuncYOff {
+    public event GCore_Action_CameraSpecFuncYOffEventHandler OnCameraSpecFuncYOff {
         add {
-            this._OnCameraSpecFuncYOff = ((global::GCore_Action_CameraSpecFuncYOffEventHandler)(global::System.Delegate.Combine(this._OnCameraSpecFuncYOff, value)));
+            this._OnCameraSpecFuncYOff = (GCore_Action_CameraSpecFuncYOffEventHandler)System.Delegate.Combine(this._OnCameraSpecFuncYOff, value);
         }
         remove {
-            this._OnCameraSpecFuncYOff = ((global::GCore_Action_CameraSpecFuncYOffEventHandler)(global::System.Delegate.Remove(this._OnCameraSpecFuncYOff, value)));
+            this._OnCameraSpecFuncYOff = (GCore_Action_CameraSpecFuncYOffEventHandler)System.Delegate.Remove(this._OnCameraSpecFuncYOff, value);
         }
     }
 
-    public void raise_OnCameraSpecFuncYOff(object sender, global::GCore_Action_CameraSpecFuncYOffEventArgs e) {
+    public void raise_OnCameraSpecFuncYOff(object sender, GCore_Action_CameraSpecFuncYOffEventArgs e) {
         this._OnCameraSpecFuncYOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraSpecFuncYOnEventHandler OnCameraSpecFuncYOn {
+    public event GCore_Action_CameraSpecFuncYOnEventHandler OnCameraSpecFuncYOn {
         add {
-            this._OnCameraSpecFuncYOn = ((global::GCore_Action_CameraSpecFuncYOnEventHandler)(global::System.Delegate.Combine(this._OnCameraSpecFuncYOn, value)));
+            this._OnCameraSpecFuncYOn = (GCore_Action_CameraSpecFuncYOnEventHandler)System.Delegate.Combine(this._OnCameraSpecFuncYOn, value);
         }
         remove {
-            this._OnCameraSpecFuncYOn = ((global::GCore_Action_CameraSpecFuncYOnEventHandler)(global::System.Delegate.Remove(this._OnCameraSpecFuncYOn, value)));
+            this._OnCameraSpecFuncYOn = (GCore_Action_CameraSpecFuncYOnEventHandler)System.Delegate.Remove(this._OnCameraSpecFuncYOn, value);
         }
     }
 
-    public void raise_OnCameraSpecFuncYOn(object sender, global::GCore_Action_CameraSpecFuncYOnEventArgs e) {
+    public void raise_OnCameraSpecFuncYOn(object sender, GCore_Action_CameraSpecFuncYOnEventArgs e) {
         this._OnCameraSpecFuncYOn?.Invoke(sender, e);
     }
 
@@ -332,42 +332,42 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// TourStop or WashOff event, because each raise_ method touches only its own field. A client
     /// that reacts to single stop events must also subscribe here to see a stop-all.
     /// </summary>
-    public event global::GCore_Action_CameraStopAllEventHandler OnCameraStopAll {
+    public event GCore_Action_CameraStopAllEventHandler OnCameraStopAll {
         add {
-            this._OnCameraStopAll = ((global::GCore_Action_CameraStopAllEventHandler)(global::System.Delegate.Combine(this._OnCameraStopAll, value)));
+            this._OnCameraStopAll = (GCore_Action_CameraStopAllEventHandler)System.Delegate.Combine(this._OnCameraStopAll, value);
         }
         remove {
-            this._OnCameraStopAll = ((global::GCore_Action_CameraStopAllEventHandler)(global::System.Delegate.Remove(this._OnCameraStopAll, value)));
+            this._OnCameraStopAll = (GCore_Action_CameraStopAllEventHandler)System.Delegate.Remove(this._OnCameraStopAll, value);
         }
     }
 
-    public void raise_OnCameraStopAll(object sender, global::GCore_Action_CameraStopAllEventArgs e) {
+    public void raise_OnCameraStopAll(object sender, GCore_Action_CameraStopAllEventArgs e) {
         this._OnCameraStopAll?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraTextOffEventHandler OnCameraTextOff {
+    public event GCore_Action_CameraTextOffEventHandler OnCameraTextOff {
         add {
-            this._OnCameraTextOff = ((global::GCore_Action_CameraTextOffEventHandler)(global::System.Delegate.Combine(this._OnCameraTextOff, value)));
+            this._OnCameraTextOff = (GCore_Action_CameraTextOffEventHandler)System.Delegate.Combine(this._OnCameraTextOff, value);
         }
         remove {
-            this._OnCameraTextOff = ((global::GCore_Action_CameraTextOffEventHandler)(global::System.Delegate.Remove(this._OnCameraTextOff, value)));
+            this._OnCameraTextOff = (GCore_Action_CameraTextOffEventHandler)System.Delegate.Remove(this._OnCameraTextOff, value);
         }
     }
 
-    public void raise_OnCameraTextOff(object sender, global::GCore_Action_CameraTextOffEventArgs e) {
+    public void raise_OnCameraTextOff(object sender, GCore_Action_CameraTextOffEventArgs e) {
         this._OnCameraTextOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraTextOnEventHandler OnCameraTextOn {
+    public event GCore_Action_CameraTextOnEventHandler OnCameraTextOn {
         add {
-            this._OnCameraTextOn = ((global::GCore_Action_CameraTextOnEventHandler)(global::System.Delegate.Combine(this._OnCameraTextOn, value)));
+            this._OnCameraTextOn = (GCore_Action_CameraTextOnEventHandler)System.Delegate.Combine(this._OnCameraTextOn, value);
         }
         remove {
-            this._OnCameraTextOn = ((global::GCore_Action_CameraTextOnEventHandler)(global::System.Delegate.Remove(this._OnCameraTextOn, value)));
+            this._OnCameraTextOn = (GCore_Action_CameraTextOnEventHandler)System.Delegate.Remove(this._OnCameraTextOn, value);
         }
     }
 
-    public void raise_OnCameraTextOn(object sender, global::GCore_Action_CameraTextOnEventArgs e) {
+    public void raise_OnCameraTextOn(object sender, GCore_Action_CameraTextOnEventArgs e) {
         this._OnCameraTextOn?.Invoke(sender, e);
     }
 
@@ -376,133 +376,133 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// be raised without a prior TourStart, and nothing here checks the order. Any sequence rule,
     /// such as no Resume without an earlier Pause, has to be kept by the caller or by the handlers.
     /// </summary>
-    public event global::GCore_Action_CameraTourNextEventHandler OnCameraTourNext {
+    public event GCore_Action_CameraTourNextEventHandler OnCameraTourNext {
         add {
-            this._OnCameraTourNext = ((global::GCore_Action_CameraTourNextEventHandler)(global::System.Delegate.Combine(this._OnCameraTourNext, value)));
+            this._OnCameraTourNext = (GCore_Action_CameraTourNextEventHandler)System.Delegate.Combine(this._OnCameraTourNext, value);
         }
         remove {
-            this._OnCameraTourNext = ((global::GCore_Action_CameraTourNextEventHandler)(global::System.Delegate.Remove(this._OnCameraTourNext, value)));
+            this._OnCameraTourNext = (GCore_Action_CameraTourNextEventHandler)System.Delegate.Remove(this._OnCameraTourNext, value);
         }
     }
 
-    public void raise_OnCameraTourNext(object sender, global::GCore_Action_CameraTourNextEventArgs e) {
+    public void raise_OnCameraTourNext(object sender, GCore_Action_CameraTourNextEventArgs e) {
         this._OnCameraTourNext?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraTourPauseEventHandler OnCameraTourPause {
+    public event GCore_Action_CameraTourPauseEventHandler OnCameraTourPause {
         add {
-            this._OnCameraTourPause = ((global::GCore_Action_CameraTourPauseEventHandler)(global::System.Delegate.Combine(this._OnCameraTourPause, value)));
+            this._OnCameraTourPause = (GCore_Action_CameraTourPauseEventHandler)System.Delegate.Combine(this._OnCameraTourPause, value);
         }
         remove {
-            this._OnCameraTourPause = ((global::GCore_Action_CameraTourPauseEventHandler)(global::System.Delegate.Remove(this._OnCameraTourPause, value)));
+            this._OnCameraTourPause = (GCore_Action_CameraTourPauseEventHandler)System.Delegate.Remove(this._OnCameraTourPause, value);
         }
     }
 
-    public void raise_OnCameraTourPause(object sender, global::GCore_Action_CameraTourPauseEventArgs e) {
+    public void raise_OnCameraTourPause(object sender, GCore_Action_CameraTourPauseEventArgs e) {
         this._OnCameraTourPause?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraTourPrevEventHandler OnCameraTourPrev {
+    public event GCore_Action_CameraTourPrevEventHandler OnCameraTourPrev {
         add {
-            this._OnCameraTourPrev = ((global::GCore_Action_CameraTourPrevEventHandler)(global::System.Delegate.Combine(this._OnCameraTourPrev, value)));
+            this._OnCameraTourPrev = (GCore_Action_CameraTourPrevEventHandler)System.Delegate.Combine(this._OnCameraTourPrev, value);
         }
         remove {
-            this._OnCameraTourPrev = ((global::GCore_Action_CameraTourPrevEventHandler)(global::System.Delegate.Remove(this._OnCameraTourPrev, value)));
+            this._OnCameraTourPrev = (GCore_Action_CameraTourPrevEventHandler)System.Delegate.Remove(this._OnCameraTourPrev, value);
         }
     }
 
-    public void raise_OnCameraTourPrev(object sender, global::GCore_Action_CameraTourPrevEventArgs e) {
+    public void raise_OnCameraTourPrev(object sender, GCore_Action_CameraTourPrevEventArgs e) {
         this._OnCameraTourPrev?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraTourResumeEventHandler OnCameraTourResume {
+    public event GCore_Action_CameraTourResumeEventHandler OnCameraTourResume {
         add {
-            this._OnCameraTourResume = ((global::GCore_Action_CameraTourResumeEventHandler)(global::System.Delegate.Combine(this._OnCameraTourResume, value)));
+            this._OnCameraTourResume = (GCore_Action_CameraTourResumeEventHandler)System.Delegate.Combine(this._OnCameraTourResume, value);
         }
         remove {
-            this._OnCameraTourResume = ((global::GCore_Action_CameraTourResumeEventHandler)(global::System.Delegate.Remove(this._OnCameraTourResume, value)));
+            this._OnCameraTourResume = (GCore_Action_CameraTourResumeEventHandler)System.Delegate.Remove(this._OnCameraTourResume, value);
         }
     }
 
-    public void raise_OnCameraTourResume(object sender, global::GCore_Action_CameraTourResumeEventArgs e) {
+    public void raise_OnCameraTourResume(object sender, GCore_Action_CameraTourResumeEventArgs e) {
         this._OnCameraTourResume?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraTourStartEventHandler OnCameraTourStart {
+    public event GCore_Action_CameraTourStartEventHandler OnCameraTourStart {
         add {
-            this._OnCameraTourStart = ((global::GCore_Action_CameraTourStartEventHandler)(global::System.Delegate.Combine(this._OnCameraTourStart, value)));
+            this._OnCameraTourStart = (GCore_Action_CameraTourStartEventHandler)System.Delegate.Combine(this._OnCameraTourStart, value);
         }
         remove {
-            this._OnCameraTourStart = ((global::GCore_Action_CameraTourStartEventHandler)(global::System.Delegate.Remove(this._OnCameraTourStart, value)));
+            this._OnCameraTourStart = (GCore_Action_CameraTourStartEventHandler)System.Delegate.Remove(this._OnCameraTourStart, value);
         }
     }
 
-    public void raise_OnCameraTourStart(object sender, global::GCore_Action_CameraTourStartEventArgs e) {
+    public void raise_OnCameraTourStart(object sender, GCore_Action_CameraTourStartEventArgs e) {
         this._OnCameraTourStart?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraTourStopEventHandler OnCameraTourStop {
+    public event GCore_Action_CameraTourStopEventHandler OnCameraTourStop {
         add {
-            this._OnCameraTourStop = ((global::GCore_Action_CameraTourStopEventHandler)(global::System.Delegate.Combine(this._OnCameraTourStop, value)));
+            this._OnCameraTourStop = (GCore_Action_CameraTourStopEventHandler)System.Delegate.Combine(this._OnCameraTourStop, value);
         }
         remove {
-            this._OnCameraTourStop = ((global::GCore_Action_CameraTourStopEventHandler)(global::System.Delegate.Remove(this._OnCameraTourStop, value)));
+            this._OnCameraTourStop = (GCore_Action_CameraTourStopEventHandler)System.Delegate.Remove(this._OnCameraTourStop, value);
         }
     }
 
-    public void raise_OnCameraTourStop(object sender, global::GCore_Action_CameraTourStopEventArgs e) {
+    public void raise_OnCameraTourStop(object sender, GCore_Action_CameraTourStopEventArgs e) {
         this._OnCameraTourStop?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraVersionOffEventHandler OnCameraVersionOff {
+    public event GCore_Action_CameraVersionOffEventHandler OnCameraVersionOff {
         add {
-            this._OnCameraVersionOff = ((global::GCore_Action_CameraVersionOffEventHandler)(global::System.Delegate.Combine(this._OnCameraVersionOff, value)));
+            this._OnCameraVersionOff = (GCore_Action_CameraVersionOffEventHandler)System.Delegate.Combine(this._OnCameraVersionOff, value);
         }
         remove {
-            this._OnCameraVersionOff = ((global::GCore_Action_CameraVersionOffEventHandler)(global::System.Delegate.Remove(this._OnCameraVersionOff, value)));
+            this._OnCameraVersionOff = (GCore_Action_CameraVersionOffEventHandler)System.Delegate.Remove(this._OnCameraVersionOff, value);
         }
     }
 
-    public void raise_OnCameraVersionOff(object sender, global::GCore_Action_CameraVersionOffEventArgs e) {
+    public void raise_OnCameraVersionOff(object sender, GCore_Action_CameraVersionOffEventArgs e) {
         this._OnCameraVersionOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraVersionOnEventHandler OnCameraVersionOn {
+    public event GCore_Action_CameraVersionOnEventHandler OnCameraVersionOn {
         add {
-            this._OnCameraVersionOn = ((global::GCore_Action_CameraVersionOnEventHandler)(global::System.Delegate.Combine(this._OnCameraVersionOn, value)));
+            this._OnCameraVersionOn = (GCore_Action_CameraVersionOnEventHandler)System.Delegate.Combine(this._OnCameraVersionOn, value);
         }
         remove {
-            this._OnCameraVersionOn = ((global::GCore_Action_CameraVersionOnEventHandler)(global::System.Delegate.Remove(this._OnCameraVersionOn, value)));
+            this._OnCameraVersionOn = (GCore_Action_CameraVersionOnEventHandler)System.Delegate.Remove(this._OnCameraVersionOn, value);
         }
     }
 
-    public void raise_OnCameraVersionOn(object sender, global::GCore_Action_CameraVersionOnEventArgs e) {
+    public void raise_OnCameraVersionOn(object sender, GCore_Action_CameraVersionOnEventArgs e) {
         this._OnCameraVersionOn?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraWashOffEventHandler OnCameraWashOff {
+    public event GCore_Action_CameraWashOffEventHandler OnCameraWashOff {
         add {
-            this._OnCameraWashOff = ((global::GCore_Action_CameraWashOffEventHandler)(global::System.Delegate.Combine(this._OnCameraWashOff, value)));
+            this._OnCameraWashOff = (GCore_Action_CameraWashOffEventHandler)System.Delegate.Combine(this._OnCameraWashOff, value);
         }
         remove {
-            this._OnCameraWashOff = ((global::GCore_Action_CameraWashOffEventHandler)(global::System.Delegate.Remove(this._OnCameraWashOff, value)));
+            this._OnCameraWashOff = (GCore_Action_CameraWashOffEventHandler)System.Delegate.Remove(this._OnCameraWashOff, value);
         }
     }
 
-    public void raise_OnCameraWashOff(object sender, global::GCore_Action_CameraWashOffEventArgs e) {
+    public void raise_OnCameraWashOff(object sender, GCore_Action_CameraWashOffEventArgs e) {
         this._OnCameraWashOff?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CameraWashOnEventHandler OnCameraWashOn {
+    public event GCore_Action_CameraWashOnEventHandler OnCameraWashOn {
         add {
-            this._OnCameraWashOn = ((global::GCore_Action_CameraWashOnEventHandler)(global::System.Delegate.Combine(this._OnCameraWashOn, value)));
+            this._OnCameraWashOn = (GCore_Action_CameraWashOnEventHandler)System.Delegate.Combine(this._OnCameraWashOn, value);
         }
         remove {
-            this._OnCameraWashOn = ((global::GCore_Action_CameraWashOnEventHandler)(global::System.Delegate.Remove(this._OnCameraWashOn, value)));
+            this._OnCameraWashOn = (GCore_Action_CameraWashOnEventHandler)System.Delegate.Remove(this._OnCameraWashOn, value);
         }
     }
 
-    public void raise_OnCameraWashOn(object sender, global::GCore_Action_CameraWashOnEventArgs e) {
+    public void raise_OnCameraWashOn(object sender, GCore_Action_CameraWashOnEventArgs e) {
         this._OnCameraWashOn?.Invoke(sender, e);
     }
 
@@ -511,12 +511,12 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// opened and case closed are separate fields with no pairing check, so raising OnCaseClosed
     /// twice calls its handlers twice.
     /// </summary>
-    public event global::GCore_Action_CancelExportEventHandler OnCancelExport {
+    public event GCore_Action_CancelExportEventHandler OnCancelExport {
         add {
-            this._OnCancelExport = ((global::GCore_Action_CancelExportEventHandler)(global::System.Delegate.Combine(this._OnCancelExport, value)));
+            this._OnCancelExport = (GCore_Action_CancelExportEventHandler)System.Delegate.Combine(this._OnCancelExport, value);
         }
         remove {
-            this._OnCancelExport = ((global::GCore_Action_CancelExportEventHandler)(global::System.Delegate.Remove(this._OnCancelExport, value)));
+            this._OnCancelExport = (GCore_Action_CancelExportEventHandler)System.Delegate.Remove(this._OnCancelExport, value);
         }
     }
 
@@ -524,33 +524,33 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// A handler runs on whichever thread calls this method. A handler that touches thread-bound
     /// state must switch threads itself, because the dispatcher does not.
     /// </summary>
-    public void raise_OnCancelExport(object sender, global::GCore_Action_CancelExportEventArgs e) {
+    public void raise_OnCancelExport(object sender, GCore_Action_CancelExportEventArgs e) {
         this._OnCancelExport?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CaseClosedEventHandler OnCaseClosed {
+    public event GCore_Action_CaseClosedEventHandler OnCaseClosed {
         add {
-            this._OnCaseClosed = ((global::GCore_Action_CaseClosedEventHandler)(global::System.Delegate.Combine(this._OnCaseClosed, value)));
+            this._OnCaseClosed = (GCore_Action_CaseClosedEventHandler)System.Delegate.Combine(this._OnCaseClosed, value);
         }
         remove {
-            this._OnCaseClosed = ((global::GCore_Action_CaseClosedEventHandler)(global::System.Delegate.Remove(this._OnCaseClosed, value)));
+            this._OnCaseClosed = (GCore_Action_CaseClosedEventHandler)System.Delegate.Remove(this._OnCaseClosed, value);
         }
     }
 
-    public void raise_OnCaseClosed(object sender, global::GCore_Action_CaseClosedEventArgs e) {
+    public void raise_OnCaseClosed(object sender, GCore_Action_CaseClosedEventArgs e) {
         this._OnCaseClosed?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_CaseOpenedEventHandler OnCaseOpened {
+    public event GCore_Action_CaseOpenedEventHandler OnCaseOpened {
         add {
-            this._OnCaseOpened = ((global::GCore_Action_CaseOpenedEventHandler)(global::System.Delegate.Combine(this._OnCaseOpened, value)));
+            this._OnCaseOpened = (GCore_Action_CaseOpenedEventHandler)System.Delegate.Combine(this._OnCaseOpened, value);
         }
         remove {
-            this._OnCaseOpened = ((global::GCore_Action_CaseOpenedEventHandler)(global::System.Delegate.Remove(this._OnCaseOpened, value)));
+            this._OnCaseOpened = (GCore_Action_CaseOpenedEventHandler)System.Delegate.Remove(this._OnCaseOpened, value);
         }
     }
 
-    public void raise_OnCaseOpened(object sender, global::GCore_Action_CaseOpenedEventArgs e) {
+    public void raise_OnCaseOpened(object sender, GCore_Action_CaseOpenedEventArgs e) {
         this._OnCaseOpened?.Invoke(sender, e);
     }
 
@@ -559,25 +559,25 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// independent events. A handler attached to one parameter set kind is never called when
     /// another kind changes.
     /// </summary>
-    public event global::GCore_Action_ChangeADParameterSetEventHandler OnChangeADParameterSet {
+    public event GCore_Action_ChangeADParameterSetEventHandler OnChangeADParameterSet {
         add {
-            this._OnChangeADParameterSet = ((global::GCore_Action_ChangeADParameterSetEventHandler)(global::System.Delegate.Combine(this._OnChangeADParameterSet, value)));
+            this._OnChangeADParameterSet = (GCore_Action_ChangeADParameterSetEventHandler)System.Delegate.Combine(this._OnChangeADParameterSet, value);
         }
         remove {
-            this._OnChangeADParameterSet = ((global::GCore_Action_ChangeADParameterSetEventHandler)(global::System.Delegate.Remove(this._OnChangeADParameterSet, value)));
+            this._OnChangeADParameterSet = (GCore_Action_ChangeADParameterSetEventHandler)System.Delegate.Remove(this._OnChangeADParameterSet, value);
         }
     }
 
-    public void raise_OnChangeADParameterSet(object sender, global::GCore_Action_ChangeADParameterSetEventArgs e) {
+    public void raise_OnChangeADParameterSet(object sender, GCore_Action_ChangeADParameterSetEventArgs e) {
         this._OnChangeADParameterSet?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_ChangeCameraProfileEventHandler OnChangeCameraProfile {
+    public event GCore_Action_ChangeCameraProfileEventHandler OnChangeCameraProfile {
         add {
-            this._OnChangeCameraProfile = ((global::GCore_Action_ChangeCameraProfileEventHandler)(global::System.Delegate.Combine(this._OnChangeCameraProfile, value)));
+            this._OnChangeCameraProfile = (GCore_Action_ChangeCameraProfileEventHandler)System.Delegate.Combine(this._OnChangeCameraProfile, value);
         }
         remove {
-            this._OnChangeCameraProfile = ((global::GCore_Action_ChangeCameraProfileEventHandler)(global::System.Delegate.Remove(this._OnChangeCameraProfile, value)));
+            this._OnChangeCameraProfile = (GCore_Action_ChangeCameraProfileEventHandler)System.Delegate.Remove(this._OnChangeCameraProfile, value);
         }
     }
 
@@ -586,33 +586,33 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     /// that must always run need to be added before any handler that can throw, or the caller must
     /// catch around this call.
     /// </summary>
-    public void raise_OnChangeCameraProfile(object sender, global::GCore_Action_ChangeCameraProfileEventArgs e) {
+    public void raise_OnChangeCameraProfile(object sender, GCore_Action_ChangeCameraProfileEventArgs e) {
         this._OnChangeCameraProfile?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_ChangeTelviNexParameterSetEventHandler OnChangeTelviNexParameterSet {
+    public event GCore_Action_ChangeTelviNexParameterSetEventHandler OnChangeTelviNexParameterSet {
         add {
-            this._OnChangeTelviNexParameterSet = ((global::GCore_Action_ChangeTelviNexParameterSetEventHandler)(global::System.Delegate.Combine(this._OnChangeTelviNexParameterSet, value)));
+            this._OnChangeTelviNexParameterSet = (GCore_Action_ChangeTelviNexParameterSetEventHandler)System.Delegate.Combine(this._OnChangeTelviNexParameterSet, value);
         }
         remove {
-            this._OnChangeTelviNexParameterSet = ((global::GCore_Action_ChangeTelviNexParameterSetEventHandler)(global::System.Delegate.Remove(this._OnChangeTelviNexParameterSet, value)));
+            this._OnChangeTelviNexParameterSet = (GCore_Action_ChangeTelviNexParameterSetEventHandler)System.Delegate.Remove(this._OnChangeTelviNexParameterSet, value);
         }
     }
 
-    public void raise_OnChangeTelviNexParameterSet(object sender, global::GCore_Action_ChangeTelviNexParameterSetEventArgs e) {
+    public void raise_OnChangeTelviNexParameterSet(object sender, GCore_Action_ChangeTelviNexParameterSetEventArgs e) {
         this._OnChangeTelviNexParameterSet?.Invoke(sender, e);
     }
 
-    public event global::GCore_Action_ChangeSVParameterSetEventHandler OnChangeSVParameterSet {
+    public event GCore_Action_ChangeSVParameterSetEventHandler OnChangeSVParameterSet {
         add {
-            this._OnChangeSVParameterSet = ((global::GCore_Action_ChangeSVParameterSetEventHandler)(global::System.Delegate.Combine(this._OnChangeSVParameterSet, value)));
+            this._OnChangeSVParameterSet = (GCore_Action_ChangeSVParameterSetEventHandler)System.Delegate.Combine(this._OnChangeSVParameterSet, value);
         }
         remove {
-            this._OnChangeSVParameterSet = ((global::GCore_Action_ChangeSVParameterSetEventHandler)(global::System.Delegate.Remove(this._OnChangeSVParameterSet, value)));
+            this._OnChangeSVParameterSet = (GCore_Action_ChangeSVParameterSetEventHandler)System.Delegate.Remove(this._OnChangeSVParameterSet, value);
         }
     }
 
-    public void raise_OnChangeSVParameterSet(object sender, global::GCore_Action_ChangeSVParameterSetEventArgs e) {
+    public void raise_OnChangeSVParameterSet(object sender, GCore_Action_ChangeSVParameterSetEventArgs e) {
         this._OnChangeSVParameterSet?.Invoke(sender, e);
     }
   }
