@@ -2,46 +2,19 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 {
   public partial class GngActionDispatcher : System.IDisposable
   {
-    /// <summary>
-    /// Every event in this class has explicit add and remove accessors over a private delegate
-    /// field named like the event with a leading underscore, and a public raise_ method that
-    /// invokes that field. Any code holding the dispatcher can therefore fire the event, not only
-    /// the class itself. The rules written for OnCameraCycleStop hold for every event below.
-    /// </summary>
     public event GCore_Action_CameraCycleStopEventHandler OnCameraCycleStop {
         add {
-            // Delegate.Combine returns System.Delegate, so the result must be cast back to the
-            // handler type before it is stored. When the field is null, Combine returns value
-            // itself. When value is null, the field is left as it was. Adding the same handler
-            // twice stores it twice, and it then runs twice per raise.
             this._OnCameraCycleStop = (GCore_Action_CameraCycleStopEventHandler)System.Delegate.Combine(this._OnCameraCycleStop, value);
         }
         remove {
-            // Delegate.Remove takes out only the last matching occurrence. Removing a handler that
-            // was never added leaves the field unchanged and does not throw. Removing the last
-            // remaining handler sets the field back to null. Example: adding A, B, A gives [A, B,
-            // A]; removing A gives [A, B]; removing A again gives [B]; removing B gives null.
             this._OnCameraCycleStop = (GCore_Action_CameraCycleStopEventHandler)System.Delegate.Remove(this._OnCameraCycleStop, value);
         }
     }
 
-    /// <summary>
-    /// Raising is a direct, synchronous call. Handlers run one after another on the caller's
-    /// thread, in the order they were added, and this method returns only after the last one
-    /// finishes. The sender and the event args reach every handler unchanged; neither is checked
-    /// for null, so handlers must accept whatever the caller passes.
-    /// </summary>
     public void raise_OnCameraCycleStop(object sender, GCore_Action_CameraCycleStopEventArgs e) {
-        // The field is null whenever no handler is attached, and raising then does nothing.
-        // If a handler throws, the handlers after it in the list do not run and the
-        // exception reaches the caller of this method.
         this._OnCameraCycleStop?.Invoke(sender, e);
     }
 
-    /// <summary>
-    /// Day/night mode is a single event rather than an On/Off pair, so which mode is meant has to
-    /// travel in the event args. Nothing in this method picks between modes.
-    /// </summary>
     public event GCore_Action_CameraDayNightModeEventHandler OnCameraDayNightMode {
         add {
             this._OnCameraDayNightMode = (GCore_Action_CameraDayNightModeEventHandler)System.Delegate.Combine(this._OnCameraDayNightMode, value);
@@ -55,13 +28,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         this._OnCameraDayNightMode?.Invoke(sender, e);
     }
 
-    /// <summary>
-    /// OnCameraLightOff and OnCameraLightOn use separate fields. A handler on one is never called
-    /// for the other, and a client that tracks both states must subscribe to both. The same holds
-    /// for every Off/On pair in this class: iris, camera, pump, the U, V, X and Y special
-    /// functions, text, version and wash. Raising the Off event also never removes or changes the
-    /// handlers of the On event.
-    /// </summary>
     public event GCore_Action_CameraLightOffEventHandler OnCameraLightOff {
         add {
             this._OnCameraLightOff = (GCore_Action_CameraLightOffEventHandler)System.Delegate.Combine(this._OnCameraLightOff, value);
@@ -114,11 +80,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         this._OnCameraManualIrisOn?.Invoke(sender, e);
     }
 
-    /// <summary>
-    /// Each accessor replaces the field with a new delegate instance rather than changing the old
-    /// one. A raise that has already read the field keeps calling the list it read, even if a
-    /// handler is added or removed while it runs.
-    /// </summary>
     public event GCore_Action_CameraOffEventHandler OnCameraOff {
         add {
             this._OnCameraOff = (GCore_Action_CameraOffEventHandler)System.Delegate.Combine(this._OnCameraOff, value);
@@ -327,11 +288,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         this._OnCameraSpecFuncYOn?.Invoke(sender, e);
     }
 
-    /// <summary>
-    /// Raising OnCameraStopAll invokes only its own handlers. It does not raise any individual Off,
-    /// TourStop or WashOff event, because each raise_ method touches only its own field. A client
-    /// that reacts to single stop events must also subscribe here to see a stop-all.
-    /// </summary>
     public event GCore_Action_CameraStopAllEventHandler OnCameraStopAll {
         add {
             this._OnCameraStopAll = (GCore_Action_CameraStopAllEventHandler)System.Delegate.Combine(this._OnCameraStopAll, value);
@@ -371,11 +327,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         this._OnCameraTextOn?.Invoke(sender, e);
     }
 
-    /// <summary>
-    /// The tour events keep no state in the dispatcher. Next, Pause, Prev, Resume and Stop can each
-    /// be raised without a prior TourStart, and nothing here checks the order. Any sequence rule,
-    /// such as no Resume without an earlier Pause, has to be kept by the caller or by the handlers.
-    /// </summary>
     public event GCore_Action_CameraTourNextEventHandler OnCameraTourNext {
         add {
             this._OnCameraTourNext = (GCore_Action_CameraTourNextEventHandler)System.Delegate.Combine(this._OnCameraTourNext, value);
@@ -506,11 +457,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         this._OnCameraWashOn?.Invoke(sender, e);
     }
 
-    /// <summary>
-    /// Cancel export, case closed and case opened follow the same rules as the camera events. Case
-    /// opened and case closed are separate fields with no pairing check, so raising OnCaseClosed
-    /// twice calls its handlers twice.
-    /// </summary>
     public event GCore_Action_CancelExportEventHandler OnCancelExport {
         add {
             this._OnCancelExport = (GCore_Action_CancelExportEventHandler)System.Delegate.Combine(this._OnCancelExport, value);
@@ -520,10 +466,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
     }
 
-    /// <summary>
-    /// A handler runs on whichever thread calls this method. A handler that touches thread-bound
-    /// state must switch threads itself, because the dispatcher does not.
-    /// </summary>
     public void raise_OnCancelExport(object sender, GCore_Action_CancelExportEventArgs e) {
         this._OnCancelExport?.Invoke(sender, e);
     }
@@ -554,11 +496,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         this._OnCaseOpened?.Invoke(sender, e);
     }
 
-    /// <summary>
-    /// The AD, TelviNex and SV parameter set changes and the camera profile change are four
-    /// independent events. A handler attached to one parameter set kind is never called when
-    /// another kind changes.
-    /// </summary>
     public event GCore_Action_ChangeADParameterSetEventHandler OnChangeADParameterSet {
         add {
             this._OnChangeADParameterSet = (GCore_Action_ChangeADParameterSetEventHandler)System.Delegate.Combine(this._OnChangeADParameterSet, value);
@@ -581,11 +518,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
     }
 
-    /// <summary>
-    /// An exception thrown by one profile handler stops the handlers added after it. Subscribers
-    /// that must always run need to be added before any handler that can throw, or the caller must
-    /// catch around this call.
-    /// </summary>
     public void raise_OnChangeCameraProfile(object sender, GCore_Action_ChangeCameraProfileEventArgs e) {
         this._OnChangeCameraProfile?.Invoke(sender, e);
     }
