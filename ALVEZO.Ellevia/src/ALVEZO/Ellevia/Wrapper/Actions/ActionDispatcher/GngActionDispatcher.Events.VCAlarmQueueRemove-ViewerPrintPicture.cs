@@ -7,26 +7,12 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     
 	public partial class GngActionDispatcher : IDisposable {
 
-        /// <summary>
-        /// Every event in this part has the same shape: a public field-like event and a public
-        /// raise method named after it with a raise_ prefix. Each raise method reaches only the
-        /// handlers of its own event, so an action added here needs both members.
-        /// </summary>
         public event GCore_Action_VCAlarmQueueRemoveEventHandler OnVCAlarmQueueRemove;
-        /// <summary>
-        /// The raise runs on the caller's thread and returns only after every handler has finished.
-        /// Nothing is queued or moved to another thread, so a slow handler delays whoever raised
-        /// the action.
-        /// </summary>
         public void raise_OnVCAlarmQueueRemove(object sender, GCore_Action_VCAlarmQueueRemoveEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
 		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
 		    var handler = OnVCAlarmQueueRemove;
-		    // Delegate lists are immutable, so the local copy is a snapshot. A handler removed
-		    // after the copy is taken can still be called once, and one added after it waits for
-		    // the next raise. Handlers must therefore accept a call that arrives just after they
-		    // unsubscribed.
 		    if (handler != null) handler(sender, e);
         }
 
@@ -41,9 +27,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
 		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
 		    var handler = OnVCAlarmQueueRemoveByInstance;
-		    // Handlers run in the order they subscribed. If one throws, the handlers after it are
-		    // skipped for this raise and the exception propagates to the caller of the raise
-		    // method.
 		    if (handler != null) handler(sender, e);
         }
 
@@ -66,8 +49,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
 		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
 		    var handler = OnVCAlarmQueueSelect;
-		    // The sender and e are passed on unchecked. A null argument reaches every handler as
-		    // null, so handlers must not assume either one is set.
 		    if (handler != null) handler(sender, e);
         }
 
@@ -77,8 +58,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
 		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
 		    var handler = OnVCAlarmQueueSelectByInstance;
-		    // A handler subscribed twice is called twice per raise. Unsubscribing it removes only
-		    // the most recent of those subscriptions.
 		    if (handler != null) handler(sender, e);
         }
 
@@ -88,9 +67,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
 		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
 		    var handler = OnVCAlarmQueueSelectByType;
-		    // With no handlers attached, the event field is null and the raise does nothing. An
-		    // action raised before anyone subscribes is dropped, not held back for later
-		    // subscribers.
 		    if (handler != null) handler(sender, e);
         }
 
@@ -100,8 +76,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
 		    // thread B could remove the lone existing target. Later A gets rescheduled and invokes the now null handler. So you need a local copy to avoid this problem.
 		    var handler = OnVCASetArmed;
-		    // A handler that subscribes or unsubscribes while this raise is running does not
-		    // change which handlers this raise calls, because the snapshot was taken first.
 		    if (handler != null) handler(sender, e);
         }
 
