@@ -19,17 +19,8 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// the event publisher when the original action has been captured
         /// </summary>
         public event GCore_Action_ABCConnectEventHandler OnABCConnect;
-        /// <summary>
-        /// C# lets only the declaring class invoke an event, so these public raise_ methods let the
-        /// event publisher fire each event from outside this class. Every raise_ method below works
-        /// the same way as this one.
-        /// </summary>
         public void raise_OnABCConnect(object sender, GCore_Action_ABCConnectEventArgs e)
         {
-            // This calls the handlers synchronously, on the publisher's thread, in the order they
-            // were subscribed. If a handler throws, the handlers after it are skipped and the
-            // exception goes back to the caller of raise_OnABCConnect. The sender and the args are
-            // passed through unchanged, so every handler sees the same args instance.
             OnABCConnect?.Invoke(sender, e);
         }
         /// <summary>
@@ -37,10 +28,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// the event publisher when the original action has been captured
         /// </summary>
         public event GCore_Action_ABCDisconnectEventHandler OnABCDisconnect;
-        /// <summary>
-        /// As with OnABCConnect, a slow handler here delays the publisher that called this method,
-        /// because the call does not return until every handler has finished.
-        /// </summary>
         public void raise_OnABCDisconnect(object sender, GCore_Action_ABCDisconnectEventArgs e)
         {
             OnABCDisconnect?.Invoke(sender, e);
@@ -185,10 +172,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         /// the event publisher when the original action has been captured
         /// </summary>
         public event GCore_Action_AutoBackupFileProgressEventHandler OnAutoBackupFileProgress;
-        /// <summary>
-        /// Progress handlers run inline like all the others, so work done here holds up the
-        /// publisher until it returns.
-        /// </summary>
         public void raise_OnAutoBackupFileProgress(object sender, GCore_Action_AutoBackupFileProgressEventArgs e)
         {
             OnAutoBackupFileProgress?.Invoke(sender, e);
