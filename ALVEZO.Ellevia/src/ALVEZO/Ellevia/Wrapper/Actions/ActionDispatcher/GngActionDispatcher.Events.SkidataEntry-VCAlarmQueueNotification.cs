@@ -3,19 +3,10 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
     
     
     public partial class GngActionDispatcher : System.IDisposable {
-        /// <summary>
-        /// Each raise_ method calls its event delegate directly. With no handler attached the
-        /// event field is null and the call does nothing. The same holds for every raise_ method
-        /// in this class.
-        /// </summary>
         public void raise_OnSkidataDeviceEvent(object sender, GCore_Action_SkidataDeviceEventEventArgs e) {
             this.OnSkidataDeviceEvent?.Invoke(sender, e);
         }
         public event GCore_Action_SkidataEntryEventHandler OnSkidataEntry;
-        /// <summary>
-        /// The raise_ methods are public, so code outside the dispatcher can raise these events as
-        /// well. Handlers cannot tell who raised an event except through the sender argument.
-        /// </summary>
         public void raise_OnSkidataEntry(object sender, GCore_Action_SkidataEntryEventArgs e) {
             this.OnSkidataEntry?.Invoke(sender, e);
         }
@@ -96,8 +87,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         public event GCore_Action_SystemErrorEventHandler OnSystemError;
         public void raise_OnSystemError(object sender, GCore_Action_SystemErrorEventArgs e) {
-            // A handler that throws here stops the later error handlers and sends the exception
-            // back to the code reporting the error.
             this.OnSystemError?.Invoke(sender, e);
         }
         /// <summary>
@@ -120,8 +109,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         /// </summary>
         public event GCore_Action_SystemTerminatingEventHandler OnSystemTerminating;
         public void raise_OnSystemTerminating(object sender, GCore_Action_SystemTerminatingEventArgs e) {
-            // This returns only after every handler has returned or one has thrown. A caller that
-            // goes on to terminate therefore does so after the handlers have run.
             this.OnSystemTerminating?.Invoke(sender, e);
         }
         public event GCore_Action_SystemTimerStartEventHandler OnSystemTimerStart;
@@ -165,14 +152,10 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
         }
         public event GCore_Action_TransferBinaryBufferEventHandler OnTransferBinaryBuffer;
         public void raise_OnTransferBinaryBuffer(object sender, GCore_Action_TransferBinaryBufferEventArgs e) {
-            // The same args instance goes to every handler. If one handler changes it, the
-            // handlers after it see the change.
             this.OnTransferBinaryBuffer?.Invoke(sender, e);
         }
         public event GCore_Action_TransferBinaryChannelBufferEventHandler OnTransferBinaryChannelBuffer;
         public void raise_OnTransferBinaryChannelBuffer(object sender, GCore_Action_TransferBinaryChannelBufferEventArgs e) {
-            // As with OnTransferBinaryBuffer, all handlers share one args instance, so changes
-            // made by an earlier handler are visible to later ones.
             this.OnTransferBinaryChannelBuffer?.Invoke(sender, e);
         }
         public event GCore_Action_UserLoginEventHandler OnUserLogin;
@@ -188,10 +171,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher {
             this.OnUserLogout?.Invoke(sender, e);
         }
         public event GCore_Action_VCAlarmQueueConfirmEventHandler OnVCAlarmQueueConfirm;
-        /// <summary>
-        /// The three confirm events are separate delegates, and raising one does not raise the
-        /// others. A subscriber must attach to each variant it needs.
-        /// </summary>
         public void raise_OnVCAlarmQueueConfirm(object sender, GCore_Action_VCAlarmQueueConfirmEventArgs e) {
             this.OnVCAlarmQueueConfirm?.Invoke(sender, e);
         }
