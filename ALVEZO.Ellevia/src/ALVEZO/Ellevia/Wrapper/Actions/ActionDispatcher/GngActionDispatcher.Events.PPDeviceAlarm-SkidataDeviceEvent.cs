@@ -5,11 +5,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 {
 	public partial class GngActionDispatcher : IDisposable
 	{
-		/// <summary>
-		/// One event per incoming action type, each with its own handler delegate and event-args
-		/// type, so a subscriber receives only the action it registered for. Several handlers may
-		/// be attached to the same event, and each of them receives the same sender and e.
-		/// </summary>
 		public event GCore_Action_PPDeviceAlarmEventHandler	OnPPDeviceAlarm;
 		public event GCore_Action_PPDeviceInputEventHandler	OnPPDeviceInput;
 		public event GCore_Action_PPDeviceOfflineEventHandler	OnPPDeviceOffline;
@@ -53,25 +48,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		public event GCore_Action_SkidataControlEventHandler	OnSkidataControl;
 		public event GCore_Action_SkidataDeviceEventEventHandler	OnSkidataDeviceEvent;
 
-		/// <summary>
-		/// Events can only be invoked from inside the declaring class, so these public raise_
-		/// methods are how code outside it fires a notification. Each one runs the handlers
-		/// synchronously on the caller's thread, in the order they were subscribed, and returns
-		/// only after the last one finishes.
-		/// </summary>
 		public void raise_OnPPDeviceAlarm(object sender, GCore_Action_PPDeviceAlarmEventArgs e)
 		{
-			// With no subscriber the event field is null and this call does nothing. If
-			// a handler throws, the handlers after it are not run and the exception reaches the
-			// caller of raise_.
 			this.OnPPDeviceAlarm?.Invoke(sender, e);
 		}
 
-		/// <summary>
-		/// Same contract as raise_OnPPDeviceAlarm: sender and e are handed on unchecked, so null
-		/// values reach the handlers as given. Raising does nothing when nothing is subscribed, and the
-		/// handlers run synchronously in subscription order.
-		/// </summary>
 		public void raise_OnPPDeviceInput(object sender, GCore_Action_PPDeviceInputEventArgs e)
 		{
 			this.OnPPDeviceInput?.Invoke(sender, e);
@@ -132,10 +113,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 			this.OnPrePosSave?.Invoke(sender, e);
 		}
 
-		/// <summary>
-		/// As with every raise_ method here, nothing is queued or deduplicated. Raising the same
-		/// action twice runs every handler twice, and the caller is blocked until they all return.
-		/// </summary>
 		public void raise_OnRedundantPowerFailure(object sender, GCore_Action_RedundantPowerFailureEventArgs e)
 		{
 			this.OnRedundantPowerFailure?.Invoke(sender, e);
