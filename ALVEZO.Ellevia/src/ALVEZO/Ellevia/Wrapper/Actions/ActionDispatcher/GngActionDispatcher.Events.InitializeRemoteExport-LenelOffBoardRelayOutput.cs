@@ -10,26 +10,11 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 	{
         #region "----------------- events -----------------"
 
-        /// <summary>
-        /// The attribute targets the compiler-generated delegate field behind the event, so the
-        /// subscriber list is left out of any serialized form of the dispatcher. Every event in
-        /// this region uses the same pattern. After deserialization the field starts out null, and
-        /// handlers must be attached again before anything is raised.
-        /// </summary>
         [field: NonSerialized]
         public event GCore_Action_InitializeRemoteExportEventHandler OnInitializeRemoteExport;
 
-        /// <summary>
-        /// Calls every attached handler synchronously on the caller's thread, in the order they
-        /// were added. The sender is passed through unchanged, so subscribers see whatever object
-        /// the raiser supplied, not necessarily this dispatcher.
-        /// </summary>
         public void raise_OnInitializeRemoteExport(object sender, GCore_Action_InitializeRemoteExportEventArgs e)
         {
-            // With no handler attached the field is null and this line does nothing. Nothing
-            // here catches an exception from a handler: it reaches
-            // the caller, and handlers added after the one that threw are not run. Every raise_
-            // method below keeps these same rules.
             OnInitializeRemoteExport?.Invoke(sender, e);
         }
 
@@ -68,11 +53,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [field: NonSerialized]
         public event GCore_Action_IOI43WDActivateEventHandler OnIOI43WDActivate;
 
-        /// <summary>
-        /// Activation, deactivation and triggering of the watchdog are three separate events. A
-        /// subscriber that tracks watchdog state has to attach to each of them, because none is
-        /// delivered through another.
-        /// </summary>
         public void raise_OnIOI43WDActivate(object sender, GCore_Action_IOI43WDActivateEventArgs e)
         {
             OnIOI43WDActivate?.Invoke(sender, e);
@@ -113,10 +93,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [field: NonSerialized]
         public event GCore_Action_IPCamFailoverNotificationEventHandler OnIPCamFailoverNotification;
 
-        /// <summary>
-        /// The notification and the restore are separate delegates. A handler attached only here is
-        /// not called when raise_OnIPCamFailoverRestore runs.
-        /// </summary>
         public void raise_OnIPCamFailoverNotification(object sender, GCore_Action_IPCamFailoverNotificationEventArgs e)
         {
             OnIPCamFailoverNotification?.Invoke(sender, e);
@@ -181,11 +157,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [field: NonSerialized]
         public event GCore_Action_KillAllEventsEventHandler OnKillAllEvents;
 
-        /// <summary>
-        /// This event, OnKillEvent and OnKillEventByID are independent. Raising one never invokes
-        /// handlers attached to the others, so a subscriber interested in all three must attach to
-        /// each.
-        /// </summary>
         public void raise_OnKillAllEvents(object sender, GCore_Action_KillAllEventsEventArgs e)
         {
             OnKillAllEvents?.Invoke(sender, e);
@@ -226,11 +197,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [field: NonSerialized]
         public event GCore_Action_LenelAlarmInputResponseEventHandler OnLenelAlarmInputResponse;
 
-        /// <summary>
-        /// Each Response event is its own delegate, separate from the event of the same name
-        /// without the suffix. Raising one never reaches handlers attached to the other, so request
-        /// and response subscribers are wired independently.
-        /// </summary>
         public void raise_OnLenelAlarmInputResponse(object sender, GCore_Action_LenelAlarmInputResponseEventArgs e)
         {
             OnLenelAlarmInputResponse?.Invoke(sender, e);
@@ -335,10 +301,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [field: NonSerialized]
         public event GCore_Action_LenelIntrusionZoneOutputEventHandler OnLenelIntrusionZoneOutput;
 
-        /// <summary>
-        /// The zone, zone output and zone output response events are three independent events. A
-        /// handler on OnLenelIntrusionZone is not called for either output event.
-        /// </summary>
         public void raise_OnLenelIntrusionZoneOutput(object sender, GCore_Action_LenelIntrusionZoneOutputEventArgs e)
         {
             OnLenelIntrusionZoneOutput?.Invoke(sender, e);
@@ -365,8 +327,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnLenelOffBoardRelayOutput(object sender, GCore_Action_LenelOffBoardRelayOutputEventArgs e)
         {
-            // Like every other raise_ method, this one does nothing when no handler is attached.
-            // It runs the handlers before returning, so a slow handler delays the caller.
             OnLenelOffBoardRelayOutput?.Invoke(sender, e);
         }
 
