@@ -16,11 +16,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		    if (handler != null) handler(sender, e);
         }
 
-        /// <summary>
-        /// This is a separate event from OnVCAlarmQueueRemove and OnVCAlarmQueueRemoveByType.
-        /// Raising one of the three remove actions never reaches subscribers of the other two, so
-        /// code that must see every removal has to subscribe to all three.
-        /// </summary>
         public event GCore_Action_VCAlarmQueueRemoveByInstanceEventHandler OnVCAlarmQueueRemoveByInstance;
         public void raise_OnVCAlarmQueueRemoveByInstance(object sender, GCore_Action_VCAlarmQueueRemoveByInstanceEventArgs e)
         {
@@ -39,10 +34,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 		    if (handler != null) handler(sender, e);
         }
 
-        /// <summary>
-        /// Select, SelectByInstance and SelectByType are kept apart in the same way as the remove
-        /// actions, and none of them forwards to another.
-        /// </summary>
         public event GCore_Action_VCAlarmQueueSelectEventHandler OnVCAlarmQueueSelect;
         public void raise_OnVCAlarmQueueSelect(object sender, GCore_Action_VCAlarmQueueSelectEventArgs e)
         {
@@ -80,10 +71,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VCAStatusAnswerEventHandler OnVCAStatusAnswer;
-        /// <summary>
-        /// Raising the answer is independent of OnVCAStatusRequest. Nothing here pairs an answer
-        /// with the request that caused it.
-        /// </summary>
         public void raise_OnVCAStatusAnswer(object sender, GCore_Action_VCAStatusAnswerEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -93,10 +80,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VCAStatusRequestEventHandler OnVCAStatusRequest;
-        /// <summary>
-        /// Raising a request does not produce an answer here. Any answer has to be raised
-        /// separately through raise_OnVCAStatusAnswer.
-        /// </summary>
         public void raise_OnVCAStatusRequest(object sender, GCore_Action_VCAStatusRequestEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -106,10 +89,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VCChangeMapByNameEventHandler OnVCChangeMapByName;
-        /// <summary>
-        /// Raising this does not also raise OnVCMapChanged. Subscribers that need to know the map
-        /// actually changed must listen to that event as well.
-        /// </summary>
         public void raise_OnVCChangeMapByName(object sender, GCore_Action_VCChangeMapByNameEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -119,10 +98,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VCChangeSceneByNameEventHandler OnVCChangeSceneByName;
-        /// <summary>
-        /// Separate from OnVCSceneChanged and OnViewerChangeScene. Raising one of them never
-        /// reaches handlers of the others.
-        /// </summary>
         public void raise_OnVCChangeSceneByName(object sender, GCore_Action_VCChangeSceneByNameEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -132,9 +107,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VCClearSceneByNameEventHandler OnVCClearSceneByName;
-        /// <summary>
-        /// Separate from OnViewerClearScene, so a handler for one does not see the other.
-        /// </summary>
         public void raise_OnVCClearSceneByName(object sender, GCore_Action_VCClearSceneByNameEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -153,9 +125,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VCMapChangedEventHandler OnVCMapChanged;
-        /// <summary>
-        /// Raised on its own and not triggered by raise_OnVCChangeMapByName in this class.
-        /// </summary>
         public void raise_OnVCMapChanged(object sender, GCore_Action_VCMapChangedEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -165,9 +134,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VCSceneChangedEventHandler OnVCSceneChanged;
-        /// <summary>
-        /// Raised on its own and not triggered by raise_OnVCChangeSceneByName in this class.
-        /// </summary>
         public void raise_OnVCSceneChanged(object sender, GCore_Action_VCSceneChangedEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -204,10 +170,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VideoContrastDetectedEventHandler OnVideoContrastDetected;
-        /// <summary>
-        /// Detected and Failed are separate events. A subscriber that tracks the current state must
-        /// handle both.
-        /// </summary>
         public void raise_OnVideoContrastDetected(object sender, GCore_Action_VideoContrastDetectedEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -217,9 +179,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VideoContrastFailedEventHandler OnVideoContrastFailed;
-        /// <summary>
-        /// Separate from OnVideoContrastDetected. Raising one never reaches handlers of the other.
-        /// </summary>
         public void raise_OnVideoContrastFailed(object sender, GCore_Action_VideoContrastFailedEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -274,10 +233,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VideoSyncDetectedEventHandler OnVideoSyncDetected;
-        /// <summary>
-        /// Detected and Failed are separate events here too. A subscriber that tracks the current
-        /// state must handle both.
-        /// </summary>
         public void raise_OnVideoSyncDetected(object sender, GCore_Action_VideoSyncDetectedEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -287,9 +242,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_VideoSyncFailedEventHandler OnVideoSyncFailed;
-        /// <summary>
-        /// Separate from OnVideoSyncDetected. Raising one never reaches handlers of the other.
-        /// </summary>
         public void raise_OnVideoSyncFailed(object sender, GCore_Action_VideoSyncFailedEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -299,10 +251,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerChangeSceneEventHandler OnViewerChangeScene;
-        /// <summary>
-        /// Separate from OnVCChangeSceneByName and OnVCSceneChanged, even though the names are
-        /// close.
-        /// </summary>
         public void raise_OnViewerChangeScene(object sender, GCore_Action_ViewerChangeSceneEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -312,10 +260,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerClearEventHandler OnViewerClear;
-        /// <summary>
-        /// Clear, Cleared, ClearScene and ClearTextOutput are four independent events. Raising
-        /// OnViewerClear does not raise OnViewerCleared.
-        /// </summary>
         public void raise_OnViewerClear(object sender, GCore_Action_ViewerClearEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -325,9 +269,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerClearedEventHandler OnViewerCleared;
-        /// <summary>
-        /// Raised on its own and never triggered by raise_OnViewerClear in this class.
-        /// </summary>
         public void raise_OnViewerCleared(object sender, GCore_Action_ViewerClearedEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -337,10 +278,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerClearSceneEventHandler OnViewerClearScene;
-        /// <summary>
-        /// Separate from OnViewerClear and OnVCClearSceneByName. Raising one never reaches handlers
-        /// of the others.
-        /// </summary>
         public void raise_OnViewerClearScene(object sender, GCore_Action_ViewerClearSceneEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -350,10 +287,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerClearTextOutputEventHandler OnViewerClearTextOutput;
-        /// <summary>
-        /// Separate from the other clear events, so a handler for OnViewerClear does not see this
-        /// one.
-        /// </summary>
         public void raise_OnViewerClearTextOutput(object sender, GCore_Action_ViewerClearTextOutputEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -363,10 +296,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerConnectEventHandler OnViewerConnect;
-        /// <summary>
-        /// Connect, Connected and ConnectLive are independent events. Raising OnViewerConnect does
-        /// not raise OnViewerConnected.
-        /// </summary>
         public void raise_OnViewerConnect(object sender, GCore_Action_ViewerConnectEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -376,10 +305,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerConnectedEventHandler OnViewerConnected;
-        /// <summary>
-        /// Raised on its own and never triggered by raise_OnViewerConnect or
-        /// raise_OnViewerConnectLive in this class.
-        /// </summary>
         public void raise_OnViewerConnected(object sender, GCore_Action_ViewerConnectedEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -389,9 +314,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerConnectLiveEventHandler OnViewerConnectLive;
-        /// <summary>
-        /// Separate from OnViewerConnect, so a handler for one does not receive the other.
-        /// </summary>
         public void raise_OnViewerConnectLive(object sender, GCore_Action_ViewerConnectLiveEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -410,11 +332,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerJumpByTimeEventHandler OnViewerJumpByTime;
-        /// <summary>
-        /// A handler may call this raise method again from inside itself. The nested raise runs on
-        /// the same stack before the outer one continues, and nothing guards against unbounded
-        /// recursion.
-        /// </summary>
         public void raise_OnViewerJumpByTime(object sender, GCore_Action_ViewerJumpByTimeEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -433,10 +350,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerPlayFromTimeEventHandler OnViewerPlayFromTime;
-        /// <summary>
-        /// Separate from OnViewerJumpByTime and OnViewerPlayModeChanged. Raising this never raises
-        /// either of them.
-        /// </summary>
         public void raise_OnViewerPlayFromTime(object sender, GCore_Action_ViewerPlayFromTimeEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
@@ -446,9 +359,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         }
 
         public event GCore_Action_ViewerPlayModeChangedEventHandler OnViewerPlayModeChanged;
-        /// <summary>
-        /// Raised on its own and not triggered by raise_OnViewerPlayFromTime in this class.
-        /// </summary>
         public void raise_OnViewerPlayModeChanged(object sender, GCore_Action_ViewerPlayModeChangedEventArgs e)
         {
 		    // Attention: If two threads (A and B) try to raise the event and thread A has the last handler and gets preempted immediately before the test for null, 
