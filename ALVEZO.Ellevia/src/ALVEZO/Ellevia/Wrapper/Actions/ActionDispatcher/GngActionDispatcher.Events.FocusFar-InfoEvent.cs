@@ -8,26 +8,14 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
     {
         #region declaration of event related members: OnFocusFar
 
-        /// <summary>
-        /// The custom add and remove store handlers in the _OnFocusFar field, which
-        /// raise_OnFocusFar can invoke directly. Outside code sees only add and remove on the event
-        /// itself.
-        /// </summary>
         public event GCore_Action_FocusFarEventHandler OnFocusFar  // Delegate to raise this event.
             {
-                // Delegate.Combine returns value when the field is still null, and leaves the
-                // field unchanged when value is null. Adding the same handler twice makes it run
-                // twice per raise. The cast always succeeds because both operands share the
-                // handler type.
                 add
                 {
                     _OnFocusFar = (GCore_Action_FocusFarEventHandler) System.Delegate.Combine(_OnFocusFar, value ); // Funktion mappen
                 }
 
 
-                // Delegate.Remove drops only the last matching occurrence of value. A handler that
-                // was never added, or null, leaves the list as it is. Removing the only handler
-                // sets the field back to null.
                 remove
                 {
                     _OnFocusFar = (GCore_Action_FocusFarEventHandler)System.Delegate.Remove(_OnFocusFar, value);
@@ -38,11 +26,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnFocusFar( System.Object sender, GCore_Action_FocusFarEventArgs e )
         {
-            // Being public, this lets code outside the class fire OnFocusFar, which the event
-            // keyword alone would not allow. Handlers run synchronously on the caller's thread, in
-            // subscription order, and all receive the same sender and e instances. With no
-            // subscriber the field is null and this call does nothing. An exception from one
-            // handler skips the remaining handlers and reaches the caller.
             _OnFocusFar?.Invoke( sender, e );
         }
 
