@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Wrap;
 
 namespace ALVEZO.Ellevia.Wrapper.DBI
@@ -43,7 +44,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             bool done = Module1.GngDataPacket_ExecuteSql(m_NativeGngDataPacketHandle, Statement, Parameters);
             if (done)
                 FetchRecords(null, FetchMode, FetchExt, null);
-            Accept(out PacketState, -1);
+            Accept(out PacketState, Timeout.Infinite);
             return done;
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Wrap;
 
 namespace ALVEZO.Ellevia.Wrapper.DBI
@@ -37,7 +38,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             }
         }   // dispose()
         #endregion  // Dispose & GC
-        #region Dispose-Pattern
+        #region Overloads
 
         public void Fetch(GngDataSet gngDataSet, GngSQLFetchMode FetchMode, ref ElleviaFetchExtension FetchExt)
         {
@@ -50,10 +51,9 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void Fetch(GngDataSet gngDataSet, GngSQLFetchMode FetchMode)
         {
-            ElleviaFetchExtension fetchExtension = null;
             // A fresh extension is created because the full overload takes it by ref. Whatever it
             // writes back is dropped when this method returns.
-            fetchExtension = new ElleviaFetchExtension();
+            ElleviaFetchExtension fetchExtension = new ElleviaFetchExtension();
             Fetch(gngDataSet, FetchMode, ref fetchExtension, null);
         }
 
@@ -62,8 +62,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public bool Accept(out ElleviaDataPacketState PacketState)
         {
-            // -1 is passed as the second argument of the full Accept.
-            return Accept(out PacketState, -1);
+            return Accept(out PacketState, Timeout.Infinite);
         }
 
 
@@ -94,8 +93,9 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             // extension.
             return ExecuteSqlAndWait(out PacketState, Statement, null, GngSQLFetchMode.sfmFetchFirst, null);
         }
+        #endregion
 
-
+        #region Dispose-Pattern
         /// <summary>
         /// Dispose the managed object, free associated unmanaged resources.
         /// </summary>
