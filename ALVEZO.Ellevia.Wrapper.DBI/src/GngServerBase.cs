@@ -69,15 +69,12 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         {
             unsafe
             {
-                // The field is read once into a local, so the null test and the destroy call use
-                // the same pointer value.
-                TGngServer* ptr = m_NativeGngServerHandle;
-                if (ptr != null)
+                if (m_NativeGngServerHandle != null)
                 {
                     // if the user dosen't want to destroy the native server,
                     // we just "null" out the native object...
-                    if (finalize == true)
-                        Module1.GngServer_Destroy(ptr);
+                    if (finalize)
+                        Module1.GngServer_Destroy(m_NativeGngServerHandle);
 
                     // The handle is nulled even when finalize is false. Afterwards this instance
                     // no longer refers to the native server, and GetNativeConnectionHandle returns
@@ -177,11 +174,9 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         {
             // OnConnectProgress is bound as the progress delegate, so ConnectProgress subscribers
             // see progress without supplying a delegate of their own.
-            GngServerConnectProgressDelegate progressHandler =
-                new GngServerConnectProgressDelegate(this.OnConnectProgress);
             // GetCallingAssembly is evaluated in this public method, so the assembly that called
             // Connect is passed on rather than this wrapper assembly.
-            return this.InternalConnectEx(progressHandler, Assembly.GetCallingAssembly()).ConnectResult;
+            return this.InternalConnectEx(this.OnConnectProgress, Assembly.GetCallingAssembly()).ConnectResult;
         }
 
         /// <summary>
@@ -210,9 +205,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <returns>GngServerConnectResultEx</returns>
         public GngServerConnectResultEx ConnectEx()
         {
-            GngServerConnectProgressDelegate progressHandler =
-                new GngServerConnectProgressDelegate(this.OnConnectProgress);
-            return this.InternalConnectEx(progressHandler, Assembly.GetCallingAssembly());
+            return this.InternalConnectEx(this.OnConnectProgress, Assembly.GetCallingAssembly());
         }
 
         /// <summary>
@@ -269,8 +262,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         {
             // The pointer is wrapped without passing ownership. It becomes IntPtr.Zero after
             // Dispose, and the native object is destroyed then if finalize is true.
-            IntPtr ptr = new IntPtr(this.m_NativeGngServerHandle);
-            return ptr;
+            return new IntPtr(this.m_NativeGngServerHandle);
         }
 
 

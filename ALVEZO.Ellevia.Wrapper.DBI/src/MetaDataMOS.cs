@@ -56,8 +56,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         public void Setup(GngServerBase Server, MetaDataMOSDataClass DataClass, DateTimeOffset? ScanStart, DateTimeOffset? ScanStop, VCARectFloat? Rect, List<Int64> MediaChannels)
         {
             // A null MaxResultCount is passed with the same defaults as the overload above.
-            Int64? MaxResultCount = null;
-            Setup(Server, DataClass, ScanStart, ScanStop, Rect, MediaChannels, MaxResultCount, 1000, 100, .5, null);
+            Setup(Server, DataClass, ScanStart, ScanStop, Rect, MediaChannels, null, 1000, 100, .5, null);
         }
 
 
