@@ -58,14 +58,14 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// A method used for firing the DeviceBrowserCallback Event, but only if not null, so we may return
         /// as fast as possible.
         /// </summary>
-        protected void raise_DeviceBrowserCallback(object value0, GngDeviceBrowserEventArgs value1)
+        protected void raise_DeviceBrowserCallback(object sender, GngDeviceBrowserEventArgs e)
         {
             // The delegate is copied before the test, so a concurrent unsubscribe cannot null it
             // before the call.
             GngDeviceBrowserEventHandler handler = this.m_DeviceBrowserCallback;
             if (handler != null)
             {
-                handler(value0, value1);
+                handler(sender, e);
             }
         }
 

@@ -84,14 +84,14 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// A method used for firing the PLCCallback Event, but only if not null, so we may return
         /// as fast as possible.
         /// </summary>
-        protected void raise_PLCCallback(object value0, PLCCallbackEventArgs value1)
+        protected void raise_PLCCallback(object sender, PLCCallbackEventArgs e)
         {
             // The delegate is copied first, so a concurrent unsubscribe cannot null it between the
             // test and the call.
             PLCCallbackEventHandler handler = this.m_PLCCallback;
             if (handler != null)
             {
-                handler(value0, value1);
+                handler(sender, e);
             }
         }
 

@@ -120,14 +120,14 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// A method used for firing the ConnectProgress Event, but only if not null, so we may return
         /// as fast as possible.
         /// </summary>
-        protected void raise_ConnectProgress(object value0, GngServerConnectProgressEventArgs value1)
+        protected void raise_ConnectProgress(object sender, GngServerConnectProgressEventArgs e)
         {
             // The delegate is copied before the null test. A concurrent remove between the test
             // and the call then cannot leave a null delegate to invoke.
             GngServerConnectProgressEventHandler handler = this.m_ConnectProgress;
             if (handler != null)
             {
-                handler(value0, value1);
+                handler(sender, e);
             }
         }
 
