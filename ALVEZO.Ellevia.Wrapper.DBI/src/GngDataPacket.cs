@@ -29,7 +29,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         unsafe private void Dispose_Impl()
         {
-            // The null test makes repeated Dispose calls harmless.
             if (m_NativeGngDataPacketHandle != null)
             {
                 Module1.GngDataPacket_Destroy(m_NativeGngDataPacketHandle);
@@ -42,7 +41,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
         public void Fetch(GngDataSet gngDataSet, GngSQLFetchMode FetchMode, ref ElleviaFetchExtension FetchExt)
         {
-            // null fills the last parameter of the full Fetch.
             Fetch(gngDataSet, FetchMode, ref FetchExt, null);
         }
 
@@ -71,7 +69,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public bool ExecuteSqlAndWait(out ElleviaDataPacketState PacketState, String Statement, ElleviaFetchExtension FetchExt, GngSQLFetchMode FetchMode)
         {
-            // null fills the last parameter.
             return ExecuteSqlAndWait(out PacketState, Statement, FetchExt, FetchMode, null);
         }
 
@@ -80,7 +77,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public bool ExecuteSqlAndWait(out ElleviaDataPacketState PacketState, String Statement, ElleviaFetchExtension FetchExt)
         {
-            // The fetch mode defaults to sfmFetchFirst.
             return ExecuteSqlAndWait(out PacketState, Statement, FetchExt, GngSQLFetchMode.sfmFetchFirst, null);
         }
 
@@ -89,8 +85,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public bool ExecuteSqlAndWait(out ElleviaDataPacketState PacketState, String Statement)
         {
-            // FetchExt is passed as null here, whereas the short Fetch overload creates an
-            // extension.
             return ExecuteSqlAndWait(out PacketState, Statement, null, GngSQLFetchMode.sfmFetchFirst, null);
         }
         #endregion
@@ -102,7 +96,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         virtual protected void Dispose(Boolean disposing)
         {
-            // The same release runs for both values of disposing.
             Dispose_Impl();
         }
 

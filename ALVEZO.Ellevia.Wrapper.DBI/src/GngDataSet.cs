@@ -38,7 +38,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             {
                 Module1.GngDataSet_Destroy(m_NativeGngDataSetHandle);
 
-                // Nulled so a second Dispose does nothing.
                 m_NativeGngDataSetHandle = null;
             }
         }

@@ -16,14 +16,12 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         private void Dispose_Impl()
         {
-            // Dispose only routes to Destroy.
             Destroy();
         }
         #endregion  // Dispose & GC
 
         public void Open(ref GngLiveStreamDescriptor Descriptor, GngLiveStreamConnectionType ConnectionType, out IntPtr ReceiveNotification, out GngMediaTaskMode TaskMode)
         {
-            // null fills the last parameter of the full Open.
             Open(ref Descriptor, ConnectionType, out ReceiveNotification, out TaskMode, null);
         }
 
@@ -42,7 +40,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void Dispose()
         {
-            // Release first, then tell the GC that no finalization is needed.
             Dispose(true);
             GC.SuppressFinalize(this);
         }

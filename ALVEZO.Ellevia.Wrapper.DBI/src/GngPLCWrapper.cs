@@ -37,8 +37,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         {
             unsafe
             {
-                // The null test makes a repeated Dispose a no-op. CloseCallback runs only while
-                // the PLC handle is live.
                 if (m_NativeGngPLCHandle != null)
                 {
                     // The callback is closed before GngPLC_Destroy, so the native PLC it belongs
@@ -47,7 +45,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
                     Module1.GngPLC_Destroy(m_NativeGngPLCHandle);
 
-                    // Nulled after destroy, so the handle is never destroyed twice.
                     m_NativeGngPLCHandle = null;
                 }
             }
@@ -69,8 +66,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                // Synchronized on this instance, so concurrent subscribe and unsubscribe calls do
-                // not lose delegates.
                 m_PLCCallback = (PLCCallbackEventHandler)System.Delegate.Combine(m_PLCCallback, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -86,8 +81,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         protected void raise_PLCCallback(object sender, PLCCallbackEventArgs e)
         {
-            // The delegate is copied first, so a concurrent unsubscribe cannot null it between the
-            // test and the call.
             PLCCallbackEventHandler handler = this.m_PLCCallback;
             if (handler != null)
             {
@@ -101,7 +94,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         protected virtual void OnPLCCallback(PLCCallbackEventArgs e)
         {
-            // Same snapshot; the sender is always this wrapper.
             PLCCallbackEventHandler handler = this.m_PLCCallback;
             if (handler != null)
             {
@@ -117,7 +109,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(Boolean disposing)
         {
-            // disposing is not consulted; both paths release the native PLC and callback.
             Dispose_Impl();
         }
 
@@ -126,7 +117,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void Dispose()
         {
-            // Release first, then tell the GC that no finalization is needed.
             Dispose(true);
             GC.SuppressFinalize(this);
         }

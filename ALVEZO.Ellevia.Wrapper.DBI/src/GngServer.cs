@@ -45,8 +45,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void GetRingBufferStatistics(out Int64 PageSize, out Int64 TotalPages, out Int64 FreePages, out DateTimeOffset CurrentTime, out List<ElleviaDbeRingBufferStatistics> RingBufferStatistics, GngDbeRingBufferStatisticsMode StatisticsMode)
         {
-            // The two trailing arguments of the full overload are filled with their type maxima,
-            // UInt32.MaxValue and UInt64.MaxValue.
             this.GetRingBufferStatistics(out PageSize, out TotalPages, out FreePages, out CurrentTime, out RingBufferStatistics, StatisticsMode, UInt32.MaxValue, UInt64.MaxValue);
         }
 
@@ -55,7 +53,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void DbeFileOperation(out ElleviaDbeFileOperationResult OperationResult, out List<ElleviaServerVolumeInfo> VolumeInfoList, GngDbeFileOperation Operation, string VolumeRoot, Int64 FileSize)
         {
-            // Guid.Empty fills the Guid parameter of the full overload.
             this.DbeFileOperation(out OperationResult, out VolumeInfoList, Operation, Guid.Empty, VolumeRoot, FileSize);
         }
 
@@ -64,7 +61,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void DbeFileOperation(out ElleviaDbeFileOperationResult OperationResult, out List<ElleviaServerVolumeInfo> VolumeInfoList, GngDbeFileOperation Operation, string VolumeRoot)
         {
-            // Same as above, with FileSize 0.
             this.DbeFileOperation(out OperationResult, out VolumeInfoList, Operation, Guid.Empty, VolumeRoot, 0);
         }
 
@@ -74,7 +70,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void DbeFileOperation(out ElleviaDbeFileOperationResult OperationResult, out List<ElleviaServerVolumeInfo> VolumeInfoList, GngDbeFileOperation Operation)
         {
-            // VolumeRoot is null and FileSize is 0.
             this.DbeFileOperation(out OperationResult, out VolumeInfoList, Operation, Guid.Empty, null, 0);
         }
 
@@ -83,7 +78,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void DbeFileOperation(out ElleviaDbeFileOperationResult OperationResult, GngDbeFileOperation Operation, string VolumeRoot)
         {
-            // This forwards to the overload without VolumeInfoList, with FileSize 0.
             this.DbeFileOperation(out OperationResult, Operation, VolumeRoot, 0);
         }
 
@@ -109,19 +103,16 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
         public SendDirectImageFeedPictureReturnValue SendDirectImageFeedPicture(Byte[] ImageBinaryBuffer, long mediaChannel, SendDirectImageFeedPictureType Type)
         {
-            // Flags default to 0.
             return SendDirectImageFeedPicture(ImageBinaryBuffer, mediaChannel, Type, 0);
         }
 
         public SendDirectImageFeedPictureReturnValue SendDirectImageFeedPicture(Byte[] ImageBinaryBuffer, long mediaChannel, Int32 Flags)
         {
-            // The picture type defaults to diftAuto.
             return SendDirectImageFeedPicture(ImageBinaryBuffer, mediaChannel, SendDirectImageFeedPictureType.diftAuto, Flags);
         }
 
         public SendDirectImageFeedPictureReturnValue SendDirectImageFeedPicture(Byte[] ImageBinaryBuffer, long mediaChannel)
         {
-            // Defaults are diftAuto and Flags 0.
             return SendDirectImageFeedPicture(ImageBinaryBuffer, mediaChannel, SendDirectImageFeedPictureType.diftAuto, 0);
         }
 

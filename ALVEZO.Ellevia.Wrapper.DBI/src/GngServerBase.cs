@@ -44,8 +44,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(Boolean disposing)
         {
-            // The same release runs whatever the value of disposing. Dispose_Impl nulls the
-            // handle, so a second call finds null and does nothing.
             Dispose_Impl();
         }
 
@@ -54,8 +52,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void Dispose()
         {
-            // The native object is released first. SuppressFinalize then tells the GC that this
-            // object needs no finalization.
             Dispose(true);
             GC.SuppressFinalize(this);
         }
@@ -104,9 +100,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                // Synchronized locks on this instance, so concurrent add and remove calls cannot
-                // overwrite each other's Combine result. Combine with a null field returns value
-                // alone.
                 m_ConnectProgress = (GngServerConnectProgressEventHandler)System.Delegate.Combine(m_ConnectProgress, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -122,8 +115,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         protected void raise_ConnectProgress(object sender, GngServerConnectProgressEventArgs e)
         {
-            // The delegate is copied before the null test. A concurrent remove between the test
-            // and the call then cannot leave a null delegate to invoke.
             GngServerConnectProgressEventHandler handler = this.m_ConnectProgress;
             if (handler != null)
             {
@@ -138,8 +129,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <param name="e">Connecting Progress</param>
         protected virtual void OnConnectProgress(GngServerConnectProgressEventArgs e)
         {
-            // Same snapshot pattern. Unlike raise_ConnectProgress, this always passes this
-            // instance as sender.
             GngServerConnectProgressEventHandler handler = this.m_ConnectProgress;
             if (handler != null)
             {
@@ -190,7 +179,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <returns>GngServerConnectResultEx</returns>
         public GngServerConnectResultEx ConnectEx(GngServerConnectProgressDelegate connectProgressDelegateInstance)
         {
-            // The caller's delegate is passed instead of OnConnectProgress.
             return this.InternalConnectEx(connectProgressDelegateInstance, Assembly.GetCallingAssembly());
         }
 
@@ -234,7 +222,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         {
             get
             {
-                // Every read calls Connected(); no state is cached in this property.
                 return this.Connected();
             }
         }

@@ -26,8 +26,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         private void Dispose_Impl()
         {
-            // Dispose and the public Destroy share one path. After an explicit Destroy, a later
-            // Dispose finds null and does nothing.
             this.Destroy();
         }
 
@@ -42,7 +40,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
                 {
                     Module1.GngIPCFilterList_Destroy(m_NativeIPCFilterList);
 
-                    // Nulled so Destroy and Dispose can each be called any number of times.
                     m_NativeIPCFilterList = null;
                 }
             }
