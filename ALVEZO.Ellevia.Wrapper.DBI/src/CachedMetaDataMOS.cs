@@ -18,8 +18,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         private void Dispose_Impl()
         {
-            // Shares the Destroy path, so an explicit Destroy followed by Dispose does nothing the
-            // second time.
             this.Destroy();
         }
 
@@ -34,7 +32,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
                 {
                     Module1.GngCachedMetaDataMOS_Destroy(m_NativeCachedMetaDataMOS);
 
-                    // Nulled so a repeated call skips the native destroy.
                     m_NativeCachedMetaDataMOS = null;
                 }
             }

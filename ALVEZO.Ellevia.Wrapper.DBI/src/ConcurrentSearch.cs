@@ -15,7 +15,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         private void Dispose_Impl()
         {
-            // Shares the public Destroy path; calling both releases the native search once.
             this.Destroy();
         }
 
@@ -30,8 +29,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
                 {
                     Module1.GngConcurrentSearch_Destroy(m_NativeConcurrentSearch);
 
-                    // Nulled right after the native destroy, so a later Destroy or Dispose does
-                    // nothing.
                     m_NativeConcurrentSearch = null;
                 }
             }
@@ -41,15 +38,13 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
         public UInt32 AddSearchItem(GngServerBase Server, Int64 ChannelID, Boolean FetchDirectionBackwards, DateTimeOffset? BeginTime, DateTimeOffset? EndTime, UInt32 MediaClassMask, UInt32 DifferentialTypeMask, UInt32 TestSampleCount)
         {
-            // TestSampleCount is also passed as ValidSampleCountThreshold. For example, 10 test
-            // samples give a threshold of 10.
+            // TestSampleCount is also passed as ValidSampleCountThreshold.
             return AddSearchItem(Server, ChannelID, FetchDirectionBackwards, BeginTime, EndTime, MediaClassMask, DifferentialTypeMask, TestSampleCount, TestSampleCount, IntPtr.Zero);
         }
 
 
         public UInt32 AddSearchItem(GngServerBase Server, Int64 ChannelID, Boolean FetchDirectionBackwards, DateTimeOffset? BeginTime, DateTimeOffset? EndTime, UInt32 MediaClassMask, UInt32 DifferentialTypeMask, UInt32 TestSampleCount, UInt32 ValidSampleCountThreshold)
         {
-            // IntPtr.Zero fills the trailing pointer parameter of the full overload.
             return AddSearchItem(Server, ChannelID, FetchDirectionBackwards, BeginTime, EndTime, MediaClassMask, DifferentialTypeMask, TestSampleCount, ValidSampleCountThreshold, IntPtr.Zero);
         }
 
@@ -61,7 +56,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         virtual protected void Dispose(Boolean disposing)
         {
-            // The same release runs for both values of disposing.
             Dispose_Impl();
         }
 

@@ -20,7 +20,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         private void Dispose_Impl()
         {
-            // All native release work is done in ReleaseNative; Dispose only routes to it.
             this.ReleaseNative();
         }
         #endregion  // Dispose & GC
@@ -43,8 +42,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                // Synchronized on this instance, so concurrent add and remove calls do not
-                // overwrite each other's result.
                 m_DeviceBrowserCallback = (GngDeviceBrowserEventHandler)System.Delegate.Combine(m_DeviceBrowserCallback, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -60,8 +57,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         protected void raise_DeviceBrowserCallback(object sender, GngDeviceBrowserEventArgs e)
         {
-            // The delegate is copied before the test, so a concurrent unsubscribe cannot null it
-            // before the call.
             GngDeviceBrowserEventHandler handler = this.m_DeviceBrowserCallback;
             if (handler != null)
             {
@@ -76,8 +71,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <param name="e">Device browser event data</param>
         private void OnCallback(GngDeviceBrowserEventArgs e)
         {
-            // Private and not virtual, unlike the On methods of the other wrappers, so subclasses
-            // cannot override it. The sender is always this browser.
             GngDeviceBrowserEventHandler handler = this.m_DeviceBrowserCallback;
             if (handler != null)
             {
@@ -93,7 +86,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         virtual protected void Dispose(Boolean disposing)
         {
-            // The same release runs for both values of disposing.
             Dispose_Impl();
         }
 
@@ -102,7 +94,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void Dispose()
         {
-            // Release first, then tell the GC that no finalization is needed.
             Dispose(true);
             GC.SuppressFinalize(this);
         }

@@ -16,8 +16,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         private void Dispose_Impl()
         {
-            // Dispose and Destroy share one path, so calling both releases the native object only
-            // once.
             this.Destroy();
         }
 
@@ -31,8 +29,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
                 if (m_NativeMetaDataMOS != null)
                 {
                     Module1.GngMetaDataMOS_Destroy(m_NativeMetaDataMOS);
-                    // Nulled right after destroy, so a second call finds null and skips
-                    // GngMetaDataMOS_Destroy.
                     m_NativeMetaDataMOS = null;
                 }
             }
@@ -42,7 +38,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
         public void Setup(GngServerBase Server, MetaDataMOSDataClass DataClass, DateTimeOffset? ScanStart, DateTimeOffset? ScanStop, VCARectFloat? Rect, List<Int64> MediaChannels, Int64? MaxResultCount, Int64 MinTimeBetweenEventsMs, Int64 MinEventTimeMs, Double Sensitivtiy)
         {
-            // null fills the last parameter of the full Setup.
             Setup(Server, DataClass, ScanStart, ScanStop, Rect, MediaChannels, MaxResultCount, MinTimeBetweenEventsMs, MinEventTimeMs, Sensitivtiy, null);
         }
 
