@@ -145,7 +145,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public GngServerBase()
         {
-            // -> in wrapper destructor we are testing the m_NativeGngServerHandle pointer for
+            // -> in Dispose we are testing the m_NativeGngServerHandle pointer for
             // NULL value -> if it is NOT NULL, we call the native destructor to clean up.
         }
         #endregion // Constructror & Destructor
