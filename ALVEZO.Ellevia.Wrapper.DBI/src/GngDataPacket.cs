@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Wrap;
 
 namespace ALVEZO.Ellevia.Wrapper.DBI
@@ -28,7 +29,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         unsafe private void Dispose_Impl()
         {
-            // The null test makes repeated Dispose calls harmless.
             if (m_NativeGngDataPacketHandle != null)
             {
                 Module1.GngDataPacket_Destroy(m_NativeGngDataPacketHandle);
@@ -37,11 +37,10 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             }
         }   // dispose()
         #endregion  // Dispose & GC
-        #region Dispose-Pattern
+        #region Overloads
 
         public void Fetch(GngDataSet gngDataSet, GngSQLFetchMode FetchMode, ref ElleviaFetchExtension FetchExt)
         {
-            // null fills the last parameter of the full Fetch.
             Fetch(gngDataSet, FetchMode, ref FetchExt, null);
         }
 
@@ -50,10 +49,9 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void Fetch(GngDataSet gngDataSet, GngSQLFetchMode FetchMode)
         {
-            ElleviaFetchExtension fetchExtension = null;
             // A fresh extension is created because the full overload takes it by ref. Whatever it
             // writes back is dropped when this method returns.
-            fetchExtension = new ElleviaFetchExtension();
+            ElleviaFetchExtension fetchExtension = new ElleviaFetchExtension();
             Fetch(gngDataSet, FetchMode, ref fetchExtension, null);
         }
 
@@ -62,8 +60,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public bool Accept(out ElleviaDataPacketState PacketState)
         {
-            // -1 is passed as the second argument of the full Accept.
-            return Accept(out PacketState, -1);
+            return Accept(out PacketState, Timeout.Infinite);
         }
 
 
@@ -72,7 +69,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public bool ExecuteSqlAndWait(out ElleviaDataPacketState PacketState, String Statement, ElleviaFetchExtension FetchExt, GngSQLFetchMode FetchMode)
         {
-            // null fills the last parameter.
             return ExecuteSqlAndWait(out PacketState, Statement, FetchExt, FetchMode, null);
         }
 
@@ -81,7 +77,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public bool ExecuteSqlAndWait(out ElleviaDataPacketState PacketState, String Statement, ElleviaFetchExtension FetchExt)
         {
-            // The fetch mode defaults to sfmFetchFirst.
             return ExecuteSqlAndWait(out PacketState, Statement, FetchExt, GngSQLFetchMode.sfmFetchFirst, null);
         }
 
@@ -90,19 +85,17 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public bool ExecuteSqlAndWait(out ElleviaDataPacketState PacketState, String Statement)
         {
-            // FetchExt is passed as null here, whereas the short Fetch overload creates an
-            // extension.
             return ExecuteSqlAndWait(out PacketState, Statement, null, GngSQLFetchMode.sfmFetchFirst, null);
         }
+        #endregion
 
-
+        #region Dispose-Pattern
         /// <summary>
         /// Dispose the managed object, free associated unmanaged resources.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         virtual protected void Dispose(Boolean disposing)
         {
-            // The same release runs for both values of disposing.
             Dispose_Impl();
         }
 

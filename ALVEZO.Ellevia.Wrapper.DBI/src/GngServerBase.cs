@@ -44,8 +44,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(Boolean disposing)
         {
-            // The same release runs whatever the value of disposing. Dispose_Impl nulls the
-            // handle, so a second call finds null and does nothing.
             Dispose_Impl();
         }
 
@@ -54,8 +52,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public void Dispose()
         {
-            // The native object is released first. SuppressFinalize then tells the GC that this
-            // object needs no finalization.
             Dispose(true);
             GC.SuppressFinalize(this);
         }
@@ -69,15 +65,12 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         {
             unsafe
             {
-                // The field is read once into a local, so the null test and the destroy call use
-                // the same pointer value.
-                TGngServer* ptr = m_NativeGngServerHandle;
-                if (ptr != null)
+                if (m_NativeGngServerHandle != null)
                 {
                     // if the user dosen't want to destroy the native server,
                     // we just "null" out the native object...
-                    if (finalize == true)
-                        Module1.GngServer_Destroy(ptr);
+                    if (finalize)
+                        Module1.GngServer_Destroy(m_NativeGngServerHandle);
 
                     // The handle is nulled even when finalize is false. Afterwards this instance
                     // no longer refers to the native server, and GetNativeConnectionHandle returns
@@ -107,9 +100,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                // Synchronized locks on this instance, so concurrent add and remove calls cannot
-                // overwrite each other's Combine result. Combine with a null field returns value
-                // alone.
                 m_ConnectProgress = (GngServerConnectProgressEventHandler)System.Delegate.Combine(m_ConnectProgress, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -123,14 +113,12 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// A method used for firing the ConnectProgress Event, but only if not null, so we may return
         /// as fast as possible.
         /// </summary>
-        protected void raise_ConnectProgress(object value0, GngServerConnectProgressEventArgs value1)
+        protected void raise_ConnectProgress(object sender, GngServerConnectProgressEventArgs e)
         {
-            // The delegate is copied before the null test. A concurrent remove between the test
-            // and the call then cannot leave a null delegate to invoke.
             GngServerConnectProgressEventHandler handler = this.m_ConnectProgress;
             if (handler != null)
             {
-                handler(value0, value1);
+                handler(sender, e);
             }
         }
 
@@ -141,8 +129,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <param name="e">Connecting Progress</param>
         protected virtual void OnConnectProgress(GngServerConnectProgressEventArgs e)
         {
-            // Same snapshot pattern. Unlike raise_ConnectProgress, this always passes this
-            // instance as sender.
             GngServerConnectProgressEventHandler handler = this.m_ConnectProgress;
             if (handler != null)
             {
@@ -159,7 +145,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// </summary>
         public GngServerBase()
         {
-            // -> in wrapper destructor we are testing the m_NativeGngServerHandle pointer for
+            // -> in Dispose we are testing the m_NativeGngServerHandle pointer for
             // NULL value -> if it is NOT NULL, we call the native destructor to clean up.
         }
         #endregion // Constructror & Destructor
@@ -177,11 +163,9 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         {
             // OnConnectProgress is bound as the progress delegate, so ConnectProgress subscribers
             // see progress without supplying a delegate of their own.
-            GngServerConnectProgressDelegate progressHandler =
-                new GngServerConnectProgressDelegate(this.OnConnectProgress);
             // GetCallingAssembly is evaluated in this public method, so the assembly that called
             // Connect is passed on rather than this wrapper assembly.
-            return this.InternalConnectEx(progressHandler, Assembly.GetCallingAssembly()).ConnectResult;
+            return this.InternalConnectEx(this.OnConnectProgress, Assembly.GetCallingAssembly()).ConnectResult;
         }
 
         /// <summary>
@@ -195,7 +179,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <returns>GngServerConnectResultEx</returns>
         public GngServerConnectResultEx ConnectEx(GngServerConnectProgressDelegate connectProgressDelegateInstance)
         {
-            // The caller's delegate is passed instead of OnConnectProgress.
             return this.InternalConnectEx(connectProgressDelegateInstance, Assembly.GetCallingAssembly());
         }
 
@@ -210,9 +193,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         /// <returns>GngServerConnectResultEx</returns>
         public GngServerConnectResultEx ConnectEx()
         {
-            GngServerConnectProgressDelegate progressHandler =
-                new GngServerConnectProgressDelegate(this.OnConnectProgress);
-            return this.InternalConnectEx(progressHandler, Assembly.GetCallingAssembly());
+            return this.InternalConnectEx(this.OnConnectProgress, Assembly.GetCallingAssembly());
         }
 
         /// <summary>
@@ -241,7 +222,6 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         {
             get
             {
-                // Every read calls Connected(); no state is cached in this property.
                 return this.Connected();
             }
         }
@@ -269,8 +249,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         {
             // The pointer is wrapped without passing ownership. It becomes IntPtr.Zero after
             // Dispose, and the native object is destroyed then if finalize is true.
-            IntPtr ptr = new IntPtr(this.m_NativeGngServerHandle);
-            return ptr;
+            return new IntPtr(this.m_NativeGngServerHandle);
         }
 
 
