@@ -132,6 +132,6 @@ public class SetupReaderTests
             Camera(Gate, "Gate", null, false, "<Node Name='IASTemplates'><Node Name='2'><Node Name='{11000000-0000-0000-0000-000000000001}'><Value Name='Name'>Day</Value>" +
                 "<Value Name='Order' Type='Int32'>1</Value></Node></Node></Node>") + "</Node>") });
 
-        Assert.Equal(new[] { "Day" }, setup.GetParamaterSetsForMediaChannel(setup.MediaChannels[0], GngIASSettingTypes.ST_IntelligentMotionDetection).Select(p => p.Name));
+        Assert.Equal(new[] { "Day" }, setup.GetParameterSetsForMediaChannel(setup.MediaChannels[0], GngIASSettingTypes.ST_IntelligentMotionDetection).Select(p => p.Name));
     }
 }

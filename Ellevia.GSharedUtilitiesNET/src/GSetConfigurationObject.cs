@@ -86,7 +86,7 @@ namespace Ellevia.GSharedUtilitiesNET
 
         public IReadOnlyList<StreamRegistryInfo> StreamList => SafeReadAndReturn(GetStreamingRegistry(), r => r.GetStreams());
 
-        public List<ParameterSetInfoStruct> GetParamaterSetsForMediaChannel(MediaChannelInfoStruct mediaChannel, GngIASSettingTypes settingsType) => GetRegistry().GetParamaterSetsForMediaChannel(mediaChannel, settingsType);
+        public List<ParameterSetInfoStruct> GetParameterSetsForMediaChannel(MediaChannelInfoStruct mediaChannel, GngIASSettingTypes settingsType) => GetRegistry().GetParameterSetsForMediaChannel(mediaChannel, settingsType);
 
         private GngRegistry GetRegistry()
         {

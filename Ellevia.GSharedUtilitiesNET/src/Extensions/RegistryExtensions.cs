@@ -850,12 +850,12 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
             {
                 var vcaMediaChannel = new VCAMediaChannelInfoStruct(mediaChannel)
                 {
-                    ADParameterSets = registry.GetParamaterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_ActivityDetection),
-                    CPAParameterSets = registry.GetParamaterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_IntelligentTracking),
-                    VMDParameterSets = registry.GetParamaterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_IntelligentMotionDetection),
-                    VMXParameterSets = registry.GetParamaterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_IntelligentMotionDetectionPlus),
-                    ANPRParameterSets = registry.GetParamaterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_AutomaticNumberplateReconition),
-                    PZParameterSets = registry.GetParamaterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_IntelligentPrivacyZones),
+                    ADParameterSets = registry.GetParameterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_ActivityDetection),
+                    CPAParameterSets = registry.GetParameterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_IntelligentTracking),
+                    VMDParameterSets = registry.GetParameterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_IntelligentMotionDetection),
+                    VMXParameterSets = registry.GetParameterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_IntelligentMotionDetectionPlus),
+                    ANPRParameterSets = registry.GetParameterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_AutomaticNumberplateReconition),
+                    PZParameterSets = registry.GetParameterSetsForMediaChannel(mediaChannel, GngIASSettingTypes.ST_IntelligentPrivacyZones),
                 };
                 mediaChannels.Add(vcaMediaChannel);
             }
@@ -937,7 +937,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
             return result;
         }
 
-        public static List<ParameterSetInfoStruct> GetParamaterSetsForMediaChannel(this GngRegistry registry, MediaChannelInfoStruct mediaChannel, GngIASSettingTypes settingsType)
+        public static List<ParameterSetInfoStruct> GetParameterSetsForMediaChannel(this GngRegistry registry, MediaChannelInfoStruct mediaChannel, GngIASSettingTypes settingsType)
         {
             var parameterSets = new List<ParameterSetInfoStruct>();
             if (registry.GetIASTemplates(mediaChannel.MediaChannel, settingsType, out var templates) == GngRegistryMacroResult.GNG_REG_NO_ERROR)
@@ -972,7 +972,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
             var mediaChannels = registry.GetMediaChannels();
             foreach (var mediaChannel in mediaChannels)
             {
-                var mediaChannelParameterSets = registry.GetParamaterSetsForMediaChannel(mediaChannel, settingsType).Where(ParameterSet => ParameterSet.Order > 0);
+                var mediaChannelParameterSets = registry.GetParameterSetsForMediaChannel(mediaChannel, settingsType).Where(parameterSet => parameterSet.Order > 0);
                 parameterSets.AddRange(mediaChannelParameterSets);
             }
 
