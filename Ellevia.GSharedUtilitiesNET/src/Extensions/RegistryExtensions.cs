@@ -372,7 +372,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                             {
                                 RegNode = stopByActionGuid,
                                 Value = actionValue,
-                            }); ;
+                            });
                         }
                     }
                     if (registry.GetEventOnStopActions(item, out var onStopActionGuids) == GngRegistryMacroResult.GNG_REG_NO_ERROR)
@@ -389,7 +389,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                                 RegNode = onStopActionGuid,
                                 Order = order,
                                 Value = actionValue,
-                            }); ;
+                            });
                         }
                     }
 
@@ -403,7 +403,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                                 continue;
                             }
 
-                            var recordingChannelsSettinsg = new List<EventRecordingChannelSettings>();
+                            var recordingChannels = new List<EventRecordingChannelSettings>();
                             var resultChannelGuids = registry.GetRecordingChannels(recordingTaskGuid, out var recordingChannelGuids);
                             if (resultChannelGuids == GngRegistryMacroResult.GNG_REG_NO_ERROR)
                             {
@@ -416,20 +416,20 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                                     }
 
                                     EventRecordingChannelTranscodingSettings eventRecordingChannelTranscoding = null;
-                                    var transcodingResult = registry.GetEventTranscodingSettings(recordingChannelGuid, out bool overrideTranscoding, out bool transcodingActive, out int trascodeQuality, out bool transcodeFixedResolution, out int transcodeFixedWidth, out int transcodeFixedHeight);
+                                    var transcodingResult = registry.GetEventTranscodingSettings(recordingChannelGuid, out bool overrideTranscoding, out bool transcodingActive, out int transcodeQuality, out bool transcodeFixedResolution, out int transcodeFixedWidth, out int transcodeFixedHeight);
                                     if (transcodingResult == GngRegistryMacroResult.GNG_REG_NO_ERROR)
                                     {
                                         eventRecordingChannelTranscoding = new EventRecordingChannelTranscodingSettings
                                         {
                                             OverrideTranscoding = overrideTranscoding,
                                             TranscodingActive = transcodingActive,
-                                            TranscodeQuality = trascodeQuality,
+                                            TranscodeQuality = transcodeQuality,
                                             TranscodeFixedResolution = transcodeFixedResolution,
                                             TranscodeFixedWidth = transcodeFixedWidth,
                                             TranscodeFixedHeight = transcodeFixedHeight,
                                         };
                                     }
-                                    recordingChannelsSettinsg.Add(new EventRecordingChannelSettings
+                                    recordingChannels.Add(new EventRecordingChannelSettings
                                     {
                                         RegNode = recordingChannelGuid,
                                         MediaChannel = mediaChannel,
@@ -448,7 +448,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                                 OverrideEventRunMode = overrideMode,
                                 OverrideEventRunTime = overrideTime,
                                 Name = taskName,
-                                Channels = recordingChannelsSettinsg,
+                                Channels = recordingChannels,
                             });
                         }
                     }
@@ -587,7 +587,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                         {
                             foreach (var behaviouralRuleReactionGuid in behaviouralRuleReactionGuids)
                             {
-                                var subResult = registry.GetBehaviouralRuleReactionSettings(behaviouralRuleReactionGuid, out int type, out int order2, out string value);
+                                var subResult = registry.GetBehaviouralRuleReactionSettings(behaviouralRuleReactionGuid, out int type, out int reactionOrder, out string value);
                                 if (subResult != GngRegistryMacroResult.GNG_REG_NO_ERROR)
                                 {
                                     continue;
@@ -596,7 +596,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                                 {
                                     RegNode = behaviouralRuleReactionGuid,
                                     Type = type,
-                                    Order = order2,
+                                    Order = reactionOrder,
                                     Value = value,
                                 });
                             }
@@ -640,8 +640,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                         }
                     }
 
-                    var actionOrdered = actions.OrderBy(x => x.Order).ToList();
-                    return actionOrdered;
+                    return actions.OrderBy(x => x.Order).ToList();
                 };
 
                 foreach (var blockingFilterGuid in blockingFilterGuids)
@@ -1216,7 +1215,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
         #region Delegates
         private delegate GngRegistryMacroResult DigitalIOGuidsDelegate(out List<Guid> digitalIOGuids);
 
-        private delegate GngRegistryMacroResult DigitalIODelegate(Guid digitalInputGuid, out long mappedID, out long globalNumber, out bool active, out string name, out string description);
+        private delegate GngRegistryMacroResult DigitalIODelegate(Guid digitalIOGuid, out long mappedID, out long globalNumber, out bool active, out string name, out string description);
 
         private delegate GngRegistryMacroResult QualityProfileGuidsDelegate(out ArrayList profileGuids);
         #endregion
