@@ -61,21 +61,21 @@ namespace Ellevia
                 }
                 try
                 {
-                    var def = GetDefaultBrowserPath();
+                    var browserPath = GetDefaultBrowserPath();
 
                     var arg = String.Empty;
                     if (!helpPath.Contains("http"))
                         arg = "file:///";
 
                     if (ISOEM) // no G-HELP
-                        arg += String.Format("{0}",helpPath);
-                    else  // G-HELP No particular Version given (just a simple path=
+                        arg += helpPath;
+                    else  // G-HELP, no page given: the language's index page, searching for the term if one is given
                         if (filterArguments == null || (!filterArguments.Contains("/") && !filterArguments.Contains("\\")))
                         arg += String.IsNullOrEmpty(filterArguments) ? String.Format("{0}/Content/{1}/Index{1}.htm", helpPath, CurrentLanguage) : String.Format("{0}/Content/{2}/Index{2}.htm#search-{1}", helpPath, filterArguments, CurrentLanguage);
-                    else // G-HELP Full URL 
-                        arg += String.IsNullOrEmpty(filterArguments) ? String.Format("{0}/Content/{1}", helpPath, CurrentLanguage) : String.Format("{0}/Content/{1}", helpPath, filterArguments, CurrentLanguage);
+                    else // G-HELP, a page path given: that page of the help
+                        arg += String.IsNullOrEmpty(filterArguments) ? String.Format("{0}/Content/{1}", helpPath, CurrentLanguage) : String.Format("{0}/Content/{1}", helpPath, filterArguments);
 
-                    lastProcess = System.Diagnostics.Process.Start(def, arg);
+                    lastProcess = System.Diagnostics.Process.Start(browserPath, arg);
                     return true;
                 }
                 catch (Exception x)
@@ -89,17 +89,14 @@ namespace Ellevia
 
         public bool StartCurrentBrowserWithLinkToHelp(object filterArguments)
         {
-            if (filterArguments == null || !(filterArguments is String))
-                return StartCurrentBrowserWithLinkToHelp((string)null);
-            else return StartCurrentBrowserWithLinkToHelp(filterArguments as string);
+            return StartCurrentBrowserWithLinkToHelp(filterArguments as string);
         }
 
         string CurrentLanguage { get; set; }
 
         static string GetDefaultBrowserPath()
         {
-            var keyis = @"htmlfile\shell\open\command";
-            using (RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(keyis, false))
+            using (RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"htmlfile\shell\open\command", false))
                 return ((string)key.GetValue(null, null)).Split('"')[1];
         }
 
@@ -121,7 +118,7 @@ namespace Ellevia
                     }
                     else
                     {
-                        System.Diagnostics.Debug.WriteLine("HELP PATH NOT FOUND: Root path GNGHELP not defined as environment variable using default c:\\GngHelp");
+                        System.Diagnostics.Debug.WriteLine("HELP PATH NOT FOUND: no help installation path in the registry, using the default help URL");
                         result = GngHelpDefaultPath;
                     }
                     result = result.TrimEnd('\\', '/');
