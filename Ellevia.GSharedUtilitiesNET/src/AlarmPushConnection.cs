@@ -1,6 +1,6 @@
 using ALVEZO.Ellevia.Wrapper.DBI;
 using System;
-using GngServerConnectionBandwidth = ALVEZO.Ellevia.Wrapper.MediaPlayer.ElleviaServerConnectionBandwidth;
+using ALVEZO.Ellevia.Wrapper.MediaPlayer;
 namespace Ellevia.GSharedUtilitiesNET
 {
     public class AlarmPushConnection
@@ -10,7 +10,7 @@ namespace Ellevia.GSharedUtilitiesNET
          public string Address { get; set; }
          public int Port { get; set; }
          public byte[] Password { get; set; }
-         public GngServerConnectionBandwidth Bandwidth { get; set; }
+         public ElleviaServerConnectionBandwidth Bandwidth { get; set; }
          public System.Guid User { get; set; }
          public GngDialDisconnectBehaviour DisconnectBehaviour { get; set; }
          public int DisconnectTimeout { get; set; }
