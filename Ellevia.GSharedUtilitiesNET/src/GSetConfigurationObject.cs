@@ -3,7 +3,6 @@ using Ellevia.GSharedUtilitiesNET.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static ALVEZO.Ellevia.Wrapper.DBI.GngRegistry;
 
 namespace Ellevia.GSharedUtilitiesNET
 {
@@ -108,7 +107,7 @@ namespace Ellevia.GSharedUtilitiesNET
 
         private IEnumerable<string> CollectMediaChannelGroups() => MediaChannels.Where(mediaChannel => !string.IsNullOrEmpty(mediaChannel.Group)).OrderBy(mediaChannel => mediaChannel.Group).Select(mediaChannel => mediaChannel.Group);
 
-        private IEnumerable<MediaChannelInfoStruct> FilterPTZHeadsFromMediaChannels() => MediaChannels.Where(mediaChannel => mediaChannel.TCCam).Select(mediaChannel => mediaChannel);
+        private IEnumerable<MediaChannelInfoStruct> FilterPTZHeadsFromMediaChannels() => MediaChannels.Where(mediaChannel => mediaChannel.TCCam);
 
         private IEnumerable<string> CollectEventGroups() => Events.Where(@event => !string.IsNullOrEmpty(@event.Group)).OrderBy(@event => @event.Group).Select(@event => @event.Group);
 
