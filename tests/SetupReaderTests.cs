@@ -74,7 +74,7 @@ public class SetupReaderTests
         var alarm = Assert.Single(setup.Alarms);
         Assert.Equal(gateOpened.RegNode, alarm.Event);
         Assert.Equal(new[] { Gate }, alarm.AlarmMediaChannels);
-        Assert.Equal("Beep()", Assert.Single(Assert.Single(setup.Timer).OnMainTickActions).Action);
+        Assert.Equal("Beep()", Assert.Single(Assert.Single(setup.Timers).OnMainTickActions).Action);
 
         var guard = Assert.Single(setup.UserAccounts);
         Assert.True(guard.AccountLockFeatureEnabled);

@@ -31,7 +31,7 @@ namespace Ellevia.GSharedUtilitiesNET
 
         public IReadOnlyList<Cycle> Cycles => SafeReadAndReturn(GetRegistry(), r => r.GetCycles());
 
-        public IReadOnlyList<Timer> Timer => SafeReadAndReturn(GetRegistry(), r => r.GetTimers());
+        public IReadOnlyList<Timer> Timers => SafeReadAndReturn(GetRegistry(), r => r.GetTimers());
 
         public IReadOnlyList<Event> Events => SafeReadAndReturn(GetRegistry(), r => r.GetEvents(false));
 
@@ -55,11 +55,11 @@ namespace Ellevia.GSharedUtilitiesNET
 
         public IReadOnlyList<AutoBackupDestination> AutoBackupDestinations => SafeReadAndReturn(GetRegistry(), r => r.GetAutoBackupDestinations());
 
-        public IReadOnlyList<AutoBackupSchedule> AutoBackupSchedule => SafeReadAndReturn(GetRegistry(), r => r.GetAutoBackupSchedules());
+        public IReadOnlyList<AutoBackupSchedule> AutoBackupSchedules => SafeReadAndReturn(GetRegistry(), r => r.GetAutoBackupSchedules());
 
-        public IReadOnlyList<AutoBackupSource> AutoBackupSource => SafeReadAndReturn(GetRegistry(), r => r.GetAutoBackupSources());
+        public IReadOnlyList<AutoBackupSource> AutoBackupSources => SafeReadAndReturn(GetRegistry(), r => r.GetAutoBackupSources());
 
-        public IReadOnlyList<RingBufferClassic> RingBuffer => SafeReadAndReturn(_manager?.GetGngServer(), GetRegistry(), (s, r) => s.GetRingBuffer(r));
+        public IReadOnlyList<RingBufferClassic> RingBuffers => SafeReadAndReturn(_manager?.GetGngServer(), GetRegistry(), (s, r) => s.GetRingBuffers(r));
 
         public IReadOnlyList<VCAMediaChannelInfoStruct> VCAMediaChannels => SafeReadAndReturn(GetRegistry(), r => r.GetVCAMediaChannels());
 

@@ -11,7 +11,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
         /// (PoolName, Mode, Index) with its archive levels in the sub nodes "ArchiveLevelsClassic"
         /// (ArchiveLevel, Pages) and, for an FLTM ring buffer, "ArchiveLevelsFLTM" (ArchiveLevel, Duration).
         /// </summary>
-        public static List<RingBufferClassic> GetRingBuffer(this GngServer server, GngRegistry registry)
+        public static List<RingBufferClassic> GetRingBuffers(this GngServer server, GngRegistry registry)
         {
             var result = new List<RingBufferClassic>();
             foreach (var node in registry.SubNodes("RingBuffers"))
