@@ -8,7 +8,7 @@ namespace Ellevia.GSharedUtilitiesNET
          public bool EveryDay { get; set; }
          public bool Monday { get; set; }
          public bool Tuesday { get; set; }
-         public bool Wednesay { get; set; }
+         public bool Wednesday { get; set; }
          public bool Thursday { get; set; }
          public bool Friday { get; set; }
          public bool Saturday { get; set; }

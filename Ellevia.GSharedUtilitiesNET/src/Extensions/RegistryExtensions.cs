@@ -803,7 +803,7 @@ namespace Ellevia.GSharedUtilitiesNET.Extensions
                             EveryDay = regNodeAutoBackupSchedule.ReadBool("EveryDay"),
                             Monday = regNodeAutoBackupSchedule.ReadBool("Monday"),
                             Tuesday = regNodeAutoBackupSchedule.ReadBool("Tuesday"),
-                            Wednesay = regNodeAutoBackupSchedule.ReadBool("Wednesay"),
+                            Wednesday = regNodeAutoBackupSchedule.ReadBool("Wednesay"),
                             Thursday = regNodeAutoBackupSchedule.ReadBool("Thursday"),
                             Friday = regNodeAutoBackupSchedule.ReadBool("Friday"),
                             Saturday = regNodeAutoBackupSchedule.ReadBool("Saturday"),
