@@ -8,9 +8,9 @@ namespace Ellevia.GSharedUtilitiesNET
         {
         }
 
-        public MediaChannelInfoStruct(MediaChannelInfoStruct Other)
+        public MediaChannelInfoStruct(MediaChannelInfoStruct other)
         {
-            CopyFrom(Other);
+            CopyFrom(other);
         }
 
         public Guid MediaChannel { get; set; }

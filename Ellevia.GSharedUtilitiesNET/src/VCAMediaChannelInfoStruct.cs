@@ -13,6 +13,6 @@ namespace Ellevia.GSharedUtilitiesNET
 
         public VCAMediaChannelInfoStruct() : base() { }
 
-        public VCAMediaChannelInfoStruct( MediaChannelInfoStruct MediaChannel ) : base( MediaChannel ) { }
+        public VCAMediaChannelInfoStruct( MediaChannelInfoStruct mediaChannel ) : base( mediaChannel ) { }
     }
 }
