@@ -3,7 +3,6 @@ using Ellevia.GSharedUtilitiesNET.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static ALVEZO.Ellevia.Wrapper.DBI.GngRegistry;
 
 namespace Ellevia.GSharedUtilitiesNET
 {
@@ -32,7 +31,7 @@ namespace Ellevia.GSharedUtilitiesNET
 
         public IReadOnlyList<Cycle> Cycles => SafeReadAndReturn(GetRegistry(), r => r.GetCycles());
 
-        public IReadOnlyList<Timer> Timer => SafeReadAndReturn(GetRegistry(), r => r.GetTimers());
+        public IReadOnlyList<Timer> Timers => SafeReadAndReturn(GetRegistry(), r => r.GetTimers());
 
         public IReadOnlyList<Event> Events => SafeReadAndReturn(GetRegistry(), r => r.GetEvents(false));
 
@@ -56,11 +55,11 @@ namespace Ellevia.GSharedUtilitiesNET
 
         public IReadOnlyList<AutoBackupDestination> AutoBackupDestinations => SafeReadAndReturn(GetRegistry(), r => r.GetAutoBackupDestinations());
 
-        public IReadOnlyList<AutoBackupSchedule> AutoBackupSchedule => SafeReadAndReturn(GetRegistry(), r => r.GetAutoBackupSchedules());
+        public IReadOnlyList<AutoBackupSchedule> AutoBackupSchedules => SafeReadAndReturn(GetRegistry(), r => r.GetAutoBackupSchedules());
 
-        public IReadOnlyList<AutoBackupSource> AutoBackupSource => SafeReadAndReturn(GetRegistry(), r => r.GetAutoBackupSources());
+        public IReadOnlyList<AutoBackupSource> AutoBackupSources => SafeReadAndReturn(GetRegistry(), r => r.GetAutoBackupSources());
 
-        public IReadOnlyList<RingBufferClassic> RingBuffer => SafeReadAndReturn(_manager?.GetGngServer(), GetRegistry(), (s, r) => s.GetRingBuffer(r));
+        public IReadOnlyList<RingBufferClassic> RingBuffers => SafeReadAndReturn(_manager?.GetGngServer(), GetRegistry(), (s, r) => s.GetRingBuffers(r));
 
         public IReadOnlyList<VCAMediaChannelInfoStruct> VCAMediaChannels => SafeReadAndReturn(GetRegistry(), r => r.GetVCAMediaChannels());
 
@@ -86,7 +85,7 @@ namespace Ellevia.GSharedUtilitiesNET
 
         public IReadOnlyList<StreamRegistryInfo> StreamList => SafeReadAndReturn(GetStreamingRegistry(), r => r.GetStreams());
 
-        public List<ParameterSetInfoStruct> GetParamaterSetsForMediaChannel(MediaChannelInfoStruct mediaChannel, GngIASSettingTypes settingsType) => GetRegistry().GetParamaterSetsForMediaChannel(mediaChannel, settingsType);
+        public List<ParameterSetInfoStruct> GetParameterSetsForMediaChannel(MediaChannelInfoStruct mediaChannel, GngIASSettingTypes settingsType) => GetRegistry().GetParameterSetsForMediaChannel(mediaChannel, settingsType);
 
         private GngRegistry GetRegistry()
         {
@@ -108,7 +107,7 @@ namespace Ellevia.GSharedUtilitiesNET
 
         private IEnumerable<string> CollectMediaChannelGroups() => MediaChannels.Where(mediaChannel => !string.IsNullOrEmpty(mediaChannel.Group)).OrderBy(mediaChannel => mediaChannel.Group).Select(mediaChannel => mediaChannel.Group);
 
-        private IEnumerable<MediaChannelInfoStruct> FilterPTZHeadsFromMediaChannels() => MediaChannels.Where(mediaChannel => mediaChannel.TCCam).Select(mediaChannel => mediaChannel);
+        private IEnumerable<MediaChannelInfoStruct> FilterPTZHeadsFromMediaChannels() => MediaChannels.Where(mediaChannel => mediaChannel.TCCam);
 
         private IEnumerable<string> CollectEventGroups() => Events.Where(@event => !string.IsNullOrEmpty(@event.Group)).OrderBy(@event => @event.Group).Select(@event => @event.Group);
 
