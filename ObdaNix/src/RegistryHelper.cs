@@ -23,11 +23,11 @@ namespace ObdaNix
     {
         const string ValueUser = "User";
         const string ValuePassword = "Password";
-        const string ValueEncryprtionKey = "Key";
+        const string ValueEncryptionKey = "Key";
         const string ValueEncryptionAlgo = "Algo";
         const string ValueAutoLoginEnabled = "AutoLoginEnabled";
         const string ValueConnectionEnabled = "ConnectionEnabled";
-        const string subkey = "Alvezo\\VCA\\Connections";
+        const string ConnectionsSubkey = "Alvezo\\VCA\\Connections";
 
         string ConnectionAddress = null;
         string ConnectionAlias = null;
@@ -74,7 +74,7 @@ namespace ObdaNix
                 using (RegistryKey softwareKey = baseKey.OpenSubKey("SOFTWARE\\", true))
                 // CreateSubKey opens the key when it already exists, so repeated calls do not
                 // duplicate it.
-                using (RegistryKey connectionsKey = softwareKey.CreateSubKey(subkey))
+                using (RegistryKey connectionsKey = softwareKey.CreateSubKey(ConnectionsSubkey))
                     ConnectionKeyInternal = connectionsKey.CreateSubKey(ConnectionAddress, RegistryKeyPermissionCheck.Default, security);
             }
         }
@@ -131,7 +131,7 @@ namespace ObdaNix
             if (ConnectionKeyInternal != null)
             {
                 // With no kind given, the Guid is stored as its string form.
-                ConnectionKeyInternal.SetValue(ValueEncryprtionKey, EncryptionKey);
+                ConnectionKeyInternal.SetValue(ValueEncryptionKey, EncryptionKey);
             }
         }
 
