@@ -39,8 +39,6 @@ namespace ObdaNix.ViewModels
 
         private RegistryHelper RegistryHandlerInternal;
 
-        public Servers current;
-
         public List<Server> AvailableServers = new List<Server>();
 
         private const string gSetClientType = "{D1B67358-C227-4009-9387-2E0AD82E1321}";
@@ -133,7 +131,7 @@ namespace ObdaNix.ViewModels
         #endregion Properties.
 
         #region Events
-        //Mhe new aciton handler on gSet
+        // The new action handler on gSet
         public delegate void OnNewActionReceivedHandler(GngAction action);
         public event OnNewActionReceivedHandler OnNewActionReceived;
 
@@ -166,14 +164,14 @@ namespace ObdaNix.ViewModels
                     MediaChannelList.Clear();
                 else
                     MediaChannelList = new ObservableCollection<ANPRMediaChannel>();
-                GngRegistry tmp = CurrentServer.CreateRegistry();
+                GngRegistry registry = CurrentServer.CreateRegistry();
                 GngRegistryReadRequest[] read = new GngRegistryReadRequest[1];
                 // Reads the whole registry tree from the root before building the configuration
                 // object.
                 read[0] = new GngRegistryReadRequest("/", 0L);
-                tmp.ReadNodes(read);
-                var setupTmp = new GSetConfigurationObject(tmp);
-                foreach (var cam in setupTmp.MediaChannels)
+                registry.ReadNodes(read);
+                var setup = new GSetConfigurationObject(registry);
+                foreach (var cam in setup.MediaChannels)
                 {
                     // Inactive cameras get no entry, so the list can be shorter than the server's
                     // channel list.
@@ -181,7 +179,7 @@ namespace ObdaNix.ViewModels
                     {
                         // New entries take the current parameter panel values as defaults and are
                         // written to the local registry right away.
-                        var ccam = new ANPRMediaChannel(RegistryHandler.ConnectionKey, SelectedConnection,
+                        var channel = new ANPRMediaChannel(RegistryHandler.ConnectionKey, SelectedConnection,
                             cam.Name, cam.MappedID,
                             MainWinViewModel.ParameterVM.FrameRateForAnalysis,cam.GlobalNumber, MainWinViewModel.ParameterVM.MaxRotationAngle,
                             MainWinViewModel.ParameterVM.ResultsAfterNSeconds, MainWinViewModel.ParameterVM.ResultsAfterNReadings,
@@ -193,8 +191,8 @@ namespace ObdaNix.ViewModels
                             MainWinViewModel.ParameterVM.EngineMode, MainWinViewModel.ParameterVM.Country,
                             MainWinViewModel.ParameterVM.XScale, MainWinViewModel.ParameterVM.YScale, MainWinViewModel.ParameterVM.ActionType,
                             MainWinViewModel.ParameterVM.ColorDetection, MainWinViewModel.ParameterVM.StateRecognition, MainWinViewModel.ParameterVM.MaxPlates);
-                        MediaChannelList.Add(ccam);
-                        ccam.WriteToRegistry();
+                        MediaChannelList.Add(channel);
+                        channel.WriteToRegistry();
                     }
                     OnPropertyChanged("MediaChannelList");
                 }
@@ -279,13 +277,13 @@ namespace ObdaNix.ViewModels
         {
             if (OnNewActionReceived != null)
             {
-                if ((int)action.ActionCode == NPRRecognitionActionCode)
+                if (action.ActionCode == NPRRecognitionActionCode)
                 {
                     // The sender is passed as null; the results view gets only the wrapped
                     // recognition action.
                     MainWinViewModel.ResultsVM.OnRecognitionReceived(null, new ALVEZO.Ellevia.Actions.Video.NPRRecognition(action.Action));
                 }
-                else if ((int)action.ActionCode == LPRRecognitionActionCode)
+                else if (action.ActionCode == LPRRecognitionActionCode)
                 {
                     MainWinViewModel.ResultsVM.OnRecognitionReceived(null, new ALVEZO.Ellevia.Actions.VCA.LPRRecognition(action.Action));
                 }
@@ -428,37 +426,37 @@ namespace ObdaNix.ViewModels
                     "In G - Set there is also the option to switch back to the old(current) behavior, where the LPR service uses LPRSetupEditor for configuration and settings are saved locally on this machine.\r\n" +
                     "If you are connected to multiple G - Core server, repeat this procedure for every server!", true) == ButtonCodeTable.ButtonCode_OK)
                 {
-                    GngRegistry tmp = CurrentServer.CreateRegistry();
+                    GngRegistry registry = CurrentServer.CreateRegistry();
                     GngRegistryReadRequest[] read = new GngRegistryReadRequest[1];
                     read[0] = new GngRegistryReadRequest("/", 0L);
-                    tmp.ReadNodes(read);
-                    if (tmp != null)
+                    registry.ReadNodes(read);
+                    if (registry != null)
                     {
-                        GngRegistryMacroResult gethostNameResult = GngRegistryMacroResult.kGngRegistryWriteBeyond;
-                        List<Guid> MCs;
+                        GngRegistryMacroResult exportResult = GngRegistryMacroResult.kGngRegistryWriteBeyond;
+                        List<Guid> channelGuids;
                         // Starts as a failure value, so the write loop runs only when the server
                         // returned its channel list.
-                        gethostNameResult = tmp.GetMediaChannels(out MCs);
-                        if (gethostNameResult == GngRegistryMacroResult.kGngRegistrySuccess)
+                        exportResult = registry.GetMediaChannels(out channelGuids);
+                        if (exportResult == GngRegistryMacroResult.kGngRegistrySuccess)
                         {
                             System.Diagnostics.Debug.WriteLine("success");
                             //now the settings for all channels of this server are transfered to the registry
                             foreach (var thisMediaChannel in MediaChannelList)
                             {
-                                foreach (var thisChannelRegistryGuid in MCs)
+                                foreach (var thisChannelRegistryGuid in channelGuids)
                                 {
-                                    Int64 KamMapID, isRotationCamera;
+                                    Int64 mappedID, isRotationCamera;
                                     string CamName, Description;
                                     bool Active;
-                                    tmp.GetMediaChannelSettings(thisChannelRegistryGuid, out KamMapID, out isRotationCamera, out Active, out CamName, out Description);
+                                    registry.GetMediaChannelSettings(thisChannelRegistryGuid, out mappedID, out isRotationCamera, out Active, out CamName, out Description);
 
                                     // Only the first server channel with a matching mapped ID is
                                     // written per local channel; local channels with no match on
                                     // the server are skipped without an error.
-                                    if (KamMapID == thisMediaChannel.MappedID)
+                                    if (mappedID == thisMediaChannel.MappedID)
                                     {
-                                        GngRegistryMacroResult tempResult1 = GngRegistryMacroResult.kGngRegistryWriteBeyond;
-                                        GngRegistryMacroResult tempResult2 = GngRegistryMacroResult.kGngRegistryWriteBeyond;
+                                        GngRegistryMacroResult gbResult = GngRegistryMacroResult.kGngRegistryWriteBeyond;
+                                        GngRegistryMacroResult plateResult = GngRegistryMacroResult.kGngRegistryWriteBeyond;
 
                                         Int32 engineMode = (int)thisMediaChannel.EngineMode;
                                         Int32 filterNoise = (int)thisMediaChannel.FilterNoise;
@@ -477,27 +475,27 @@ namespace ObdaNix.ViewModels
                                         // MaxPlates must have a value here; Value throws
                                         // InvalidOperationException on a null nullable.
                                         Int32 maxPlates = thisMediaChannel.MaxPlates.Value;
-                                        GngRegistryMacroResult tempResult3 = tmp.SetLPRAnalyserSettings(thisChannelRegistryGuid,thisMediaChannel.ColorDetection,
+                                        GngRegistryMacroResult analyserResult = registry.SetLPRAnalyserSettings(thisChannelRegistryGuid,thisMediaChannel.ColorDetection,
                                             thisMediaChannel.Country,engineMode,filterNoise,maxPlates,thisMediaChannel.NumberCores,
                                             thisMediaChannel.ResultsAfterNReadings,useSearchInverted,thisMediaChannel.StateRecognition,
                                             streamingMode);
                                         // The region goes in twice: as bottom/left/right/top, then
                                         // as left, top, width, height. Example: left 0.1, right
                                         // 0.6, top 0.2, bottom 0.9 gives width 0.5 and height 0.7.
-                                        tempResult1 = tmp.SetLPRGBSettings(thisChannelRegistryGuid,thisMediaChannel.FrameRateForAnalysis,
+                                        gbResult = registry.SetLPRGBSettings(thisChannelRegistryGuid,thisMediaChannel.FrameRateForAnalysis,
                                             thisMediaChannel.LPREnabled,thisMediaChannel.LaneName1,actionType,thisMediaChannel.ResultsAfterNSeconds,
                                             roibottom,roileft,roiright,roitop,roileft,roitop,roiright-roileft,roibottom-roitop,ruleType,
                                             thisMediaChannel.ShowWithSpaces);
-                                        tempResult2 = tmp.SetLPRPlateSettings(thisChannelRegistryGuid,thisMediaChannel.MaxCharactersToAccept,(int)thisMediaChannel.MaxLetterHeight,
+                                        plateResult = registry.SetLPRPlateSettings(thisChannelRegistryGuid,thisMediaChannel.MaxCharactersToAccept,(int)thisMediaChannel.MaxLetterHeight,
                                             thisMediaChannel.MaxRotationAngle,thisMediaChannel.MinCharacterConfidence,thisMediaChannel.MinCharactersToAccept,
                                             thisMediaChannel.MinContrast,(int)thisMediaChannel.MinLetterHeight,thisMediaChannel.MinPlateConfidence,
                                             thisMediaChannel.OneRowOnly,thisMediaChannel.XYScaleX,thisMediaChannel.XYScaleY);
-                                        if (tempResult3 != GngRegistryMacroResult.kGngRegistrySuccess || tempResult1 != GngRegistryMacroResult.kGngRegistrySuccess || tempResult2 != GngRegistryMacroResult.kGngRegistrySuccess)
+                                        if (analyserResult != GngRegistryMacroResult.kGngRegistrySuccess || gbResult != GngRegistryMacroResult.kGngRegistrySuccess || plateResult != GngRegistryMacroResult.kGngRegistrySuccess)
                                         {
                                             // Nothing resets this to success afterwards, so one
                                             // failed channel marks the whole export as failed
                                             // while the remaining channels are still written.
-                                            gethostNameResult = GngRegistryMacroResult.kGngRegistryWriteBeyond;
+                                            exportResult = GngRegistryMacroResult.kGngRegistryWriteBeyond;
                                             break;
                                         }
                                         break;
@@ -507,7 +505,7 @@ namespace ObdaNix.ViewModels
                             
                             bool errorOccured = true;
 
-                            if (gethostNameResult == GngRegistryMacroResult.kGngRegistrySuccess)
+                            if (exportResult == GngRegistryMacroResult.kGngRegistrySuccess)
                             {
                                 errorOccured = false;
                             }
@@ -517,9 +515,9 @@ namespace ObdaNix.ViewModels
                             }
                             
                             //set the flag within the registry to indicate that server settings are to be used from now on and:
-                            tmp.SetLPRUseLegacySettings(errorOccured);
+                            registry.SetLPRUseLegacySettings(errorOccured);
                             //save the settings
-                            tmp.WriteSetup(false);
+                            registry.WriteSetup(false);
 
                             if (!errorOccured)
                                 showMessageBox("Settings have been exported to G-Core Server, they will be used from now on.", false);
@@ -532,6 +530,6 @@ namespace ObdaNix.ViewModels
                 showMessageBox("Please select a server in order to export the settings!", false);
             }
         }
-        #endregion gSet functions
+        #endregion gSet registry export
     }
 }
