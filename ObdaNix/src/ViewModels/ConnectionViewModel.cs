@@ -90,10 +90,10 @@ namespace ObdaNix.ViewModels
                     // filtered for this camera.
                     MainWinViewModel.ParameterVM.UpdateUI(_currentlySelectedMediaChannel);
                     string left = CurrentlySelectedMediaChannel.RoiLeft;
-                    string Top = CurrentlySelectedMediaChannel.RoiTop;
+                    string top = CurrentlySelectedMediaChannel.RoiTop;
                     string right = CurrentlySelectedMediaChannel.RoiRight;
                     string bottom = CurrentlySelectedMediaChannel.RoiBottom;
-                    MainWinViewModel.ViewerVM.SetRoiFromXml(left, Top, right, bottom, false);
+                    MainWinViewModel.ViewerVM.SetRoiFromXml(left, top, right, bottom, false);
                     if (MainWinViewModel.ResultsVM.FilterChannel) MainWinViewModel.ResultsVM.SetFilteredList();
                     MainWinViewModel.ResultsVM.SetCurrentRecognitionValues(_currentlySelectedMediaChannel);
                 }

@@ -152,7 +152,6 @@ namespace ObdaNix.ViewModels
                     {
                         float minLetterLeft = minCharSizeRect[0] * Convert.ToSingle(sourceWidth) * Convert.ToSingle((ViewerWidth / sourceWidth));
                         float minLetterTop = minCharSizeRect[1] * Convert.ToSingle(sourceHeight) * Convert.ToSingle((ViewerHeight / sourceHeight));
-                        float minLetterWidth = minCharSizeRect[2] * Convert.ToSingle(sourceWidth) * Convert.ToSingle((ViewerWidth / sourceWidth));
                         float minLetterHeight = minCharSizeRect[3] * Convert.ToSingle(sourceHeight) * Convert.ToSingle((ViewerHeight / sourceHeight));
                         MarkerPen.Brush = System.Drawing.Brushes.Yellow;
                         Args.ViewerDC.DrawLine(MarkerPen, new PointF(minLetterLeft, minLetterTop), new PointF(minLetterLeft, minLetterTop + minLetterHeight));
@@ -168,7 +167,6 @@ namespace ObdaNix.ViewModels
                     {
                         float maxLetterLeft = maxCharSizeRect[0] * Convert.ToSingle(sourceWidth) * Convert.ToSingle((ViewerWidth / sourceWidth));
                         float maxLetterTop = maxCharSizeRect[1] * Convert.ToSingle(sourceHeight) * Convert.ToSingle((ViewerHeight / sourceHeight));
-                        float maxLetterWidth = maxCharSizeRect[2] * Convert.ToSingle(sourceWidth) * Convert.ToSingle((ViewerWidth / sourceWidth));
                         float maxLetterHeight = maxCharSizeRect[3] * Convert.ToSingle(sourceHeight) * Convert.ToSingle((ViewerHeight / sourceHeight));
                         MarkerPen.Brush = System.Drawing.Brushes.Yellow;
                         Args.ViewerDC.DrawLine(MarkerPen, new PointF(maxLetterLeft, maxLetterTop), new PointF(maxLetterLeft, maxLetterTop + maxLetterHeight));
@@ -288,11 +286,11 @@ namespace ObdaNix.ViewModels
         /// yet initialized, all four strings are non-null and no slider change is pending. An empty
         /// string counts as 0.
         /// </summary>
-        public void SetRoiFromXml(string roiLeft, string roiTop, string roiWidth, string roiHeight, bool alreadyInitialized)
+        public void SetRoiFromXml(string roiLeft, string roiTop, string roiRight, string roiBottom, bool alreadyInitialized)
         {
             if (!alreadyInitialized)
             {
-                if (roiLeft != null && roiTop != null && roiWidth != null && roiHeight != null && !roiChanged)
+                if (roiLeft != null && roiTop != null && roiRight != null && roiBottom != null && !roiChanged)
                 {
                     if (roiLeft == "")
                     {
@@ -304,14 +302,14 @@ namespace ObdaNix.ViewModels
                         roiTop = "0";
                     }
 
-                    if (roiWidth == "")
+                    if (roiRight == "")
                     {
-                        roiWidth = "0";
+                        roiRight = "0";
                     }
 
-                    if (roiHeight == "")
+                    if (roiBottom == "")
                     {
-                        roiHeight = "0";
+                        roiBottom = "0";
                     }
 
                     // Seeds four entries so the index writes below do not throw on an empty list.
@@ -328,8 +326,8 @@ namespace ObdaNix.ViewModels
                     // is not a number throws here.
                     lastRoiRect[0] = Double.Parse(roiLeft, CultureInfo.InvariantCulture.NumberFormat);
                     lastRoiRect[1] = Double.Parse(roiTop, CultureInfo.InvariantCulture.NumberFormat);
-                    lastRoiRect[2] = Double.Parse(roiWidth, CultureInfo.InvariantCulture.NumberFormat);
-                    lastRoiRect[3] = Double.Parse(roiHeight, CultureInfo.InvariantCulture.NumberFormat);
+                    lastRoiRect[2] = Double.Parse(roiRight, CultureInfo.InvariantCulture.NumberFormat);
+                    lastRoiRect[3] = Double.Parse(roiBottom, CultureInfo.InvariantCulture.NumberFormat);
 
                     //change value from right/bottom to width/height
                     lastRoiRect[2] = lastRoiRect[2] - lastRoiRect[0];
@@ -361,8 +359,8 @@ namespace ObdaNix.ViewModels
         {
             double xLeft = (x / SourceRect.Width);
             double xTop = (y / SourceRect.Height);
-            double xRight = (width / SourceRect.Width) + (Convert.ToSingle(x) / Convert.ToSingle(SourceRect.Width));
-            double xBottom = (height / SourceRect.Height) + (Convert.ToSingle(y) / Convert.ToSingle(SourceRect.Height));
+            double xRight = (width / SourceRect.Width) + (x / SourceRect.Width);
+            double xBottom = (height / SourceRect.Height) + (y / SourceRect.Height);
 
             if (xLeft > 1)
             {
