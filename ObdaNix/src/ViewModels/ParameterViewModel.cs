@@ -214,8 +214,8 @@ namespace ObdaNix.ViewModels
                         MainWinViewModel.ViewerVM.minCharSizeRect.Add(0.0f);
                         MainWinViewModel.ViewerVM.minCharSizeRect.Add(0.0f);
                     }
-                    MainWinViewModel.ViewerVM.minCharSizeRect[0] = Convert.ToSingle(0.2);
-                    MainWinViewModel.ViewerVM.minCharSizeRect[1] = Convert.ToSingle(0.3);
+                    MainWinViewModel.ViewerVM.minCharSizeRect[0] = 0.2f;
+                    MainWinViewModel.ViewerVM.minCharSizeRect[1] = 0.3f;
                     // Entry 2 is 130 over the source width, e.g. 130 / 1920 ≈ 0.068. Entry 3 is
                     // the size over the source height: 8 on a 1080-high source gives ≈ 0.0074.
                     // With no height yet, 1000 is used, giving 0.008.
@@ -276,8 +276,8 @@ namespace ObdaNix.ViewModels
                         MainWinViewModel.ViewerVM.maxCharSizeRect.Add(0.0f);
                         MainWinViewModel.ViewerVM.maxCharSizeRect.Add(0.0f);
                     }
-                    MainWinViewModel.ViewerVM.maxCharSizeRect[0] = Convert.ToSingle(0.5);
-                    MainWinViewModel.ViewerVM.maxCharSizeRect[1] = Convert.ToSingle(0.4);
+                    MainWinViewModel.ViewerVM.maxCharSizeRect[0] = 0.5f;
+                    MainWinViewModel.ViewerVM.maxCharSizeRect[1] = 0.4f;
                     // Same layout as the minimum overlay. A maximum of 50 on a 1080-high source
                     // gives entry 3 ≈ 0.046.
                     MainWinViewModel.ViewerVM.maxCharSizeRect[2] = Convert.ToSingle(130.0 / MainWinViewModel.ViewerVM.SourceRect.Width);
@@ -1026,8 +1026,8 @@ namespace ObdaNix.ViewModels
                         // AllowDecimalPoint with the invariant culture accepts "12.5". It rejects
                         // "12,5", a sign or an exponent, which throw and reset the whole channel
                         // below. A missing key gives 8, and for MaxLetterHeight 50.
-                        mediaChannel.MinLetterHeight = channelDefaults.Where(x => x.Key.Equals("MinLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? Convert.ToSingle(8);
-                        mediaChannel.MaxLetterHeight = channelDefaults.Where(x => x.Key.Equals("MaxLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? Convert.ToSingle(50);
+                        mediaChannel.MinLetterHeight = channelDefaults.Where(x => x.Key.Equals("MinLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? 8.0;
+                        mediaChannel.MaxLetterHeight = channelDefaults.Where(x => x.Key.Equals("MaxLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? 50.0;
                         // Int32.Parse uses the current culture. Non-numeric text throws into the
                         // catch below and resets the whole channel.
                         mediaChannel.MinCharactersToAccept = channelDefaults.Where(x => x.Key.Equals("MinCharactersToAccept")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 4;
@@ -1054,14 +1054,14 @@ namespace ObdaNix.ViewModels
                         // absent gives search. When a UseSearchInverted key is also stored, the
                         // next statement overrides this with that enum name, matched
                         // case-insensitively.
-                        mediaChannel.UseSearchInverted = channelDefaults.Where(x => x.Key.Equals("UseWhiteOnBlack")).Select(x => (Enums.SearchInverted?)(Boolean.Parse(x.Value) ? (Enums.SearchInverted)Enum.Parse(typeof(Enums.SearchInverted), Enums.SearchInverted.search.ToString(), true) : (Enums.SearchInverted)Enum.Parse(typeof(Enums.SearchInverted), Enums.SearchInverted.none.ToString(), true))).FirstOrDefault() ?? Enums.SearchInverted.search;
+                        mediaChannel.UseSearchInverted = channelDefaults.Where(x => x.Key.Equals("UseWhiteOnBlack")).Select(x => (Enums.SearchInverted?)(Boolean.Parse(x.Value) ? Enums.SearchInverted.search : Enums.SearchInverted.none)).FirstOrDefault() ?? Enums.SearchInverted.search;
                         if (channelDefaults.Any(x => x.Key.Equals("UseSearchInverted")))
                             mediaChannel.UseSearchInverted = channelDefaults.Where(x => x.Key.Equals("UseSearchInverted")).Select(x => (Enums.SearchInverted?)Enum.Parse(typeof(Enums.SearchInverted), x.Value, true)).FirstOrDefault() ?? Enums.SearchInverted.search;
-                        bool tmp = false;
+                        bool filterOn = false;
                         // Accepts either boolean text (true gives on, false gives off) or a
                         // FilterNoise name in any case. An absent key gives off, unlike
                         // SetDefaultValues, which picks by engine mode.
-                        mediaChannel.FilterNoise = channelDefaults.Where(x => x.Key.Equals("FilterNoise")).Select(x => (Enums.FilterNoise?)(Boolean.TryParse(x.Value, out tmp) ? (tmp ? Enum.Parse(typeof(Enums.FilterNoise), Enums.FilterNoise.on.ToString(), true) : Enum.Parse(typeof(Enums.FilterNoise), Enums.FilterNoise.off.ToString(), true)) : Enum.Parse(typeof(Enums.FilterNoise), x.Value, true))).FirstOrDefault() ?? Enums.FilterNoise.off;
+                        mediaChannel.FilterNoise = channelDefaults.Where(x => x.Key.Equals("FilterNoise")).Select(x => (Enums.FilterNoise?)(Boolean.TryParse(x.Value, out filterOn) ? (filterOn ? Enums.FilterNoise.on : Enums.FilterNoise.off) : (Enums.FilterNoise)Enum.Parse(typeof(Enums.FilterNoise), x.Value, true))).FirstOrDefault() ?? Enums.FilterNoise.off;
                         mediaChannel.ColorDetection = channelDefaults.Where(x => x.Key.Equals("ColorDetection")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
                         // CountryRecognition is read first and StateRecognition, when present,
                         // wins. If neither is stored, the result is true.
@@ -1142,12 +1142,12 @@ namespace ObdaNix.ViewModels
         {
             if (property == "MinLetterHeight")
             {
-                channel.MinLetterHeight = Convert.ToSingle(8);
+                channel.MinLetterHeight = 8.0;
                 return;
             }
             else if (property == "MaxLetterHeight")
             {
-                channel.MaxLetterHeight = Convert.ToSingle(50);
+                channel.MaxLetterHeight = 50.0;
                 return;
             }
             else if (property == "RoiRect")
