@@ -967,9 +967,9 @@ namespace ObdaNix.ViewModels
             {
                 ANPRMediaChannel mediaChannel = mcList[i];
 
-                List<KeyValuePair<string, string>> channelDefaults = settingsHelper.ReadInfosFromXmlFileAt(connection, mediaChannel.MappedID, "0");
+                List<KeyValuePair<string, string>> storedSettings = settingsHelper.ReadInfosFromXmlFileAt(connection, mediaChannel.MappedID, "0");
 
-                if (channelDefaults == null || channelDefaults.Count == 0)
+                if (storedSettings == null || storedSettings.Count == 0)
                 {
                     mcList[i].NeedsDefaultValues = true;
 
@@ -1015,67 +1015,67 @@ namespace ObdaNix.ViewModels
                 {
                     try
                     {
-                        mediaChannel.Country = channelDefaults.Where(x => x.Key.Equals("Country")).Select(x => x.Value).FirstOrDefault() ?? "AU";
+                        mediaChannel.Country = storedSettings.Where(x => x.Key.Equals("Country")).Select(x => x.Value).FirstOrDefault() ?? "AU";
 
-                        mediaChannel.RoiTop = channelDefaults.Where(x => x.Key.Equals("RoiTop")).Select(x => x.Value).FirstOrDefault() ?? "0.25";
-                        mediaChannel.RoiLeft = channelDefaults.Where(x => x.Key.Equals("RoiLeft")).Select(x => x.Value).FirstOrDefault() ?? "0.25";
-                        mediaChannel.RoiBottom = channelDefaults.Where(x => x.Key.Equals("RoiBottom")).Select(x => x.Value).FirstOrDefault() ?? "0.75";
-                        mediaChannel.RoiRight = channelDefaults.Where(x => x.Key.Equals("RoiRight")).Select(x => x.Value).FirstOrDefault() ?? "0.75";
+                        mediaChannel.RoiTop = storedSettings.Where(x => x.Key.Equals("RoiTop")).Select(x => x.Value).FirstOrDefault() ?? "0.25";
+                        mediaChannel.RoiLeft = storedSettings.Where(x => x.Key.Equals("RoiLeft")).Select(x => x.Value).FirstOrDefault() ?? "0.25";
+                        mediaChannel.RoiBottom = storedSettings.Where(x => x.Key.Equals("RoiBottom")).Select(x => x.Value).FirstOrDefault() ?? "0.75";
+                        mediaChannel.RoiRight = storedSettings.Where(x => x.Key.Equals("RoiRight")).Select(x => x.Value).FirstOrDefault() ?? "0.75";
 
-                        mediaChannel.LaneName1 = channelDefaults.Where(x => x.Key.Equals("LaneName1")).Select(x => x.Value).FirstOrDefault() ?? "lane 1";
+                        mediaChannel.LaneName1 = storedSettings.Where(x => x.Key.Equals("LaneName1")).Select(x => x.Value).FirstOrDefault() ?? "lane 1";
                         // AllowDecimalPoint with the invariant culture accepts "12.5". It rejects
                         // "12,5", a sign or an exponent, which throw and reset the whole channel
                         // below. A missing key gives 8, and for MaxLetterHeight 50.
-                        mediaChannel.MinLetterHeight = channelDefaults.Where(x => x.Key.Equals("MinLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? 8.0;
-                        mediaChannel.MaxLetterHeight = channelDefaults.Where(x => x.Key.Equals("MaxLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? 50.0;
+                        mediaChannel.MinLetterHeight = storedSettings.Where(x => x.Key.Equals("MinLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? 8.0;
+                        mediaChannel.MaxLetterHeight = storedSettings.Where(x => x.Key.Equals("MaxLetterHeight")).Select(x => (double?)Double.Parse(x.Value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo)).FirstOrDefault() ?? 50.0;
                         // Int32.Parse uses the current culture. Non-numeric text throws into the
                         // catch below and resets the whole channel.
-                        mediaChannel.MinCharactersToAccept = channelDefaults.Where(x => x.Key.Equals("MinCharactersToAccept")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 4;
-                        mediaChannel.MaxCharactersToAccept = channelDefaults.Where(x => x.Key.Equals("MaxCharactersToAccept")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 9;
-                        mediaChannel.MinCharacterConfidence = channelDefaults.Where(x => x.Key.Equals("MinCharacterConfidence")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 16;
-                        mediaChannel.MinPlateConfidence = channelDefaults.Where(x => x.Key.Equals("MinPlateConfidence")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 40;
-                        mediaChannel.FrameRateForAnalysis = channelDefaults.Where(x => x.Key.Equals("FrameRateForAnalysis")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 5;
-                        mediaChannel.ResultsAfterNSeconds = channelDefaults.Where(x => x.Key.Equals("ResultsAfterNSeconds")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 1;
-                        mediaChannel.ResultsAfterNReadings = channelDefaults.Where(x => x.Key.Equals("ResultsAfterNReadings")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 3;
-                        mediaChannel.MaxRotationAngle = channelDefaults.Where(x => x.Key.Equals("MaxRotationAngle")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 25;
+                        mediaChannel.MinCharactersToAccept = storedSettings.Where(x => x.Key.Equals("MinCharactersToAccept")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 4;
+                        mediaChannel.MaxCharactersToAccept = storedSettings.Where(x => x.Key.Equals("MaxCharactersToAccept")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 9;
+                        mediaChannel.MinCharacterConfidence = storedSettings.Where(x => x.Key.Equals("MinCharacterConfidence")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 16;
+                        mediaChannel.MinPlateConfidence = storedSettings.Where(x => x.Key.Equals("MinPlateConfidence")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 40;
+                        mediaChannel.FrameRateForAnalysis = storedSettings.Where(x => x.Key.Equals("FrameRateForAnalysis")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 5;
+                        mediaChannel.ResultsAfterNSeconds = storedSettings.Where(x => x.Key.Equals("ResultsAfterNSeconds")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 1;
+                        mediaChannel.ResultsAfterNReadings = storedSettings.Where(x => x.Key.Equals("ResultsAfterNReadings")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 3;
+                        mediaChannel.MaxRotationAngle = storedSettings.Where(x => x.Key.Equals("MaxRotationAngle")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault() ?? 25;
                         // GetValueOrDefault turns a missing GlobalNumber, XYScaleX or XYScaleY
                         // into 0.
-                        mediaChannel.GlobalNumber = channelDefaults.Where(x => x.Key.Equals("GlobalNumber")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
-                        mediaChannel.XYScaleX = channelDefaults.Where(x => x.Key.Equals("XYScaleX")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
-                        mediaChannel.XYScaleY = channelDefaults.Where(x => x.Key.Equals("XYScaleY")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
+                        mediaChannel.GlobalNumber = storedSettings.Where(x => x.Key.Equals("GlobalNumber")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
+                        mediaChannel.XYScaleX = storedSettings.Where(x => x.Key.Equals("XYScaleX")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
+                        mediaChannel.XYScaleY = storedSettings.Where(x => x.Key.Equals("XYScaleY")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
                         // An empty value counts as missing, so both absent and empty give 1.
-                        mediaChannel.MaxPlates = channelDefaults.Where(x => x.Key.Equals("MaxPlates")).Select(x => !string.IsNullOrEmpty(x.Value) ? (int?)Int32.Parse(x.Value) : null).FirstOrDefault() ?? 1;
+                        mediaChannel.MaxPlates = storedSettings.Where(x => x.Key.Equals("MaxPlates")).Select(x => !string.IsNullOrEmpty(x.Value) ? (int?)Int32.Parse(x.Value) : null).FirstOrDefault() ?? 1;
                         // A missing MinContrast yields 0 here, not the 50 or 12 that
                         // SetDefaultValues would choose.
-                        mediaChannel.MinContrast = channelDefaults.Where(x => x.Key.Equals("MinContrast")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
-                        mediaChannel.OneRowOnly = channelDefaults.Where(x => x.Key.Equals("OneRowOnly")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
-                        mediaChannel.ShowWithSpaces = channelDefaults.Where(x => x.Key.Equals("ShowWithSpaces")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
+                        mediaChannel.MinContrast = storedSettings.Where(x => x.Key.Equals("MinContrast")).Select(x => (int?)Int32.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
+                        mediaChannel.OneRowOnly = storedSettings.Where(x => x.Key.Equals("OneRowOnly")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
+                        mediaChannel.ShowWithSpaces = storedSettings.Where(x => x.Key.Equals("ShowWithSpaces")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
                         // The boolean key UseWhiteOnBlack maps true to search and false to none;
                         // absent gives search. When a UseSearchInverted key is also stored, the
                         // next statement overrides this with that enum name, matched
                         // case-insensitively.
-                        mediaChannel.UseSearchInverted = channelDefaults.Where(x => x.Key.Equals("UseWhiteOnBlack")).Select(x => (Enums.SearchInverted?)(Boolean.Parse(x.Value) ? Enums.SearchInverted.search : Enums.SearchInverted.none)).FirstOrDefault() ?? Enums.SearchInverted.search;
-                        if (channelDefaults.Any(x => x.Key.Equals("UseSearchInverted")))
-                            mediaChannel.UseSearchInverted = channelDefaults.Where(x => x.Key.Equals("UseSearchInverted")).Select(x => (Enums.SearchInverted?)Enum.Parse(typeof(Enums.SearchInverted), x.Value, true)).FirstOrDefault() ?? Enums.SearchInverted.search;
+                        mediaChannel.UseSearchInverted = storedSettings.Where(x => x.Key.Equals("UseWhiteOnBlack")).Select(x => (Enums.SearchInverted?)(Boolean.Parse(x.Value) ? Enums.SearchInverted.search : Enums.SearchInverted.none)).FirstOrDefault() ?? Enums.SearchInverted.search;
+                        if (storedSettings.Any(x => x.Key.Equals("UseSearchInverted")))
+                            mediaChannel.UseSearchInverted = storedSettings.Where(x => x.Key.Equals("UseSearchInverted")).Select(x => (Enums.SearchInverted?)Enum.Parse(typeof(Enums.SearchInverted), x.Value, true)).FirstOrDefault() ?? Enums.SearchInverted.search;
                         bool filterOn = false;
                         // Accepts either boolean text (true gives on, false gives off) or a
                         // FilterNoise name in any case. An absent key gives off, unlike
                         // SetDefaultValues, which picks by engine mode.
-                        mediaChannel.FilterNoise = channelDefaults.Where(x => x.Key.Equals("FilterNoise")).Select(x => (Enums.FilterNoise?)(Boolean.TryParse(x.Value, out filterOn) ? (filterOn ? Enums.FilterNoise.on : Enums.FilterNoise.off) : (Enums.FilterNoise)Enum.Parse(typeof(Enums.FilterNoise), x.Value, true))).FirstOrDefault() ?? Enums.FilterNoise.off;
-                        mediaChannel.ColorDetection = channelDefaults.Where(x => x.Key.Equals("ColorDetection")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
+                        mediaChannel.FilterNoise = storedSettings.Where(x => x.Key.Equals("FilterNoise")).Select(x => (Enums.FilterNoise?)(Boolean.TryParse(x.Value, out filterOn) ? (filterOn ? Enums.FilterNoise.on : Enums.FilterNoise.off) : (Enums.FilterNoise)Enum.Parse(typeof(Enums.FilterNoise), x.Value, true))).FirstOrDefault() ?? Enums.FilterNoise.off;
+                        mediaChannel.ColorDetection = storedSettings.Where(x => x.Key.Equals("ColorDetection")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault().GetValueOrDefault();
                         // CountryRecognition is read first and StateRecognition, when present,
                         // wins. If neither is stored, the result is true.
-                        mediaChannel.StateRecognition = channelDefaults.Where(x => x.Key.Equals("CountryRecognition")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault() ?? true;
-                        if (channelDefaults.Any(x => x.Key.Equals("StateRecognition")))
-                            mediaChannel.StateRecognition = channelDefaults.Where(x => x.Key.Equals("StateRecognition")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault() ?? true;
+                        mediaChannel.StateRecognition = storedSettings.Where(x => x.Key.Equals("CountryRecognition")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault() ?? true;
+                        if (storedSettings.Any(x => x.Key.Equals("StateRecognition")))
+                            mediaChannel.StateRecognition = storedSettings.Where(x => x.Key.Equals("StateRecognition")).Select(x => (bool?)Boolean.Parse(x.Value)).FirstOrDefault() ?? true;
                         // An absent StreamingMode, and likewise an absent ActionType, gives the
                         // enum's zero value.
-                        mediaChannel.StreamingMode = channelDefaults.Where(x => x.Key.Equals("StreamingMode")).Select(x => (Enums.StreamingMode?)Enum.Parse(typeof(Enums.StreamingMode), x.Value, true)).FirstOrDefault().GetValueOrDefault();
+                        mediaChannel.StreamingMode = storedSettings.Where(x => x.Key.Equals("StreamingMode")).Select(x => (Enums.StreamingMode?)Enum.Parse(typeof(Enums.StreamingMode), x.Value, true)).FirstOrDefault().GetValueOrDefault();
                         // An unknown PerformanceMode name falls back to standard here instead of
                         // resetting the channel.
                         try
                         {
-                            mediaChannel.EngineMode = channelDefaults.Where(x => x.Key.Equals("PerformanceMode")).Select(x => (Enums.EngineMode?)Enum.Parse(typeof(Enums.EngineMode), x.Value, true)).FirstOrDefault() ?? Enums.EngineMode.standard;
+                            mediaChannel.EngineMode = storedSettings.Where(x => x.Key.Equals("PerformanceMode")).Select(x => (Enums.EngineMode?)Enum.Parse(typeof(Enums.EngineMode), x.Value, true)).FirstOrDefault() ?? Enums.EngineMode.standard;
                         }
                         catch (ArgumentException)
                         {
@@ -1084,9 +1084,9 @@ namespace ObdaNix.ViewModels
                         // A stored EngineMode overrides PerformanceMode. This parse has no guard
                         // of its own, so an unknown name here resets the whole channel to
                         // defaults.
-                        if (channelDefaults.Any(x => x.Key.Equals("EngineMode")))
-                            mediaChannel.EngineMode = channelDefaults.Where(x => x.Key.Equals("EngineMode")).Select(x => (Enums.EngineMode?)Enum.Parse(typeof(Enums.EngineMode), x.Value, true)).FirstOrDefault() ?? Enums.EngineMode.standard;
-                        mediaChannel.ActionType = channelDefaults.Where(x => x.Key.Equals("ActionType")).Select(x => (Enums.ActionTypes?)Enum.Parse(typeof(Enums.ActionTypes), x.Value, true)).FirstOrDefault().GetValueOrDefault();
+                        if (storedSettings.Any(x => x.Key.Equals("EngineMode")))
+                            mediaChannel.EngineMode = storedSettings.Where(x => x.Key.Equals("EngineMode")).Select(x => (Enums.EngineMode?)Enum.Parse(typeof(Enums.EngineMode), x.Value, true)).FirstOrDefault() ?? Enums.EngineMode.standard;
+                        mediaChannel.ActionType = storedSettings.Where(x => x.Key.Equals("ActionType")).Select(x => (Enums.ActionTypes?)Enum.Parse(typeof(Enums.ActionTypes), x.Value, true)).FirstOrDefault().GetValueOrDefault();
 
                         UpdateUI(mediaChannel);
                     }
