@@ -491,24 +491,24 @@ namespace ObdaNix.ViewModels
         }
 
         Brush _brushCharSize;
-        public Brush _BrushCharSize
+        public Brush BrushCharSize
         {
             get { return _brushCharSize; }
-            set { _brushCharSize = value; OnPropertyChanged("_Brush"); }
+            set { _brushCharSize = value; OnPropertyChanged("BrushCharSize"); }
         }
 
         Brush _brushCharNum;
-        public Brush _BrushCharNum
+        public Brush BrushCharNum
         {
             get { return _brushCharNum; }
-            set { _brushCharNum = value; OnPropertyChanged("_Brush"); }
+            set { _brushCharNum = value; OnPropertyChanged("BrushCharNum"); }
         }
 
         Brush _brushCharConf;
-        public Brush _BrushCharConf
+        public Brush BrushCharConf
         {
             get { return _brushCharConf; }
-            set { _brushCharConf = value; OnPropertyChanged("_Brush"); }
+            set { _brushCharConf = value; OnPropertyChanged("BrushCharConf"); }
         }
 
         public bool isUserInputMin = false;
@@ -1486,28 +1486,24 @@ namespace ObdaNix.ViewModels
                 case "CharacterSize":
                     if (this._minCharacterSize < this._maxCharacterSize)
                     {
-                        this._BrushCharSize = outlineBrush;
-                        this.OnPropertyChanged("_BrushCharSize");
+                        this.BrushCharSize = outlineBrush;
                         return true;
                     }
                     else
                     {
-                        this._BrushCharSize = System.Windows.Media.Brushes.Red;
-                        this.OnPropertyChanged("_BrushCharSize");
+                        this.BrushCharSize = System.Windows.Media.Brushes.Red;
                         this.SaveButtonEnabled = false;
                         return false;
                     }
                 case "CharacterNumber":
                     if (this._minNumberCharacters < this._maxNumberCharacters)
                     {
-                        this._BrushCharNum = outlineBrush;
-                        this.OnPropertyChanged("_BrushCharNum");
+                        this.BrushCharNum = outlineBrush;
                         return true;
                     }
                     else
                     {
-                        this._BrushCharNum = System.Windows.Media.Brushes.Red;
-                        this.OnPropertyChanged("_BrushCharNum");
+                        this.BrushCharNum = System.Windows.Media.Brushes.Red;
                         this.SaveButtonEnabled = false;
                         return false;
                     }
