@@ -72,7 +72,7 @@ namespace ObdaNix
 
         bool _needsDefaultValues;
 
-        public ANPRMediaChannel(RegistryKey connectionKey, ConnectionObject connection, string mcName, long id, int framerate, long globalNum, int rotation, int resultsSeconds, int resultsReadings, string laneName, double minChSize, double maxChSize, int minChNum, int maxChNum, int minContr, bool onerowonly, bool showwithspaces, Enums.SearchInverted searchInverted, Enums.FilterNoise filterNoise, Enums.StreamingMode streamingMode, Enums.EngineMode engineMode, string country, int scaleX, int scaleY, Enums.ActionTypes actionType, bool ColorDetection, bool StateRecognition, int? MaxPlates)
+        public ANPRMediaChannel(RegistryKey connectionKey, ConnectionObject connection, string mcName, long id, int framerate, long globalNum, int rotation, int resultsSeconds, int resultsReadings, string laneName, double minChSize, double maxChSize, int minChNum, int maxChNum, int minContr, bool oneRowOnly, bool showWithSpaces, Enums.SearchInverted searchInverted, Enums.FilterNoise filterNoise, Enums.StreamingMode streamingMode, Enums.EngineMode engineMode, string country, int scaleX, int scaleY, Enums.ActionTypes actionType, bool colorDetection, bool stateRecognition, int? maxPlates)
         {
             // ConnectionKey and the MappedID field must be set before the registry key below is
             // opened, which reads both.
@@ -101,17 +101,17 @@ namespace ObdaNix
             _mcStreamingMode = streamingMode;
             _engineMode = engineMode;
             _country = country;
-            _oneRowOnly = onerowonly;
+            _oneRowOnly = oneRowOnly;
             _MinContrast = minContr;
-            _showWithSpaces = showwithspaces;
+            _showWithSpaces = showWithSpaces;
 
             _xyScaleX = scaleX;
             _xyScaleY = scaleY;
             _actionType = actionType;
 
-            _ColorDetection = ColorDetection;
-            _StateRecognition = StateRecognition;
-            _MaxPlates = MaxPlates;
+            _ColorDetection = colorDetection;
+            _StateRecognition = stateRecognition;
+            _MaxPlates = maxPlates;
 
             if (MediaChannelKey == null)
             {
