@@ -232,16 +232,14 @@ namespace ObdaNix.ViewModels
         /// </summary>
         private bool CheckIfServerAlreadyInList(string serverName)
         {
-            bool result = false;
             foreach (Server server in AvailableServers)
             {
                 if (serverName == server.Name)
                 {
-                    return result = true;
+                    return true;
                 }
-                result = false;
             }
-            return result;
+            return false;
         }
 
         private void currentPLCHandle_PLCCallback(object sender, PLCCallbackEventArgs e)
