@@ -14,7 +14,7 @@ namespace ObdaNix.UserControls
             InitializeComponent();         
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void SaveButton_Click(object sender, RoutedEventArgs e)
         {
             MainWinViewModel.ParameterVM.OnSaveButton();
         }
