@@ -35,8 +35,8 @@ namespace ObdaNix.ViewModels
 
         private Visibility _resultListVisibility;
         /// <summary>
-        /// Handles the visibility of the list items with the number plates and their relevant information, pressing the large back button will 
-        /// hide this and show the result overview
+        /// Handles the visibility of the result overview table with the number plates and their relevant information; it is shown once a
+        /// camera is selected and hidden again on disconnect
         /// </summary>
         public Visibility ResultListVisibility
         {
@@ -46,8 +46,8 @@ namespace ObdaNix.ViewModels
 
         private ObservableCollection<ANPRResult> _resultList;
         /// <summary>
-        /// Handles the <see cref="ANPRResult"/> items as recognized by the <see cref="CawSoftwareInterface"/>. Pressing the "Clear Results" button will
-        /// kill all these items, the result overview table items as well as the ComboBox items
+        /// Handles the <see cref="ANPRResult"/> items of all recognitions received, newest last and at most 101; the result overview table
+        /// shows them
         /// </summary>
         public ObservableCollection<ANPRResult> ResultList
         {
