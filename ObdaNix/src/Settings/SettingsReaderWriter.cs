@@ -16,7 +16,7 @@ namespace ObdaNix
     public class SettingsReaderWriter
     {
         /// <summary>Each camera holds one lane, written as lane "0".</summary>
-        private const string FirstLane = "0";
+        public const string FirstLane = "0";
 
         private readonly string filePath;
         private XDocument settings;

@@ -967,7 +967,7 @@ namespace ObdaNix.ViewModels
             {
                 ANPRMediaChannel mediaChannel = mcList[i];
 
-                List<KeyValuePair<string, string>> storedSettings = settingsHelper.ReadInfosFromXmlFileAt(connection, mediaChannel.MappedID, "0");
+                List<KeyValuePair<string, string>> storedSettings = settingsHelper.ReadInfosFromXmlFileAt(connection, mediaChannel.MappedID, SettingsReaderWriter.FirstLane);
 
                 if (storedSettings == null || storedSettings.Count == 0)
                 {
