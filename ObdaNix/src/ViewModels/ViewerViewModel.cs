@@ -357,31 +357,31 @@ namespace ObdaNix.ViewModels
         /// </summary>
         private void SetRoiPointsForXml(float x, float y, float width, float height)
         {
-            double xLeft = (x / SourceRect.Width);
-            double xTop = (y / SourceRect.Height);
-            double xRight = (width / SourceRect.Width) + (x / SourceRect.Width);
-            double xBottom = (height / SourceRect.Height) + (y / SourceRect.Height);
+            double left = (x / SourceRect.Width);
+            double top = (y / SourceRect.Height);
+            double right = (width / SourceRect.Width) + (x / SourceRect.Width);
+            double bottom = (height / SourceRect.Height) + (y / SourceRect.Height);
 
-            if (xLeft > 1)
+            if (left > 1)
             {
-                xLeft = 1;
+                left = 1;
             }
 
-            if (xTop > 1)
+            if (top > 1)
             {
-                xTop = 1;
+                top = 1;
             }
 
             // A right edge of exactly 0, as when x and width are both still 0 before any ROI has
             // been drawn, is stored as 1, the full frame edge.
-            if (xRight > 1 || xRight == 0)
+            if (right > 1 || right == 0)
             {
-                xRight = 1;
+                right = 1;
             }
 
-            if (xBottom > 1 || xBottom == 0)
+            if (bottom > 1 || bottom == 0)
             {
-                xBottom = 1;
+                bottom = 1;
             }
 
             // Only fields that already hold a string are updated; a null field stays null.
@@ -390,22 +390,22 @@ namespace ObdaNix.ViewModels
             {
                 if (MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiLeft != null)
                 {
-                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiLeft = Convert.ToString(xLeft, CultureInfo.InvariantCulture.NumberFormat);
+                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiLeft = Convert.ToString(left, CultureInfo.InvariantCulture.NumberFormat);
                 }
 
                 if (MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiTop != null)
                 {
-                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiTop = Convert.ToString(xTop, CultureInfo.InvariantCulture.NumberFormat);
+                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiTop = Convert.ToString(top, CultureInfo.InvariantCulture.NumberFormat);
                 }
 
                 if (MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiRight != null)
                 {
-                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiRight = Convert.ToString(xRight, CultureInfo.InvariantCulture.NumberFormat);
+                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiRight = Convert.ToString(right, CultureInfo.InvariantCulture.NumberFormat);
                 }
 
                 if (MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiBottom != null)
                 {
-                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiBottom = Convert.ToString(xBottom, CultureInfo.InvariantCulture.NumberFormat);
+                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiBottom = Convert.ToString(bottom, CultureInfo.InvariantCulture.NumberFormat);
                 }
             }
             catch (Exception)
