@@ -438,7 +438,7 @@ namespace ObdaNix.ViewModels
                         if (exportResult == GngRegistryMacroResult.kGngRegistrySuccess)
                         {
                             System.Diagnostics.Debug.WriteLine("success");
-                            //now the settings for all channels of this server are transfered to the registry
+                            //now the settings for all channels of this server are transferred to the registry
                             foreach (var thisMediaChannel in MediaChannelList)
                             {
                                 foreach (var thisChannelRegistryGuid in channelGuids)
@@ -501,11 +501,11 @@ namespace ObdaNix.ViewModels
                                 }
                             }
                             
-                            bool errorOccured = true;
+                            bool errorOccurred = true;
 
                             if (exportResult == GngRegistryMacroResult.kGngRegistrySuccess)
                             {
-                                errorOccured = false;
+                                errorOccurred = false;
                             }
                             else
                             {
@@ -513,11 +513,11 @@ namespace ObdaNix.ViewModels
                             }
                             
                             //set the flag within the registry to indicate that server settings are to be used from now on and:
-                            registry.SetLPRUseLegacySettings(errorOccured);
+                            registry.SetLPRUseLegacySettings(errorOccurred);
                             //save the settings
                             registry.WriteSetup(false);
 
-                            if (!errorOccured)
+                            if (!errorOccurred)
                                 showMessageBox("Settings have been exported to G-Core Server, they will be used from now on.", false);
                         }
                     }
