@@ -152,7 +152,6 @@ namespace ObdaNix.ViewModels
                     {
                         float minLetterLeft = minCharSizeRect[0] * Convert.ToSingle(sourceWidth) * Convert.ToSingle((ViewerWidth / sourceWidth));
                         float minLetterTop = minCharSizeRect[1] * Convert.ToSingle(sourceHeight) * Convert.ToSingle((ViewerHeight / sourceHeight));
-                        float minLetterWidth = minCharSizeRect[2] * Convert.ToSingle(sourceWidth) * Convert.ToSingle((ViewerWidth / sourceWidth));
                         float minLetterHeight = minCharSizeRect[3] * Convert.ToSingle(sourceHeight) * Convert.ToSingle((ViewerHeight / sourceHeight));
                         MarkerPen.Brush = System.Drawing.Brushes.Yellow;
                         Args.ViewerDC.DrawLine(MarkerPen, new PointF(minLetterLeft, minLetterTop), new PointF(minLetterLeft, minLetterTop + minLetterHeight));
@@ -168,7 +167,6 @@ namespace ObdaNix.ViewModels
                     {
                         float maxLetterLeft = maxCharSizeRect[0] * Convert.ToSingle(sourceWidth) * Convert.ToSingle((ViewerWidth / sourceWidth));
                         float maxLetterTop = maxCharSizeRect[1] * Convert.ToSingle(sourceHeight) * Convert.ToSingle((ViewerHeight / sourceHeight));
-                        float maxLetterWidth = maxCharSizeRect[2] * Convert.ToSingle(sourceWidth) * Convert.ToSingle((ViewerWidth / sourceWidth));
                         float maxLetterHeight = maxCharSizeRect[3] * Convert.ToSingle(sourceHeight) * Convert.ToSingle((ViewerHeight / sourceHeight));
                         MarkerPen.Brush = System.Drawing.Brushes.Yellow;
                         Args.ViewerDC.DrawLine(MarkerPen, new PointF(maxLetterLeft, maxLetterTop), new PointF(maxLetterLeft, maxLetterTop + maxLetterHeight));
@@ -288,11 +286,11 @@ namespace ObdaNix.ViewModels
         /// yet initialized, all four strings are non-null and no slider change is pending. An empty
         /// string counts as 0.
         /// </summary>
-        public void SetRoiFromXml(string roiLeft, string roiTop, string roiWidth, string roiHeight, bool alreadyInitialized)
+        public void SetRoiFromXml(string roiLeft, string roiTop, string roiRight, string roiBottom, bool alreadyInitialized)
         {
             if (!alreadyInitialized)
             {
-                if (roiLeft != null && roiTop != null && roiWidth != null && roiHeight != null && !roiChanged)
+                if (roiLeft != null && roiTop != null && roiRight != null && roiBottom != null && !roiChanged)
                 {
                     if (roiLeft == "")
                     {
@@ -304,14 +302,14 @@ namespace ObdaNix.ViewModels
                         roiTop = "0";
                     }
 
-                    if (roiWidth == "")
+                    if (roiRight == "")
                     {
-                        roiWidth = "0";
+                        roiRight = "0";
                     }
 
-                    if (roiHeight == "")
+                    if (roiBottom == "")
                     {
-                        roiHeight = "0";
+                        roiBottom = "0";
                     }
 
                     // Seeds four entries so the index writes below do not throw on an empty list.
@@ -328,8 +326,8 @@ namespace ObdaNix.ViewModels
                     // is not a number throws here.
                     lastRoiRect[0] = Double.Parse(roiLeft, CultureInfo.InvariantCulture.NumberFormat);
                     lastRoiRect[1] = Double.Parse(roiTop, CultureInfo.InvariantCulture.NumberFormat);
-                    lastRoiRect[2] = Double.Parse(roiWidth, CultureInfo.InvariantCulture.NumberFormat);
-                    lastRoiRect[3] = Double.Parse(roiHeight, CultureInfo.InvariantCulture.NumberFormat);
+                    lastRoiRect[2] = Double.Parse(roiRight, CultureInfo.InvariantCulture.NumberFormat);
+                    lastRoiRect[3] = Double.Parse(roiBottom, CultureInfo.InvariantCulture.NumberFormat);
 
                     //change value from right/bottom to width/height
                     lastRoiRect[2] = lastRoiRect[2] - lastRoiRect[0];
@@ -359,31 +357,31 @@ namespace ObdaNix.ViewModels
         /// </summary>
         private void SetRoiPointsForXml(float x, float y, float width, float height)
         {
-            double xLeft = (x / SourceRect.Width);
-            double xTop = (y / SourceRect.Height);
-            double xRight = (width / SourceRect.Width) + (Convert.ToSingle(x) / Convert.ToSingle(SourceRect.Width));
-            double xBottom = (height / SourceRect.Height) + (Convert.ToSingle(y) / Convert.ToSingle(SourceRect.Height));
+            double left = (x / SourceRect.Width);
+            double top = (y / SourceRect.Height);
+            double right = (width / SourceRect.Width) + (x / SourceRect.Width);
+            double bottom = (height / SourceRect.Height) + (y / SourceRect.Height);
 
-            if (xLeft > 1)
+            if (left > 1)
             {
-                xLeft = 1;
+                left = 1;
             }
 
-            if (xTop > 1)
+            if (top > 1)
             {
-                xTop = 1;
+                top = 1;
             }
 
             // A right edge of exactly 0, as when x and width are both still 0 before any ROI has
             // been drawn, is stored as 1, the full frame edge.
-            if (xRight > 1 || xRight == 0)
+            if (right > 1 || right == 0)
             {
-                xRight = 1;
+                right = 1;
             }
 
-            if (xBottom > 1 || xBottom == 0)
+            if (bottom > 1 || bottom == 0)
             {
-                xBottom = 1;
+                bottom = 1;
             }
 
             // Only fields that already hold a string are updated; a null field stays null.
@@ -392,22 +390,22 @@ namespace ObdaNix.ViewModels
             {
                 if (MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiLeft != null)
                 {
-                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiLeft = Convert.ToString(xLeft, CultureInfo.InvariantCulture.NumberFormat);
+                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiLeft = Convert.ToString(left, CultureInfo.InvariantCulture.NumberFormat);
                 }
 
                 if (MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiTop != null)
                 {
-                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiTop = Convert.ToString(xTop, CultureInfo.InvariantCulture.NumberFormat);
+                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiTop = Convert.ToString(top, CultureInfo.InvariantCulture.NumberFormat);
                 }
 
                 if (MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiRight != null)
                 {
-                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiRight = Convert.ToString(xRight, CultureInfo.InvariantCulture.NumberFormat);
+                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiRight = Convert.ToString(right, CultureInfo.InvariantCulture.NumberFormat);
                 }
 
                 if (MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiBottom != null)
                 {
-                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiBottom = Convert.ToString(xBottom, CultureInfo.InvariantCulture.NumberFormat);
+                    MainWinViewModel.ConnectionChannelVM.CurrentlySelectedMediaChannel.RoiBottom = Convert.ToString(bottom, CultureInfo.InvariantCulture.NumberFormat);
                 }
             }
             catch (Exception)
