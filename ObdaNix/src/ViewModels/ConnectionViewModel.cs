@@ -420,7 +420,7 @@ namespace ObdaNix.ViewModels
                 // untouched.
                 if (showMessageBox("If you proceed here, the locally stored LPR settings for all channels of the selected G-Core server will be transferred and saved to the setup of that server.\r\n" +
                     "Once transferred, the LPR service will use the settings from the server setup." +
-                    "Changes to the LPR settings can be made in a connected G - Set. Make sure that the G - Core server has the same or newer version that supports LPR configuration in G - Set.\r\n" +
+                    "Changes to the LPR settings can be made in a connected G - Set. Make sure that the C - Core server has the same or newer version that supports LPR configuration in G - Set.\r\n" +
                     "In G - Set there is also the option to switch back to the old(current) behavior, where the LPR service uses LPRSetupEditor for configuration and settings are saved locally on this machine.\r\n" +
                     "If you are connected to multiple G - Core server, repeat this procedure for every server!", true) == ButtonCodeTable.ButtonCode_OK)
                 {
