@@ -608,7 +608,7 @@ internal partial class Module1
                 } while (current != last);
             }
             first = (uint)(*(int*)vector);
-            sh((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 52), 52u);
+            Deallocate((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 52), 52u);
             *(int*)vector = 0;
             *(int*)((byte*)vector + 4) = 0;
             *(int*)((byte*)vector + 8) = 0;
@@ -675,7 +675,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateDescriptors(std.ii* allocator, ActionEventDescriptionDescriptor* _Ptr, uint _Count)
     {
-        sh((void*)_Ptr, _Count, 52u);
+        Deallocate(_Ptr, _Count, 52u);
     }
 
     internal static unsafe ActionEventDescriptionDescriptor** DescriptorVectorLastConst(std.ig* values)
@@ -752,7 +752,7 @@ internal partial class Module1
 
     internal static unsafe ActionEventDescriptionDescriptor* AllocateDescriptors(std.ii* allocator, uint _Count)
     {
-        return (ActionEventDescriptionDescriptor*)sg(_Count, 52u, true);
+        return (ActionEventDescriptionDescriptor*)Allocate(_Count, 52u, true);
     }
 
     internal static unsafe ActionEventDescriptionDescriptor** DescriptorVectorEndOfStorageConst(std.ig* values)
@@ -777,7 +777,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateDescriptors(std.il* allocator, ActionEventDescriptionDescriptor* _Ptr, uint _Count)
     {
-        sh((void*)_Ptr, _Count, 52u);
+        Deallocate(_Ptr, _Count, 52u);
     }
 
     internal static unsafe std.ih* DescriptorVectorAllocatorBaseConst(std.ik* pair)
@@ -797,7 +797,7 @@ internal partial class Module1
 
     internal static unsafe ActionEventDescriptionDescriptor* AllocateDescriptors(std.il* allocator, uint _Count)
     {
-        return (ActionEventDescriptionDescriptor*)sg(_Count, 52u, true);
+        return (ActionEventDescriptionDescriptor*)Allocate(_Count, 52u, true);
     }
 
     internal static unsafe uint DescriptorAllocatorMaxSize(std.il* allocator)

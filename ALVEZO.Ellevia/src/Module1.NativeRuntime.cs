@@ -8,13 +8,13 @@ using System.Runtime.InteropServices;
 
 partial class Module1
 {
-    internal static unsafe void ro(std.exception_ptr* e)
+    internal static unsafe void DestroyExceptionPtr(std.exception_ptr* e)
     {
         Module1.__ExceptionPtrDestroy((void*)e);
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe std.exception_ptr* rp(std.exception_ptr* e, std.exception_ptr* _Rhs)
+	internal static unsafe std.exception_ptr* Assign(std.exception_ptr* e, std.exception_ptr* _Rhs)
 	{
 		Module1.__ExceptionPtrCopy((void*)e, (void*)_Rhs);
 		return e;
@@ -34,7 +34,7 @@ partial class Module1
 	{
 	}
 
-	internal static unsafe uint rt(char* _First)
+	internal static unsafe uint WideStringLength(char* _First)
 	{
 		char* e;
 		uint n;
@@ -55,7 +55,7 @@ partial class Module1
 		return n;
 	}
 
-	internal static unsafe char* rv(char* _First1, char* _First2, uint _Count)
+	internal static unsafe char* MoveWideChars(char* _First1, char* _First2, uint _Count)
 	{
 		char* e;
 		if (_Count == 0u)
@@ -69,12 +69,12 @@ partial class Module1
 		return e;
 	}
 
-	internal static unsafe void rw(char* _Left, char* _Right)
+	internal static unsafe void CopyWideChar(char* _Left, char* _Right)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Left, global::System.Runtime.CompilerServices.Unsafe.Read<short>((void*)_Right));
 	}
 
-	internal static unsafe uint rx(sbyte* _First)
+	internal static unsafe uint AnsiStringLength(sbyte* _First)
 	{
 		sbyte* e;
 		uint n;
@@ -95,7 +95,7 @@ partial class Module1
 		return n;
 	}
 
-	internal static unsafe sbyte* rz(sbyte* _First1, sbyte* _First2, uint _Count)
+	internal static unsafe sbyte* MoveAnsiChars(sbyte* _First1, sbyte* _First2, uint _Count)
 	{
 		sbyte* e;
 		if (_Count == 0u)
@@ -109,23 +109,23 @@ partial class Module1
 		return e;
 	}
 
-	internal static unsafe void sa(sbyte* _Left, sbyte* _Right)
+	internal static unsafe void CopyAnsiChar(sbyte* _Left, sbyte* _Right)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Left, global::System.Runtime.CompilerServices.Unsafe.Read<sbyte>((void*)_Right));
 	}
 
-	internal static unsafe void sb(std._Container_base0* e)
+	internal static unsafe void OrphanAll(std._Container_base0* e)
 	{
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe _Container_base12* sc(_Container_base12* e, _Container_base12* A_0)
+	internal static unsafe _Container_base12* Assign(_Container_base12* e, _Container_base12* A_0)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0);
 		return e;
 	}
 
-	internal static unsafe void sf(_Iterator_base12* e, _Container_base12* _Parent)
+	internal static unsafe void AdoptIterator(_Iterator_base12* e, _Container_base12* _Parent)
 	{
 		if (_Parent != null)
 		{
@@ -133,7 +133,7 @@ partial class Module1
 		}
 	}
 
-	internal unsafe static void* sg(uint _Count, uint _Sz, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+	internal unsafe static void* Allocate(uint _Count, uint _Sz, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
 	{
         void* p;
         if (_Count == 0U)
@@ -176,7 +176,7 @@ partial class Module1
         return p;
     }
 
-    internal unsafe static void sh(void* _Ptr, uint _Count, uint _Sz)
+    internal unsafe static void Deallocate(void* _Ptr, uint _Count, uint _Sz)
     {
         if (_Count > uint.MaxValue / _Sz)
         {
@@ -214,12 +214,12 @@ partial class Module1
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.cc* si(std.cc* e, std.cc* A_0)
+    internal static unsafe std.cc* Assign(std.cc* e, std.cc* A_0)
     {
         return e;
     }
 
-    internal static unsafe void sq(int result, sbyte* functionName)
+    internal static unsafe void CheckResult(int result, sbyte* functionName)
     {
         if (result == 0)
         {
@@ -637,7 +637,7 @@ partial class Module1
             }
             value = (TPlcVideoResultData*)(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e));
             int num = (int)(global::System.Runtime.CompilerServices.Unsafe.Read<int>((byte*)e + 8) - (int)value) / 20;
-            Module1.sh((void*)value, (uint)num, 20U);
+            Module1.Deallocate(value, (uint)num, 20U);
             global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0);
             global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 4), 0);
             global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 8), 0);
@@ -832,12 +832,12 @@ partial class Module1
 
     internal unsafe static void wi(ee* e, TPlcVideoResultData* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 20U);
+        Module1.Deallocate(_Ptr, _Count, 20U);
     }
 
     internal unsafe static TPlcVideoResultData* wj(ee* e, uint _Count)
     {
-        return (TPlcVideoResultData*)Module1.sg(_Count, 20U, true);
+        return (TPlcVideoResultData*)Module1.Allocate(_Count, 20U, true);
     }
 
     internal unsafe static TPlcVideoResultData** wk(ed* e)
@@ -899,7 +899,7 @@ partial class Module1
 
     internal unsafe static void wt(eg* e, char* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 2U);
+        Module1.Deallocate(_Ptr, _Count, 2U);
     }
 
     internal unsafe static uint* wu(dt* e)
@@ -939,7 +939,7 @@ partial class Module1
 
     internal unsafe static void xa(ei* e, sbyte* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 1U);
+        Module1.Deallocate(_Ptr, _Count, 1U);
     }
 
     internal unsafe static uint* xb(du* e)
@@ -1029,12 +1029,12 @@ partial class Module1
 
     internal unsafe static TPlcVideoResultData* xr(ez* e, uint _Count)
     {
-        return (TPlcVideoResultData*)Module1.sg(_Count, 20U, true);
+        return (TPlcVideoResultData*)Module1.Allocate(_Count, 20U, true);
     }
 
     internal unsafe static void xs(ez* e, TPlcVideoResultData* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 20U);
+        Module1.Deallocate(_Ptr, _Count, 20U);
     }
 
     internal unsafe static eb* xt(dx* e)
@@ -1054,7 +1054,7 @@ partial class Module1
 
     internal unsafe static char* xv(eg* e, uint _Count)
     {
-        return (char*)Module1.sg(_Count, 2U, true);
+        return (char*)Module1.Allocate(_Count, 2U, true);
     }
 
     internal unsafe static ec* xw(dy* e)
@@ -1074,12 +1074,12 @@ partial class Module1
 
     internal unsafe static sbyte* xy(ei* e, uint _Count)
     {
-        return (sbyte*)Module1.sg(_Count, 1U, true);
+        return (sbyte*)Module1.Allocate(_Count, 1U, true);
     }
 
     internal unsafe static void yb(eu* e, char* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 2U);
+        Module1.Deallocate(_Ptr, _Count, 2U);
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -1090,7 +1090,7 @@ partial class Module1
 
     internal unsafe static void yd(ew* e, sbyte* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 1U);
+        Module1.Deallocate(_Ptr, _Count, 1U);
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -1121,12 +1121,12 @@ partial class Module1
 
     internal unsafe static char* yi(eu* e, uint _Count)
     {
-        return (char*)Module1.sg(_Count, 2U, true);
+        return (char*)Module1.Allocate(_Count, 2U, true);
     }
 
     internal unsafe static sbyte* yj(ew* e, uint _Count)
     {
-        return (sbyte*)Module1.sg(_Count, 1U, true);
+        return (sbyte*)Module1.Allocate(_Count, 1U, true);
     }
 
     internal unsafe static uint yk(ez* e)
