@@ -228,7 +228,7 @@ partial class Module1
     }
 	
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe TGLibTimeSpan* tc(TGLibTimeSpan* e, TGLibTimeSpan* TimeSpan)
+	internal static unsafe TGLibTimeSpan* Assign(TGLibTimeSpan* e, TGLibTimeSpan* TimeSpan)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, global::System.Runtime.CompilerServices.Unsafe.Read<TGLibTimeSpan>((void*)TimeSpan));
 		return e;
@@ -244,17 +244,17 @@ partial class Module1
 		Module1.lx = Module1.ma;
 	}
 
-    internal static unsafe void th(EGLibDateTime* e)
+    internal static unsafe void DestroyDateTimeException(EGLibDateTime* e)
 	{
 		Module1.so((GLibException*)e);
 	}
 
-    internal static int ti(int BiasInMinutes)
+    internal static int BiasToMilliseconds(int BiasInMinutes)
     {
         return BiasInMinutes * 60000;
     }
 
-	internal unsafe static void tk(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, long Milliseconds, short ATZBias)
+	internal unsafe static void SetDateTime(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, long Milliseconds, short ATZBias)
 	{
 		long milliseconds;
         if (DateTimeMode == TGLibDateTimeMode.gldtmUTC)
@@ -268,18 +268,18 @@ partial class Module1
 		Module1.tj(e, milliseconds, ATZBias);
     }
 
-	internal static unsafe long tl(TGLibDateTime* e)
+	internal static unsafe long GetMilliseconds(TGLibDateTime* e)
 	{
 		return global::System.Runtime.CompilerServices.Unsafe.Read<long>((void*)e) & 281474976710655L;
 	}
 
-	internal unsafe static TGLibDateTime* tm(TGLibDateTime* e)
+	internal unsafe static TGLibDateTime* ConstructDateTime(TGLibDateTime* e)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0L);
 		return e;
 	}
 
-    internal unsafe static TGLibDateTime* tm(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, _FILETIME* FileTime, short ATZBias)
+    internal unsafe static TGLibDateTime* ConstructDateTime(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, _FILETIME* FileTime, short ATZBias)
 	{
 		long num = (global::System.Runtime.CompilerServices.Unsafe.Read<long>((void*)FileTime) + 5000L) / 10000L;
 		long milliseconds;
@@ -295,22 +295,22 @@ partial class Module1
 		return e;
 	}
 	
-    internal unsafe static long tn(TGLibDateTime* e)
+    internal unsafe static long ToFileTime(TGLibDateTime* e)
 	{
 		return ((global::System.Runtime.CompilerServices.Unsafe.Read<long>((void*)e) & 281474976710655L) - (long)((ulong)((int)global::System.Runtime.CompilerServices.Unsafe.Read<short>((void*)((byte*)e + 6)) * 60000)) + 50491123200000L) * 10000L;
 	}
 
-    internal static unsafe int to(TGLibDateTime* e)
+    internal static unsafe int GetBiasMilliseconds(TGLibDateTime* e)
 	{
 		return (int)global::System.Runtime.CompilerServices.Unsafe.Read<short>((void*)((byte*)e + 6)) * 60000;
 	}
 
-    internal static unsafe short tp(TGLibDateTime* e)
+    internal static unsafe short GetBias(TGLibDateTime* e)
 	{
 		return global::System.Runtime.CompilerServices.Unsafe.Read<short>((void*)((byte*)e + 6));
 	}
 
-	internal unsafe static void tq(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, _FILETIME* FileTime, short ATZBias)
+	internal unsafe static void SetDateTime(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, _FILETIME* FileTime, short ATZBias)
 	{
 		long num = (global::System.Runtime.CompilerServices.Unsafe.Read<long>((void*)FileTime) + 5000L) / 10000L;
 		long milliseconds;
@@ -326,13 +326,13 @@ partial class Module1
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe TGLibTimer* ts(TGLibTimer* e, TGLibTimer* Other)
+	internal static unsafe TGLibTimer* Assign(TGLibTimer* e, TGLibTimer* Other)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, global::System.Runtime.CompilerServices.Unsafe.Read<TGLibTimer>((void*)Other));
 		return e;
 	}
 
-	internal static unsafe TPlcMediaChannelID* tu(TPlcMediaChannelID* e)
+	internal static unsafe TPlcMediaChannelID* ConstructMediaChannelID(TPlcMediaChannelID* e)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 0), 0L);
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 8), 0);
@@ -340,7 +340,7 @@ partial class Module1
         return e;
 	}
 
-	internal static unsafe TPlcEventTypeID* tv(TPlcEventTypeID* e)
+	internal static unsafe TPlcEventTypeID* ConstructEventTypeID(TPlcEventTypeID* e)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 0), 0L);
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 8), 0);
@@ -348,14 +348,14 @@ partial class Module1
 		return e;
 	}
 
-	internal static unsafe TPlcResourceID* tw(TPlcResourceID* e)
+	internal static unsafe TPlcResourceID* ConstructResourceID(TPlcResourceID* e)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 16), 0);
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 20), 0);
 		return e;
 	}
 
-	internal static unsafe TPlcRect* tx(TPlcRect* e, short aTop, short aLeft, short aBottom, short aRight)
+	internal static unsafe TPlcRect* ConstructRect(TPlcRect* e, short aTop, short aLeft, short aBottom, short aRight)
 	{
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 0), aTop);
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 2), aLeft);
@@ -364,7 +364,7 @@ partial class Module1
 		return e;
 	}
 
-	internal unsafe static void tz(TPlcVideoResultData* e)
+	internal unsafe static void DestroyVideoResult(TPlcVideoResultData* e)
 	{
 		uint value = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)((byte*)e + 16));
 		if (value != 0U)
@@ -374,7 +374,7 @@ partial class Module1
 		}
 	}
 
-	internal unsafe static void ub(TPlcVideoResultData* e, char* text)
+	internal unsafe static void SetVideoResultText(TPlcVideoResultData* e, char* text)
 	{
 		uint value = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)((byte*)e + 16));
 		if (value != 0U)
@@ -388,7 +388,7 @@ partial class Module1
 		}
 	}
 
-	internal unsafe static void uc(TPlcVideoResultData* e)
+	internal unsafe static void ClearVideoResultText(TPlcVideoResultData* e)
 	{
 		uint value = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)((byte*)e + 16));
 		if (value != 0U)
@@ -399,30 +399,30 @@ partial class Module1
 	}
 
     [global::System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe CComBSTR* ud(CComBSTR* e, CComBSTR* source)
+    internal static unsafe CComBSTR* Assign(CComBSTR* e, CComBSTR* source)
     {
-        uint num = (uint)global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source);
-        char* value = ((num != 0) ? Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source), Module1.SysStringByteLen((uint)num)) : Module1.SysAllocStringByteLen(0, 0));
+        uint bstr = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)source);
+        char* value = ((bstr != 0) ? Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source), Module1.SysStringByteLen(bstr)) : Module1.SysAllocStringByteLen(0, 0));
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, (int)value);
         return e;
     }
 
-    internal unsafe static char* ue(CComBSTR* e)
+    internal unsafe static char* CopyBstr(CComBSTR* e)
     {
-        uint num = (uint)global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e);
-        if (num != 0)
+        uint bstr = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)e);
+        if (bstr != 0)
         {
-            return Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e), Module1.SysStringByteLen((uint)num));
+            return Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e), Module1.SysStringByteLen(bstr));
         }
         return Module1.SysAllocStringByteLen(0, 0);
     }
 
-    internal unsafe static void uf(CGngAction* e, char* Key, char* Value)
+    internal unsafe static void SetActionProperty(CGngAction* e, char* Key, char* Value)
     {
         Module1.GngAct_SetProperty(e, Key, Value);
     }
 
-    internal unsafe static TGLibDateTime* ug(TGLibDateTime* e, System.DateTimeOffset v)
+    internal unsafe static TGLibDateTime* ConstructDateTime(TGLibDateTime* e, System.DateTimeOffset v)
     {
         long fileTime = v.ToFileTime();
         System.TimeSpan offset = v.Offset;
@@ -431,7 +431,7 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static System.DateTimeOffset uh(TGLibDateTime* v)
+    internal unsafe static System.DateTimeOffset ToDateTimeOffset(TGLibDateTime* v)
     {
         System.DateTimeOffset result;
         System.TimeSpan Offset = System.TimeSpan.FromMinutes(-global::System.Runtime.CompilerServices.Unsafe.Read<short>((byte*)v + 6));
@@ -440,20 +440,20 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static StringToAnsiChar* ui(StringToAnsiChar* e, string s)
+    internal unsafe static StringToAnsiChar* ConstructStringToAnsiChar(StringToAnsiChar* e, string s)
     {
         System.IntPtr p = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(s);
         global::System.Runtime.CompilerServices.Unsafe.Write((byte*)e + 0, (int)p.ToPointer());
         return e;
     }
 
-    internal unsafe static void uj(StringToAnsiChar* e)
+    internal unsafe static void DestroyStringToAnsiChar(StringToAnsiChar* e)
     {
         System.IntPtr p = new System.IntPtr(global::System.Runtime.CompilerServices.Unsafe.Read<int>((byte*)e + 0));
         System.Runtime.InteropServices.Marshal.FreeHGlobal(p);
     }
 
-    internal unsafe static sbyte* uk(StringToAnsiChar* e)
+    internal unsafe static sbyte* GetAnsiChars(StringToAnsiChar* e)
     {
         return (sbyte*)global::System.Runtime.CompilerServices.Unsafe.Read<int>((byte*)e + 0);
     }
@@ -479,44 +479,44 @@ partial class Module1
         return v;
     }
 
-    internal static int um(int v)
+    internal static int ValueOrDefault(int v)
     {
         return v;
     }
 
-    internal unsafe static int um(int* p)
+    internal unsafe static int ValueOrDefault(int* p)
     {
         return p != null ? *p : 0;
     }
 
-    internal static long um(long v)
+    internal static long ValueOrDefault(long v)
     {
         return v;
     }
 
-    internal unsafe static long um(long* p)
+    internal unsafe static long ValueOrDefault(long* p)
     {
         return p != null ? *p : 0L;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool um([MarshalAs(UnmanagedType.U1)] bool v)
+    internal static bool ValueOrDefault([MarshalAs(UnmanagedType.U1)] bool v)
     {
         return v;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool um(bool* p)
+    internal unsafe static bool ValueOrDefault(bool* p)
     {
         return p != null ? *(byte*)p != 0 : false;
     }
 
-    internal static double um(double v)
+    internal static double ValueOrDefault(double v)
     {
         return v;
     }
 
-    internal unsafe static double um(double* p)
+    internal unsafe static double ValueOrDefault(double* p)
     {
         return p != null ? *p : 0;
     }
