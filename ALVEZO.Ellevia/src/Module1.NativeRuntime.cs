@@ -521,24 +521,24 @@ partial class Module1
         return p != null ? *p : 0;
     }
 
-    internal unsafe static TPlcVideoResultData* un(cp* e)
+    internal unsafe static TPlcVideoResultData* VideoResultVectorData(cp* e)
     {
         return (TPlcVideoResultData*)global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e);
     }
 
-    internal unsafe static TPlcVideoResultData* uo(cp* e, uint _Pos)
+    internal unsafe static TPlcVideoResultData* VideoResultVectorAt(cp* e, uint _Pos)
     {
         return (TPlcVideoResultData*)((int)(_Pos * 20U) + global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e));
     }
 
-    internal unsafe static uint up(cp* e)
+    internal unsafe static uint VideoResultVectorCount(cp* e)
     {
         return (uint)(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)((byte*)e + 4)) - global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e)) / 20U;
     }
 
-    internal unsafe static void uq(cp* e)
+    internal unsafe static void DestroyVideoResultVector(cp* e)
     {
-        Module1.vj(e);
+        Module1.TidyVideoResultVector(e);
     }
 
     internal unsafe static cd* uw(cd* e, sbyte* _Ptr)
@@ -586,32 +586,32 @@ partial class Module1
     {
     }
 
-    internal unsafe static TPlcVideoResultData** vf(ed* e)
+    internal unsafe static TPlcVideoResultData** VideoResultVectorLast(ed* e)
     {
         return (TPlcVideoResultData**)((byte*)e + 4);
     }
 
-    internal unsafe static TPlcVideoResultData** feo(ed* e)
+    internal unsafe static TPlcVideoResultData** VideoResultVectorLastConst(ed* e)
     {
         return (TPlcVideoResultData**)((byte*)e + 4);
     }
 
-    internal unsafe static TPlcVideoResultData** vg(ed* e)
+    internal unsafe static TPlcVideoResultData** VideoResultVectorFirst(ed* e)
     {
         return (TPlcVideoResultData**)e;
     }
 
-    internal unsafe static TPlcVideoResultData** fep(ed* e)
+    internal unsafe static TPlcVideoResultData** VideoResultVectorFirstConst(ed* e)
     {
         return (TPlcVideoResultData**)e;
     }
 
-    internal unsafe static ee* vh(ed* e)
+    internal unsafe static ee* VideoResultVectorAllocator(ed* e)
     {
         return (ee*)e;
     }
 
-    internal unsafe static ed* vi(ed* e)
+    internal unsafe static ed* ConstructVideoResultVectorValues(ed* e)
     {
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0);
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 4), 0);
@@ -619,7 +619,7 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static void vj(cp* e)
+    internal unsafe static void TidyVideoResultVector(cp* e)
     {
         TPlcVideoResultData* value = (TPlcVideoResultData*)global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e);
         if (value != null)
@@ -825,41 +825,41 @@ partial class Module1
         return Module1.uv(e, _Ptr, num);
     }
 
-    internal unsafe static ee* wh(en* e)
+    internal unsafe static ee* VideoResultVectorAllocator(en* e)
     {
         return (ee*)e;
     }
 
-    internal unsafe static void wi(ee* e, TPlcVideoResultData* _Ptr, uint _Count)
+    internal unsafe static void DeallocateVideoResults(ee* e, TPlcVideoResultData* _Ptr, uint _Count)
     {
         Module1.Deallocate(_Ptr, _Count, 20U);
     }
 
-    internal unsafe static TPlcVideoResultData* wj(ee* e, uint _Count)
+    internal unsafe static TPlcVideoResultData* AllocateVideoResults(ee* e, uint _Count)
     {
         return (TPlcVideoResultData*)Module1.Allocate(_Count, 20U, true);
     }
 
-    internal unsafe static TPlcVideoResultData** wk(ed* e)
+    internal unsafe static TPlcVideoResultData** VideoResultVectorEndOfStorage(ed* e)
     {
         return (TPlcVideoResultData**)((byte*)e + 8);
     }
 
-    internal unsafe static eo* wl(ed* e)
+    internal unsafe static eo* VideoResultVectorAllocatorBase(ed* e)
     {
         return (eo*)e;
     }
 
-    internal unsafe static eo* fey(ed* e)
+    internal unsafe static eo* VideoResultVectorAllocatorBaseConst(ed* e)
     {
         return (eo*)e;
     }
 
-    internal unsafe static void wm(ed* e)
+    internal unsafe static void DestroyVideoResultVectorValues(ed* e)
     {
     }
 
-    internal unsafe static void wo(cp* e, TPlcVideoResultData* _First, TPlcVideoResultData* _Last)
+    internal unsafe static void DestroyVideoResultRange(cp* e, TPlcVideoResultData* _First, TPlcVideoResultData* _Last)
     {
         if (_First != _Last)
         {
@@ -877,7 +877,7 @@ partial class Module1
         }
     }
 
-    internal unsafe static uint wp(cp* e)
+    internal unsafe static uint VideoResultVectorMaxSize(cp* e)
     {
         return 214748364U;
     }
@@ -1007,32 +1007,32 @@ partial class Module1
         return 4294967294U;
     }
 
-    internal unsafe static eo* xp(en* e)
+    internal unsafe static eo* VideoResultVectorAllocatorBase(en* e)
     {
         return (eo*)e;
     }
 
-    internal unsafe static eo* fff(en* e)
+    internal unsafe static eo* VideoResultVectorAllocatorBaseConst(en* e)
     {
         return (eo*)e;
     }
 
-    internal unsafe static uint xq(ee* e, _Nil A_0)
+    internal unsafe static uint VideoResultAllocatorMaxSize(ee* e, _Nil A_0)
     {
         return 214748364U;
     }
 
-    internal unsafe static ee* feq(ed* e)
+    internal unsafe static ee* VideoResultVectorAllocatorConst(ed* e)
     {
         return (ee*)e;
     }
 
-    internal unsafe static TPlcVideoResultData* xr(ez* e, uint _Count)
+    internal unsafe static TPlcVideoResultData* AllocateVideoResults(ez* e, uint _Count)
     {
         return (TPlcVideoResultData*)Module1.Allocate(_Count, 20U, true);
     }
 
-    internal unsafe static void xs(ez* e, TPlcVideoResultData* _Ptr, uint _Count)
+    internal unsafe static void DeallocateVideoResults(ez* e, TPlcVideoResultData* _Ptr, uint _Count)
     {
         Module1.Deallocate(_Ptr, _Count, 20U);
     }
@@ -1099,12 +1099,12 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static ee* fex(en* e)
+    internal unsafe static ee* VideoResultVectorAllocatorConst(en* e)
     {
         return (ee*)e;
     }
 
-    internal unsafe static uint yf(ez* _Al)
+    internal unsafe static uint TraitsVideoResultMaxSize(ez* _Al)
     {
         return 214748364U;
     }
@@ -1129,7 +1129,7 @@ partial class Module1
         return (sbyte*)Module1.Allocate(_Count, 1U, true);
     }
 
-    internal unsafe static uint yk(ez* e)
+    internal unsafe static uint VideoResultAllocatorMaxSize(ez* e)
     {
         return 214748364U;
     }
@@ -1165,7 +1165,7 @@ partial class Module1
         return _Arg;
     }
 
-    internal unsafe static en* yu(en* e, _Zero_then_variadic_args_t A_0)
+    internal unsafe static en* ConstructVideoResultCompressedPair(en* e, _Zero_then_variadic_args_t A_0)
     {
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0);
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 4), 0);
@@ -1227,7 +1227,7 @@ partial class Module1
         }
     }
 
-    internal unsafe static void zh(TPlcVideoResultData* _First, TPlcVideoResultData* _Last, ee* _Al)
+    internal unsafe static void DestroyVideoResultRange(TPlcVideoResultData* _First, TPlcVideoResultData* _Last, ee* _Al)
     {
         if (_First != _Last)
         {
@@ -1245,7 +1245,7 @@ partial class Module1
         }
     }
 
-    internal unsafe static eo* zj(eo* e)
+    internal unsafe static eo* ConstructVideoResultVectorBase(eo* e)
     {
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0);
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 4), 0);
