@@ -653,12 +653,12 @@ partial class Module1
         return n;
     }
 
-    internal unsafe static uint* vn(dt* e)
+    internal unsafe static uint* WideStringSize(dt* e)
     {
         return (uint*)((byte*)e + 16);
     }
 
-    internal unsafe static uint* fer(dt* e)
+    internal unsafe static uint* WideStringSizeConst(dt* e)
     {
         return (uint*)((byte*)e + 16);
     }
@@ -682,7 +682,7 @@ partial class Module1
         return n;
     }
 
-    internal unsafe static uint* vt(du* e)
+    internal unsafe static uint* AnsiStringSize(du* e)
     {
         return (uint*)((byte*)e + 16);
     }
@@ -698,7 +698,7 @@ partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool vz(bb* e, char* _Ptr)
+    internal unsafe static bool WideStringContains(bb* e, char* _Ptr)
     {
         if (_Ptr != null)
         {
@@ -732,7 +732,7 @@ partial class Module1
         return false;
     }
 
-    internal unsafe static void wb(bb* e, uint _Newsize)
+    internal unsafe static void SetWideStringSize(bb* e, uint _Newsize)
     {
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 16), _Newsize);
 
@@ -770,7 +770,7 @@ partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool we(cd* e, sbyte* _Ptr)
+    internal unsafe static bool AnsiStringContains(cd* e, sbyte* _Ptr)
     {
         if (_Ptr != null)
         {
@@ -897,17 +897,17 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static void wt(eg* e, char* _Ptr, uint _Count)
+    internal unsafe static void DeallocateWide(eg* e, char* _Ptr, uint _Count)
     {
         Module1.Deallocate(_Ptr, _Count, 2U);
     }
 
-    internal unsafe static uint* wu(dt* e)
+    internal unsafe static uint* WideStringReserved(dt* e)
     {
         return (uint*)((byte*)e + 20);
     }
 
-    internal unsafe static eb._Bxty* wv(dt* e)
+    internal unsafe static eb._Bxty* WideStringBuffer(dt* e)
     {
         return (eb._Bxty*)e;
     }
@@ -937,22 +937,22 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static void xa(ei* e, sbyte* _Ptr, uint _Count)
+    internal unsafe static void DeallocateAnsi(ei* e, sbyte* _Ptr, uint _Count)
     {
         Module1.Deallocate(_Ptr, _Count, 1U);
     }
 
-    internal unsafe static uint* xb(du* e)
+    internal unsafe static uint* AnsiStringReserved(du* e)
     {
         return (uint*)((byte*)e + 20);
     }
 
-    internal unsafe static uint* feu(du* e)
+    internal unsafe static uint* AnsiStringSizeConst(du* e)
     {
         return (uint*)((byte*)e + 16);
     }
 
-    internal unsafe static ec._Bxty* xc(du* e)
+    internal unsafe static ec._Bxty* AnsiStringBuffer(du* e)
     {
         return (ec._Bxty*)e;
     }
@@ -967,7 +967,7 @@ partial class Module1
         return (ec*)e;
     }
 
-    internal unsafe static uint xg(bb* e, uint _Off, uint _Size)
+    internal unsafe static uint ClampWideSuffixSize(bb* e, uint _Off, uint _Size)
     {
         uint num = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)((byte*)e + 16)) - _Off;
         uint result;
@@ -982,12 +982,12 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static uint xh(bb* e)
+    internal unsafe static uint WideStringMaxSize(bb* e)
     {
         return 2147483646U;
     }
 
-    internal unsafe static uint xm(cd* e, uint _Off, uint _Size)
+    internal unsafe static uint ClampAnsiSuffixSize(cd* e, uint _Off, uint _Size)
     {
         uint num = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)((byte*)e + 16)) - _Off;
         uint result;
@@ -1002,7 +1002,7 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static uint xn(cd* e)
+    internal unsafe static uint AnsiStringMaxSize(cd* e)
     {
         return 4294967294U;
     }
@@ -1047,12 +1047,12 @@ partial class Module1
         return (eb*)e;
     }
 
-    internal unsafe static uint xu(eg* e, _Nil A_0)
+    internal unsafe static uint WideAllocatorMaxSize(eg* e, _Nil A_0)
     {
         return 2147483647U;
     }
 
-    internal unsafe static char* xv(eg* e, uint _Count)
+    internal unsafe static char* AllocateWide(eg* e, uint _Count)
     {
         return (char*)Module1.Allocate(_Count, 2U, true);
     }
@@ -1067,17 +1067,17 @@ partial class Module1
         return (ec*)e;
     }
 
-    internal unsafe static uint xx(ei* e, _Nil A_0)
+    internal unsafe static uint AnsiAllocatorMaxSize(ei* e, _Nil A_0)
     {
         return 4294967295U;
     }
 
-    internal unsafe static sbyte* xy(ei* e, uint _Count)
+    internal unsafe static sbyte* AllocateAnsi(ei* e, uint _Count)
     {
         return (sbyte*)Module1.Allocate(_Count, 1U, true);
     }
 
-    internal unsafe static void yb(eu* e, char* _Ptr, uint _Count)
+    internal unsafe static void DeallocateWide(eu* e, char* _Ptr, uint _Count)
     {
         Module1.Deallocate(_Ptr, _Count, 2U);
     }
@@ -1088,7 +1088,7 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static void yd(ew* e, sbyte* _Ptr, uint _Count)
+    internal unsafe static void DeallocateAnsi(ew* e, sbyte* _Ptr, uint _Count)
     {
         Module1.Deallocate(_Ptr, _Count, 1U);
     }
@@ -1109,22 +1109,22 @@ partial class Module1
         return 214748364U;
     }
 
-    internal unsafe static uint yg(eu* _Al)
+    internal unsafe static uint TraitsWideMaxSize(eu* _Al)
     {
         return 2147483647U;
     }
 
-    internal unsafe static uint yh(ew* _Al)
+    internal unsafe static uint TraitsAnsiMaxSize(ew* _Al)
     {
         return 4294967295U;
     }
 
-    internal unsafe static char* yi(eu* e, uint _Count)
+    internal unsafe static char* AllocateWide(eu* e, uint _Count)
     {
         return (char*)Module1.Allocate(_Count, 2U, true);
     }
 
-    internal unsafe static sbyte* yj(ew* e, uint _Count)
+    internal unsafe static sbyte* AllocateAnsi(ew* e, uint _Count)
     {
         return (sbyte*)Module1.Allocate(_Count, 1U, true);
     }
@@ -1134,12 +1134,12 @@ partial class Module1
         return 214748364U;
     }
 
-    internal unsafe static uint yl(eu* e)
+    internal unsafe static uint WideAllocatorMaxSize(eu* e)
     {
         return 2147483647U;
     }
 
-    internal unsafe static uint ym(ew* e)
+    internal unsafe static uint AnsiAllocatorMaxSize(ew* e)
     {
         return 4294967295U;
     }
@@ -1188,7 +1188,7 @@ partial class Module1
         return _Val;
     }
 
-    internal unsafe static void za(eg* e, char** _Ptr)
+    internal unsafe static void DestroyWidePointer(eg* e, char** _Ptr)
     {
     }
 
@@ -1197,11 +1197,11 @@ partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static void zc(eg* e, char** _Ptr, char** n)
+    internal unsafe static void ConstructWidePointer(eg* e, char** _Ptr, char** source)
     {
         if (_Ptr != null)
         {
-            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)n) );
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source));
         }
     }
 
@@ -1210,7 +1210,7 @@ partial class Module1
         return _Val;
     }
 
-    internal unsafe static void ze(ei* e, sbyte** _Ptr)
+    internal unsafe static void DestroyAnsiPointer(ei* e, sbyte** _Ptr)
     {
     }
 
@@ -1219,11 +1219,11 @@ partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static void zg(ei* e, sbyte** _Ptr, sbyte** n)
+    internal unsafe static void ConstructAnsiPointer(ei* e, sbyte** _Ptr, sbyte** source)
     {
         if (_Ptr != null)
         {
-            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)n));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source));
         }
     }
 
@@ -1313,7 +1313,7 @@ partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void aaa(eu* _Al, char** _Ptr)
+    internal unsafe static void TraitsDestroyWidePointer(eu* _Al, char** _Ptr)
     {
     }
 
@@ -1322,15 +1322,15 @@ partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void aac(eu* _Al, char** _Ptr, char** e)
+    internal unsafe static void TraitsConstructWidePointer(eu* _Al, char** _Ptr, char** source)
     {
         if (_Ptr != null)
         {
-            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source));
         }
     }
 
-    internal unsafe static void aad(ew* _Al, sbyte** _Ptr)
+    internal unsafe static void TraitsDestroyAnsiPointer(ew* _Al, sbyte** _Ptr)
     {
     }
 
