@@ -20,10 +20,10 @@ internal partial class Module1
             byte* stringField = (byte*)_First + 16;
             do
             {
-                uint text = (uint)(*(int*)stringField);
-                if (text != 0u)
+                uint bstrHandle = *(uint*)stringField;
+                if (bstrHandle != 0u)
                 {
-                    SysFreeString(text);
+                    SysFreeString(bstrHandle);
                     *(int*)stringField = 0;
                 }
                 stringField += 20;
@@ -88,10 +88,10 @@ internal partial class Module1
 
     internal static unsafe void DestroyVideoResult(std.ee* allocator, GngPLC.TPlcVideoResultData* _Ptr)
     {
-        uint text = (uint)(*(int*)((byte*)_Ptr + 16));
-        if (text != 0u)
+        uint bstrHandle = *(uint*)((byte*)_Ptr + 16);
+        if (bstrHandle != 0u)
         {
-            SysFreeString(text);
+            SysFreeString(bstrHandle);
             *(int*)((byte*)_Ptr + 16) = 0;
         }
     }
@@ -129,10 +129,10 @@ internal partial class Module1
 
     internal static unsafe void TraitsDestroyVideoResult(std.ez* _Al, GngPLC.TPlcVideoResultData* _Ptr)
     {
-        uint text = (uint)(*(int*)((byte*)_Ptr + 16));
-        if (text != 0u)
+        uint bstrHandle = *(uint*)((byte*)_Ptr + 16);
+        if (bstrHandle != 0u)
         {
-            SysFreeString(text);
+            SysFreeString(bstrHandle);
             *(int*)((byte*)_Ptr + 16) = 0;
         }
     }
@@ -165,20 +165,20 @@ internal partial class Module1
 
     internal static unsafe void AllocatorDestroyVideoResult(std.ez* allocator, GngPLC.TPlcVideoResultData* _Ptr)
     {
-        uint text = (uint)(*(int*)((byte*)_Ptr + 16));
-        if (text != 0u)
+        uint bstrHandle = *(uint*)((byte*)_Ptr + 16);
+        if (bstrHandle != 0u)
         {
-            SysFreeString(text);
+            SysFreeString(bstrHandle);
             *(int*)((byte*)_Ptr + 16) = 0;
         }
     }
 
     internal static unsafe void* DeleteVideoResult(GngPLC.TPlcVideoResultData* record, uint flags)
     {
-        uint text = (uint)(*(int*)((byte*)record + 16));
-        if (text != 0u)
+        uint bstrHandle = *(uint*)((byte*)record + 16);
+        if (bstrHandle != 0u)
         {
-            SysFreeString(text);
+            SysFreeString(bstrHandle);
             *(int*)((byte*)record + 16) = 0;
         }
         if ((flags & 1u) != 0u)
@@ -349,10 +349,10 @@ internal partial class Module1
 
     internal static unsafe void DestroyBstr(GLib.CComBSTR* bstr)
     {
-        uint text = (uint)(*(int*)bstr);
-        if (text != 0u)
+        uint bstrHandle = *(uint*)bstr;
+        if (bstrHandle != 0u)
         {
-            SysFreeString(text);
+            SysFreeString(bstrHandle);
             *(int*)bstr = 0;
         }
     }
@@ -364,10 +364,10 @@ internal partial class Module1
 
     internal static unsafe void EmptyBstr(GLib.CComBSTR* bstr)
     {
-        uint text = (uint)(*(int*)bstr);
-        if (text != 0u)
+        uint bstrHandle = *(uint*)bstr;
+        if (bstrHandle != 0u)
         {
-            SysFreeString(text);
+            SysFreeString(bstrHandle);
             *(int*)bstr = 0;
         }
     }

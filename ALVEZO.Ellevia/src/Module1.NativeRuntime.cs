@@ -401,18 +401,18 @@ partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe CComBSTR* Assign(CComBSTR* e, CComBSTR* source)
     {
-        uint bstr = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)source);
-        char* value = ((bstr != 0) ? Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source), Module1.SysStringByteLen(bstr)) : Module1.SysAllocStringByteLen(0, 0));
+        uint bstrHandle = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)source);
+        char* value = ((bstrHandle != 0) ? Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source), Module1.SysStringByteLen(bstrHandle)) : Module1.SysAllocStringByteLen(0, 0));
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, (int)value);
         return e;
     }
 
     internal unsafe static char* CopyBstr(CComBSTR* e)
     {
-        uint bstr = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)e);
-        if (bstr != 0)
+        uint bstrHandle = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)e);
+        if (bstrHandle != 0)
         {
-            return Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e), Module1.SysStringByteLen(bstr));
+            return Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e), Module1.SysStringByteLen(bstrHandle));
         }
         return Module1.SysAllocStringByteLen(0, 0);
     }
