@@ -6,7 +6,7 @@ using GngClr;
 using ALVEZO.Ellevia.Wrapper.Shared;
 using System.Runtime.InteropServices;
 
-partial class Module1
+internal partial class Module1
 {
     internal static unsafe void DestroyExceptionPtr(std.exception_ptr* e)
     {
