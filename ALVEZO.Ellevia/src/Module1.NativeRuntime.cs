@@ -145,28 +145,28 @@ internal partial class Module1
             Module1.aid();
         }
 
-        uint num = _Count * _Sz;
-        if (_Try_aligned_allocation && num >= 4096U)
+        uint byteCount = _Count * _Sz;
+        if (_Try_aligned_allocation && byteCount >= 4096U)
         {
-            uint num2 = num + 35U;
-            if (num2 < num)
+            uint blockSize = byteCount + 35U;
+            if (blockSize < byteCount)
             {
                 Module1.aid();
             }
 
-            uint num3 = (uint)Module1.@new(num2);
-            if (num3 == 0U)
+            uint block = (uint)Module1.@new(blockSize);
+            if (block == 0U)
             {
                 Module1._invalid_parameter_noinfo_noreturn();
             }
 
-            void* ptr = (void*)((num3 + 35U) & 0xFFFFFFE0U);
-            global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)ptr - 4), (int)num3);
+            void* ptr = (void*)((block + 35U) & 0xFFFFFFE0U);
+            global::System.Runtime.CompilerServices.Unsafe.Write((byte*)ptr - 4, (int)block);
             p = ptr;
         }
         else
         {
-            p = Module1.@new(num);
+            p = Module1.@new(byteCount);
             if (p == null)
             {
                 Module1._invalid_parameter_noinfo_noreturn();
@@ -190,24 +190,24 @@ internal partial class Module1
                 Module1._invalid_parameter_noinfo_noreturn();
             }
 
-            uint num = (uint)(int)global::System.Runtime.CompilerServices.Unsafe.Read<int>((byte*)_Ptr - 4);
-            if (num >= (uint)_Ptr)
+            uint block = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((byte*)_Ptr - 4);
+            if (block >= (uint)_Ptr)
             {
                 Module1._invalid_parameter_noinfo_noreturn();
             }
 
-            uint num2 = (uint)((int)_Ptr - (int)num);
-            if (4 > num2)
+            uint offset = (uint)_Ptr - block;
+            if (4 > offset)
             {
                 Module1._invalid_parameter_noinfo_noreturn();
             }
 
-            if (num2 > 35U)
+            if (offset > 35U)
             {
                 Module1._invalid_parameter_noinfo_noreturn();
             }
 
-            _Ptr = (void*)num;
+            _Ptr = (void*)block;
         }
 
         Module1.delete(_Ptr);
