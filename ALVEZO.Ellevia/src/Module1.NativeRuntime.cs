@@ -663,12 +663,12 @@ internal partial class Module1
         return (uint*)((byte*)e + 16);
     }
 
-    internal unsafe static eg* vo(dt* e)
+    internal unsafe static eg* WideStringAllocator(dt* e)
     {
         return (eg*)e;
     }
 
-    internal unsafe static eg* fes(dt* e)
+    internal unsafe static eg* WideStringAllocatorConst(dt* e)
     {
         return (eg*)e;
     }
@@ -687,12 +687,12 @@ internal partial class Module1
         return (uint*)((byte*)e + 16);
     }
 
-    internal unsafe static ei* vu(du* e)
+    internal unsafe static ei* AnsiStringAllocator(du* e)
     {
         return (ei*)e;
     }
 
-    internal unsafe static ei* fev(du* e)
+    internal unsafe static ei* AnsiStringAllocatorConst(du* e)
     {
         return (ei*)e;
     }
@@ -882,12 +882,12 @@ internal partial class Module1
         return 214748364U;
     }
 
-    internal unsafe static eg* wq(dx* e)
+    internal unsafe static eg* WideStringAllocator(dx* e)
     {
         return (eg*)e;
     }
 
-    internal unsafe static eg* fez(dx* e)
+    internal unsafe static eg* WideStringAllocatorConst(dx* e)
     {
         return (eg*)e;
     }
@@ -912,22 +912,22 @@ internal partial class Module1
         return (eb._Bxty*)e;
     }
 
-    internal unsafe static eb* ww(dt* e)
+    internal unsafe static eb* WideStringValues(dt* e)
     {
         return (eb*)e;
     }
 
-    internal unsafe static eb* ffb(dt* e)
+    internal unsafe static eb* WideStringValuesConst(dt* e)
     {
         return (eb*)e;
     }
 
-    internal unsafe static ei* wx(dy* e)
+    internal unsafe static ei* AnsiStringAllocator(dy* e)
     {
         return (ei*)e;
     }
 
-    internal unsafe static ei* ffc(dy* e)
+    internal unsafe static ei* AnsiStringAllocatorConst(dy* e)
     {
         return (ei*)e;
     }
@@ -957,12 +957,12 @@ internal partial class Module1
         return (ec._Bxty*)e;
     }
 
-    internal unsafe static ec* xd(du* e)
+    internal unsafe static ec* AnsiStringValues(du* e)
     {
         return (ec*)e;
     }
 
-    internal unsafe static ec* ffe(du* e)
+    internal unsafe static ec* AnsiStringValuesConst(du* e)
     {
         return (ec*)e;
     }
@@ -1037,12 +1037,12 @@ internal partial class Module1
         Module1.Deallocate(_Ptr, _Count, 20U);
     }
 
-    internal unsafe static eb* xt(dx* e)
+    internal unsafe static eb* WideStringValues(dx* e)
     {
         return (eb*)e;
     }
 
-    internal unsafe static eb* ffg(dx* e)
+    internal unsafe static eb* WideStringValuesConst(dx* e)
     {
         return (eb*)e;
     }
@@ -1057,12 +1057,12 @@ internal partial class Module1
         return (char*)Module1.Allocate(_Count, 2U, true);
     }
 
-    internal unsafe static ec* xw(dy* e)
+    internal unsafe static ec* AnsiStringValues(dy* e)
     {
         return (ec*)e;
     }
 
-    internal unsafe static ec* ffh(dy* e)
+    internal unsafe static ec* AnsiStringValuesConst(dy* e)
     {
         return (ec*)e;
     }
