@@ -562,27 +562,27 @@ internal partial class Module1
         return Module1.uv(e, _Ptr, num);
     }
 
-    internal unsafe static void uz(dt* e)
+    internal unsafe static void DestroyWideStringPair(dt* e)
     {
     }
 
-    internal unsafe static void va(du* e)
+    internal unsafe static void DestroyAnsiStringPair(du* e)
     {
     }
 
-    internal unsafe static void vb(dx* e)
+    internal unsafe static void DestroyWideStringPair(dx* e)
     {
     }
 
-    internal unsafe static void vc(dy* e)
+    internal unsafe static void DestroyAnsiStringPair(dy* e)
     {
     }
 
-    internal unsafe static void vd(eb* e)
+    internal unsafe static void DestroyWideStringValues(eb* e)
     {
     }
 
-    internal unsafe static void ve(ec* e)
+    internal unsafe static void DestroyAnsiStringValues(ec* e)
     {
     }
 
@@ -644,7 +644,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void vl(eb._Bxty* e)
+    internal unsafe static void DestroyWideStringBuffer(eb._Bxty* e)
     {
     }
 
@@ -673,7 +673,7 @@ internal partial class Module1
         return (eg*)e;
     }
 
-    internal unsafe static void vr(ec._Bxty* e)
+    internal unsafe static void DestroyAnsiStringBuffer(ec._Bxty* e)
     {
     }
 
@@ -1144,7 +1144,7 @@ internal partial class Module1
         return 4294967295U;
     }
 
-    internal unsafe static TPlcVideoResultData* yo(TPlcVideoResultData* _Ptr)
+    internal unsafe static TPlcVideoResultData* UnfancyVideoResult(TPlcVideoResultData* _Ptr)
     {
         return _Ptr;
     }
@@ -1183,7 +1183,7 @@ internal partial class Module1
         return e;
     }
 
-    internal unsafe static char** yz(char** _Val)
+    internal unsafe static char** AddressOfWidePointer(char** _Val)
     {
         return _Val;
     }
@@ -1192,7 +1192,7 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static char* zb(char* _Ptr)
+    internal unsafe static char* UnfancyWideChar(char* _Ptr)
     {
         return _Ptr;
     }
@@ -1205,7 +1205,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static sbyte** zd(sbyte** _Val)
+    internal unsafe static sbyte** AddressOfAnsiPointer(sbyte** _Val)
     {
         return _Val;
     }
@@ -1214,7 +1214,7 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static sbyte* zf(sbyte* _Ptr)
+    internal unsafe static sbyte* UnfancyAnsiChar(sbyte* _Ptr)
     {
         return _Ptr;
     }
@@ -1317,7 +1317,7 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static char** aab(char** _Arg)
+    internal unsafe static char** ForwardWidePointer(char** _Arg)
     {
         return _Arg;
     }
@@ -1334,7 +1334,7 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static sbyte** aae(sbyte** _Arg)
+    internal unsafe static sbyte** ForwardAnsiPointer(sbyte** _Arg)
     {
         return _Arg;
     }
