@@ -6,15 +6,15 @@ using GngClr;
 using ALVEZO.Ellevia.Wrapper.Shared;
 using System.Runtime.InteropServices;
 
-partial class Module1
+internal partial class Module1
 {
-    internal static unsafe void ro(std.exception_ptr* e)
+    internal static unsafe void DestroyExceptionPtr(std.exception_ptr* e)
     {
         Module1.__ExceptionPtrDestroy((void*)e);
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe std.exception_ptr* rp(std.exception_ptr* e, std.exception_ptr* _Rhs)
+	internal static unsafe std.exception_ptr* Assign(std.exception_ptr* e, std.exception_ptr* _Rhs)
 	{
 		Module1.__ExceptionPtrCopy((void*)e, (void*)_Rhs);
 		return e;
@@ -34,7 +34,7 @@ partial class Module1
 	{
 	}
 
-	internal static unsafe uint rt(char* _First)
+	internal static unsafe uint WideStringLength(char* _First)
 	{
 		char* e;
 		uint n;
@@ -55,7 +55,7 @@ partial class Module1
 		return n;
 	}
 
-	internal static unsafe char* rv(char* _First1, char* _First2, uint _Count)
+	internal static unsafe char* MoveWideChars(char* _First1, char* _First2, uint _Count)
 	{
 		char* e;
 		if (_Count == 0u)
@@ -69,12 +69,12 @@ partial class Module1
 		return e;
 	}
 
-	internal static unsafe void rw(char* _Left, char* _Right)
+	internal static unsafe void CopyWideChar(char* _Left, char* _Right)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Left, global::System.Runtime.CompilerServices.Unsafe.Read<short>((void*)_Right));
 	}
 
-	internal static unsafe uint rx(sbyte* _First)
+	internal static unsafe uint AnsiStringLength(sbyte* _First)
 	{
 		sbyte* e;
 		uint n;
@@ -95,7 +95,7 @@ partial class Module1
 		return n;
 	}
 
-	internal static unsafe sbyte* rz(sbyte* _First1, sbyte* _First2, uint _Count)
+	internal static unsafe sbyte* MoveAnsiChars(sbyte* _First1, sbyte* _First2, uint _Count)
 	{
 		sbyte* e;
 		if (_Count == 0u)
@@ -109,23 +109,23 @@ partial class Module1
 		return e;
 	}
 
-	internal static unsafe void sa(sbyte* _Left, sbyte* _Right)
+	internal static unsafe void CopyAnsiChar(sbyte* _Left, sbyte* _Right)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Left, global::System.Runtime.CompilerServices.Unsafe.Read<sbyte>((void*)_Right));
 	}
 
-	internal static unsafe void sb(std._Container_base0* e)
+	internal static unsafe void OrphanAll(std._Container_base0* e)
 	{
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe _Container_base12* sc(_Container_base12* e, _Container_base12* A_0)
+	internal static unsafe _Container_base12* Assign(_Container_base12* e, _Container_base12* A_0)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0);
 		return e;
 	}
 
-	internal static unsafe void sf(_Iterator_base12* e, _Container_base12* _Parent)
+	internal static unsafe void AdoptIterator(_Iterator_base12* e, _Container_base12* _Parent)
 	{
 		if (_Parent != null)
 		{
@@ -133,7 +133,7 @@ partial class Module1
 		}
 	}
 
-	internal unsafe static void* sg(uint _Count, uint _Sz, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
+	internal unsafe static void* Allocate(uint _Count, uint _Sz, [MarshalAs(UnmanagedType.U1)] bool _Try_aligned_allocation)
 	{
         void* p;
         if (_Count == 0U)
@@ -145,28 +145,28 @@ partial class Module1
             Module1.aid();
         }
 
-        uint num = _Count * _Sz;
-        if (_Try_aligned_allocation && num >= 4096U)
+        uint byteCount = _Count * _Sz;
+        if (_Try_aligned_allocation && byteCount >= 4096U)
         {
-            uint num2 = num + 35U;
-            if (num2 < num)
+            uint blockSize = byteCount + 35U;
+            if (blockSize < byteCount)
             {
                 Module1.aid();
             }
 
-            uint num3 = (uint)Module1.@new(num2);
-            if (num3 == 0U)
+            uint block = (uint)Module1.@new(blockSize);
+            if (block == 0U)
             {
                 Module1._invalid_parameter_noinfo_noreturn();
             }
 
-            void* ptr = (void*)((num3 + 35U) & 0xFFFFFFE0U);
-            global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)ptr - 4), (int)num3);
+            void* ptr = (void*)((block + 35U) & 0xFFFFFFE0U);
+            global::System.Runtime.CompilerServices.Unsafe.Write((byte*)ptr - 4, (int)block);
             p = ptr;
         }
         else
         {
-            p = Module1.@new(num);
+            p = Module1.@new(byteCount);
             if (p == null)
             {
                 Module1._invalid_parameter_noinfo_noreturn();
@@ -176,7 +176,7 @@ partial class Module1
         return p;
     }
 
-    internal unsafe static void sh(void* _Ptr, uint _Count, uint _Sz)
+    internal unsafe static void Deallocate(void* _Ptr, uint _Count, uint _Sz)
     {
         if (_Count > uint.MaxValue / _Sz)
         {
@@ -190,36 +190,36 @@ partial class Module1
                 Module1._invalid_parameter_noinfo_noreturn();
             }
 
-            uint num = (uint)(int)global::System.Runtime.CompilerServices.Unsafe.Read<int>((byte*)_Ptr - 4);
-            if (num >= (uint)_Ptr)
+            uint block = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((byte*)_Ptr - 4);
+            if (block >= (uint)_Ptr)
             {
                 Module1._invalid_parameter_noinfo_noreturn();
             }
 
-            uint num2 = (uint)((int)_Ptr - (int)num);
-            if (4 > num2)
+            uint offset = (uint)_Ptr - block;
+            if (4 > offset)
             {
                 Module1._invalid_parameter_noinfo_noreturn();
             }
 
-            if (num2 > 35U)
+            if (offset > 35U)
             {
                 Module1._invalid_parameter_noinfo_noreturn();
             }
 
-            _Ptr = (void*)num;
+            _Ptr = (void*)block;
         }
 
         Module1.delete(_Ptr);
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.cc* si(std.cc* e, std.cc* A_0)
+    internal static unsafe std.cc* Assign(std.cc* e, std.cc* A_0)
     {
         return e;
     }
 
-    internal static unsafe void sq(int result, sbyte* functionName)
+    internal static unsafe void CheckResult(int result, sbyte* functionName)
     {
         if (result == 0)
         {
@@ -228,7 +228,7 @@ partial class Module1
     }
 	
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe TGLibTimeSpan* tc(TGLibTimeSpan* e, TGLibTimeSpan* TimeSpan)
+	internal static unsafe TGLibTimeSpan* Assign(TGLibTimeSpan* e, TGLibTimeSpan* TimeSpan)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, global::System.Runtime.CompilerServices.Unsafe.Read<TGLibTimeSpan>((void*)TimeSpan));
 		return e;
@@ -244,17 +244,17 @@ partial class Module1
 		Module1.lx = Module1.ma;
 	}
 
-    internal static unsafe void th(EGLibDateTime* e)
+    internal static unsafe void DestroyDateTimeException(EGLibDateTime* e)
 	{
 		Module1.so((GLibException*)e);
 	}
 
-    internal static int ti(int BiasInMinutes)
+    internal static int BiasToMilliseconds(int BiasInMinutes)
     {
         return BiasInMinutes * 60000;
     }
 
-	internal unsafe static void tk(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, long Milliseconds, short ATZBias)
+	internal unsafe static void SetDateTime(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, long Milliseconds, short ATZBias)
 	{
 		long milliseconds;
         if (DateTimeMode == TGLibDateTimeMode.gldtmUTC)
@@ -268,18 +268,18 @@ partial class Module1
 		Module1.tj(e, milliseconds, ATZBias);
     }
 
-	internal static unsafe long tl(TGLibDateTime* e)
+	internal static unsafe long GetMilliseconds(TGLibDateTime* e)
 	{
 		return global::System.Runtime.CompilerServices.Unsafe.Read<long>((void*)e) & 281474976710655L;
 	}
 
-	internal unsafe static TGLibDateTime* tm(TGLibDateTime* e)
+	internal unsafe static TGLibDateTime* ConstructDateTime(TGLibDateTime* e)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0L);
 		return e;
 	}
 
-    internal unsafe static TGLibDateTime* tm(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, _FILETIME* FileTime, short ATZBias)
+    internal unsafe static TGLibDateTime* ConstructDateTime(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, _FILETIME* FileTime, short ATZBias)
 	{
 		long num = (global::System.Runtime.CompilerServices.Unsafe.Read<long>((void*)FileTime) + 5000L) / 10000L;
 		long milliseconds;
@@ -295,22 +295,22 @@ partial class Module1
 		return e;
 	}
 	
-    internal unsafe static long tn(TGLibDateTime* e)
+    internal unsafe static long ToFileTime(TGLibDateTime* e)
 	{
 		return ((global::System.Runtime.CompilerServices.Unsafe.Read<long>((void*)e) & 281474976710655L) - (long)((ulong)((int)global::System.Runtime.CompilerServices.Unsafe.Read<short>((void*)((byte*)e + 6)) * 60000)) + 50491123200000L) * 10000L;
 	}
 
-    internal static unsafe int to(TGLibDateTime* e)
+    internal static unsafe int GetBiasMilliseconds(TGLibDateTime* e)
 	{
 		return (int)global::System.Runtime.CompilerServices.Unsafe.Read<short>((void*)((byte*)e + 6)) * 60000;
 	}
 
-    internal static unsafe short tp(TGLibDateTime* e)
+    internal static unsafe short GetBias(TGLibDateTime* e)
 	{
 		return global::System.Runtime.CompilerServices.Unsafe.Read<short>((void*)((byte*)e + 6));
 	}
 
-	internal unsafe static void tq(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, _FILETIME* FileTime, short ATZBias)
+	internal unsafe static void SetDateTime(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, _FILETIME* FileTime, short ATZBias)
 	{
 		long num = (global::System.Runtime.CompilerServices.Unsafe.Read<long>((void*)FileTime) + 5000L) / 10000L;
 		long milliseconds;
@@ -326,13 +326,13 @@ partial class Module1
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe TGLibTimer* ts(TGLibTimer* e, TGLibTimer* Other)
+	internal static unsafe TGLibTimer* Assign(TGLibTimer* e, TGLibTimer* Other)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, global::System.Runtime.CompilerServices.Unsafe.Read<TGLibTimer>((void*)Other));
 		return e;
 	}
 
-	internal static unsafe TPlcMediaChannelID* tu(TPlcMediaChannelID* e)
+	internal static unsafe TPlcMediaChannelID* ConstructMediaChannelID(TPlcMediaChannelID* e)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 0), 0L);
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 8), 0);
@@ -340,7 +340,7 @@ partial class Module1
         return e;
 	}
 
-	internal static unsafe TPlcEventTypeID* tv(TPlcEventTypeID* e)
+	internal static unsafe TPlcEventTypeID* ConstructEventTypeID(TPlcEventTypeID* e)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 0), 0L);
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 8), 0);
@@ -348,14 +348,14 @@ partial class Module1
 		return e;
 	}
 
-	internal static unsafe TPlcResourceID* tw(TPlcResourceID* e)
+	internal static unsafe TPlcResourceID* ConstructResourceID(TPlcResourceID* e)
 	{
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 16), 0);
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 20), 0);
 		return e;
 	}
 
-	internal static unsafe TPlcRect* tx(TPlcRect* e, short aTop, short aLeft, short aBottom, short aRight)
+	internal static unsafe TPlcRect* ConstructRect(TPlcRect* e, short aTop, short aLeft, short aBottom, short aRight)
 	{
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 0), aTop);
 		global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 2), aLeft);
@@ -364,7 +364,7 @@ partial class Module1
 		return e;
 	}
 
-	internal unsafe static void tz(TPlcVideoResultData* e)
+	internal unsafe static void DestroyVideoResult(TPlcVideoResultData* e)
 	{
 		uint value = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)((byte*)e + 16));
 		if (value != 0U)
@@ -374,7 +374,7 @@ partial class Module1
 		}
 	}
 
-	internal unsafe static void ub(TPlcVideoResultData* e, char* text)
+	internal unsafe static void SetVideoResultText(TPlcVideoResultData* e, char* text)
 	{
 		uint value = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)((byte*)e + 16));
 		if (value != 0U)
@@ -388,7 +388,7 @@ partial class Module1
 		}
 	}
 
-	internal unsafe static void uc(TPlcVideoResultData* e)
+	internal unsafe static void ClearVideoResultText(TPlcVideoResultData* e)
 	{
 		uint value = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)((byte*)e + 16));
 		if (value != 0U)
@@ -399,30 +399,30 @@ partial class Module1
 	}
 
     [global::System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe CComBSTR* ud(CComBSTR* e, CComBSTR* source)
+    internal static unsafe CComBSTR* Assign(CComBSTR* e, CComBSTR* source)
     {
-        uint num = (uint)global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source);
-        char* value = ((num != 0) ? Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source), Module1.SysStringByteLen((uint)num)) : Module1.SysAllocStringByteLen(0, 0));
+        uint bstrHandle = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)source);
+        char* value = ((bstrHandle != 0) ? Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source), Module1.SysStringByteLen(bstrHandle)) : Module1.SysAllocStringByteLen(0, 0));
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, (int)value);
         return e;
     }
 
-    internal unsafe static char* ue(CComBSTR* e)
+    internal unsafe static char* CopyBstr(CComBSTR* e)
     {
-        uint num = (uint)global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e);
-        if (num != 0)
+        uint bstrHandle = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)e);
+        if (bstrHandle != 0)
         {
-            return Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e), Module1.SysStringByteLen((uint)num));
+            return Module1.SysAllocStringByteLen(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e), Module1.SysStringByteLen(bstrHandle));
         }
         return Module1.SysAllocStringByteLen(0, 0);
     }
 
-    internal unsafe static void uf(CGngAction* e, char* Key, char* Value)
+    internal unsafe static void SetActionProperty(CGngAction* e, char* Key, char* Value)
     {
         Module1.GngAct_SetProperty(e, Key, Value);
     }
 
-    internal unsafe static TGLibDateTime* ug(TGLibDateTime* e, System.DateTimeOffset v)
+    internal unsafe static TGLibDateTime* ConstructDateTime(TGLibDateTime* e, System.DateTimeOffset v)
     {
         long fileTime = v.ToFileTime();
         System.TimeSpan offset = v.Offset;
@@ -431,7 +431,7 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static System.DateTimeOffset uh(TGLibDateTime* v)
+    internal unsafe static System.DateTimeOffset ToDateTimeOffset(TGLibDateTime* v)
     {
         System.DateTimeOffset result;
         System.TimeSpan Offset = System.TimeSpan.FromMinutes(-global::System.Runtime.CompilerServices.Unsafe.Read<short>((byte*)v + 6));
@@ -440,20 +440,20 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static StringToAnsiChar* ui(StringToAnsiChar* e, string s)
+    internal unsafe static StringToAnsiChar* ConstructStringToAnsiChar(StringToAnsiChar* e, string s)
     {
         System.IntPtr p = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(s);
         global::System.Runtime.CompilerServices.Unsafe.Write((byte*)e + 0, (int)p.ToPointer());
         return e;
     }
 
-    internal unsafe static void uj(StringToAnsiChar* e)
+    internal unsafe static void DestroyStringToAnsiChar(StringToAnsiChar* e)
     {
         System.IntPtr p = new System.IntPtr(global::System.Runtime.CompilerServices.Unsafe.Read<int>((byte*)e + 0));
         System.Runtime.InteropServices.Marshal.FreeHGlobal(p);
     }
 
-    internal unsafe static sbyte* uk(StringToAnsiChar* e)
+    internal unsafe static sbyte* GetAnsiChars(StringToAnsiChar* e)
     {
         return (sbyte*)global::System.Runtime.CompilerServices.Unsafe.Read<int>((byte*)e + 0);
     }
@@ -479,66 +479,66 @@ partial class Module1
         return v;
     }
 
-    internal static int um(int v)
+    internal static int ValueOrDefault(int v)
     {
         return v;
     }
 
-    internal unsafe static int um(int* p)
+    internal unsafe static int ValueOrDefault(int* p)
     {
         return p != null ? *p : 0;
     }
 
-    internal static long um(long v)
+    internal static long ValueOrDefault(long v)
     {
         return v;
     }
 
-    internal unsafe static long um(long* p)
+    internal unsafe static long ValueOrDefault(long* p)
     {
         return p != null ? *p : 0L;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool um([MarshalAs(UnmanagedType.U1)] bool v)
+    internal static bool ValueOrDefault([MarshalAs(UnmanagedType.U1)] bool v)
     {
         return v;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool um(bool* p)
+    internal unsafe static bool ValueOrDefault(bool* p)
     {
         return p != null ? *(byte*)p != 0 : false;
     }
 
-    internal static double um(double v)
+    internal static double ValueOrDefault(double v)
     {
         return v;
     }
 
-    internal unsafe static double um(double* p)
+    internal unsafe static double ValueOrDefault(double* p)
     {
         return p != null ? *p : 0;
     }
 
-    internal unsafe static TPlcVideoResultData* un(cp* e)
+    internal unsafe static TPlcVideoResultData* VideoResultVectorData(cp* e)
     {
         return (TPlcVideoResultData*)global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e);
     }
 
-    internal unsafe static TPlcVideoResultData* uo(cp* e, uint _Pos)
+    internal unsafe static TPlcVideoResultData* VideoResultVectorAt(cp* e, uint _Pos)
     {
         return (TPlcVideoResultData*)((int)(_Pos * 20U) + global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e));
     }
 
-    internal unsafe static uint up(cp* e)
+    internal unsafe static uint VideoResultVectorCount(cp* e)
     {
         return (uint)(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)((byte*)e + 4)) - global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e)) / 20U;
     }
 
-    internal unsafe static void uq(cp* e)
+    internal unsafe static void DestroyVideoResultVector(cp* e)
     {
-        Module1.vj(e);
+        Module1.TidyVideoResultVector(e);
     }
 
     internal unsafe static cd* uw(cd* e, sbyte* _Ptr)
@@ -562,56 +562,56 @@ partial class Module1
         return Module1.uv(e, _Ptr, num);
     }
 
-    internal unsafe static void uz(dt* e)
+    internal unsafe static void DestroyWideStringPair(dt* e)
     {
     }
 
-    internal unsafe static void va(du* e)
+    internal unsafe static void DestroyAnsiStringPair(du* e)
     {
     }
 
-    internal unsafe static void vb(dx* e)
+    internal unsafe static void DestroyWideStringPair(dx* e)
     {
     }
 
-    internal unsafe static void vc(dy* e)
+    internal unsafe static void DestroyAnsiStringPair(dy* e)
     {
     }
 
-    internal unsafe static void vd(eb* e)
+    internal unsafe static void DestroyWideStringValues(eb* e)
     {
     }
 
-    internal unsafe static void ve(ec* e)
+    internal unsafe static void DestroyAnsiStringValues(ec* e)
     {
     }
 
-    internal unsafe static TPlcVideoResultData** vf(ed* e)
-    {
-        return (TPlcVideoResultData**)((byte*)e + 4);
-    }
-
-    internal unsafe static TPlcVideoResultData** feo(ed* e)
+    internal unsafe static TPlcVideoResultData** VideoResultVectorLast(ed* e)
     {
         return (TPlcVideoResultData**)((byte*)e + 4);
     }
 
-    internal unsafe static TPlcVideoResultData** vg(ed* e)
+    internal unsafe static TPlcVideoResultData** VideoResultVectorLastConst(ed* e)
+    {
+        return (TPlcVideoResultData**)((byte*)e + 4);
+    }
+
+    internal unsafe static TPlcVideoResultData** VideoResultVectorFirst(ed* e)
     {
         return (TPlcVideoResultData**)e;
     }
 
-    internal unsafe static TPlcVideoResultData** fep(ed* e)
+    internal unsafe static TPlcVideoResultData** VideoResultVectorFirstConst(ed* e)
     {
         return (TPlcVideoResultData**)e;
     }
 
-    internal unsafe static ee* vh(ed* e)
+    internal unsafe static ee* VideoResultVectorAllocator(ed* e)
     {
         return (ee*)e;
     }
 
-    internal unsafe static ed* vi(ed* e)
+    internal unsafe static ed* ConstructVideoResultVectorValues(ed* e)
     {
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0);
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 4), 0);
@@ -619,7 +619,7 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static void vj(cp* e)
+    internal unsafe static void TidyVideoResultVector(cp* e)
     {
         TPlcVideoResultData* value = (TPlcVideoResultData*)global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e);
         if (value != null)
@@ -637,14 +637,14 @@ partial class Module1
             }
             value = (TPlcVideoResultData*)(global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e));
             int num = (int)(global::System.Runtime.CompilerServices.Unsafe.Read<int>((byte*)e + 8) - (int)value) / 20;
-            Module1.sh((void*)value, (uint)num, 20U);
+            Module1.Deallocate(value, (uint)num, 20U);
             global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0);
             global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 4), 0);
             global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 8), 0);
         }
     }
 
-    internal unsafe static void vl(eb._Bxty* e)
+    internal unsafe static void DestroyWideStringBuffer(eb._Bxty* e)
     {
     }
 
@@ -653,27 +653,27 @@ partial class Module1
         return n;
     }
 
-    internal unsafe static uint* vn(dt* e)
+    internal unsafe static uint* WideStringSize(dt* e)
     {
         return (uint*)((byte*)e + 16);
     }
 
-    internal unsafe static uint* fer(dt* e)
+    internal unsafe static uint* WideStringSizeConst(dt* e)
     {
         return (uint*)((byte*)e + 16);
     }
 
-    internal unsafe static eg* vo(dt* e)
+    internal unsafe static eg* WideStringAllocator(dt* e)
     {
         return (eg*)e;
     }
 
-    internal unsafe static eg* fes(dt* e)
+    internal unsafe static eg* WideStringAllocatorConst(dt* e)
     {
         return (eg*)e;
     }
 
-    internal unsafe static void vr(ec._Bxty* e)
+    internal unsafe static void DestroyAnsiStringBuffer(ec._Bxty* e)
     {
     }
 
@@ -682,23 +682,23 @@ partial class Module1
         return n;
     }
 
-    internal unsafe static uint* vt(du* e)
+    internal unsafe static uint* AnsiStringSize(du* e)
     {
         return (uint*)((byte*)e + 16);
     }
 
-    internal unsafe static ei* vu(du* e)
+    internal unsafe static ei* AnsiStringAllocator(du* e)
     {
         return (ei*)e;
     }
 
-    internal unsafe static ei* fev(du* e)
+    internal unsafe static ei* AnsiStringAllocatorConst(du* e)
     {
         return (ei*)e;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool vz(bb* e, char* _Ptr)
+    internal unsafe static bool WideStringContains(bb* e, char* _Ptr)
     {
         if (_Ptr != null)
         {
@@ -732,7 +732,7 @@ partial class Module1
         return false;
     }
 
-    internal unsafe static void wb(bb* e, uint _Newsize)
+    internal unsafe static void SetWideStringSize(bb* e, uint _Newsize)
     {
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 16), _Newsize);
 
@@ -770,7 +770,7 @@ partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool we(cd* e, sbyte* _Ptr)
+    internal unsafe static bool AnsiStringContains(cd* e, sbyte* _Ptr)
     {
         if (_Ptr != null)
         {
@@ -825,41 +825,41 @@ partial class Module1
         return Module1.uv(e, _Ptr, num);
     }
 
-    internal unsafe static ee* wh(en* e)
+    internal unsafe static ee* VideoResultVectorAllocator(en* e)
     {
         return (ee*)e;
     }
 
-    internal unsafe static void wi(ee* e, TPlcVideoResultData* _Ptr, uint _Count)
+    internal unsafe static void DeallocateVideoResults(ee* e, TPlcVideoResultData* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 20U);
+        Module1.Deallocate(_Ptr, _Count, 20U);
     }
 
-    internal unsafe static TPlcVideoResultData* wj(ee* e, uint _Count)
+    internal unsafe static TPlcVideoResultData* AllocateVideoResults(ee* e, uint _Count)
     {
-        return (TPlcVideoResultData*)Module1.sg(_Count, 20U, true);
+        return (TPlcVideoResultData*)Module1.Allocate(_Count, 20U, true);
     }
 
-    internal unsafe static TPlcVideoResultData** wk(ed* e)
+    internal unsafe static TPlcVideoResultData** VideoResultVectorEndOfStorage(ed* e)
     {
         return (TPlcVideoResultData**)((byte*)e + 8);
     }
 
-    internal unsafe static eo* wl(ed* e)
+    internal unsafe static eo* VideoResultVectorAllocatorBase(ed* e)
     {
         return (eo*)e;
     }
 
-    internal unsafe static eo* fey(ed* e)
+    internal unsafe static eo* VideoResultVectorAllocatorBaseConst(ed* e)
     {
         return (eo*)e;
     }
 
-    internal unsafe static void wm(ed* e)
+    internal unsafe static void DestroyVideoResultVectorValues(ed* e)
     {
     }
 
-    internal unsafe static void wo(cp* e, TPlcVideoResultData* _First, TPlcVideoResultData* _Last)
+    internal unsafe static void DestroyVideoResultRange(cp* e, TPlcVideoResultData* _First, TPlcVideoResultData* _Last)
     {
         if (_First != _Last)
         {
@@ -877,17 +877,17 @@ partial class Module1
         }
     }
 
-    internal unsafe static uint wp(cp* e)
+    internal unsafe static uint VideoResultVectorMaxSize(cp* e)
     {
         return 214748364U;
     }
 
-    internal unsafe static eg* wq(dx* e)
+    internal unsafe static eg* WideStringAllocator(dx* e)
     {
         return (eg*)e;
     }
 
-    internal unsafe static eg* fez(dx* e)
+    internal unsafe static eg* WideStringAllocatorConst(dx* e)
     {
         return (eg*)e;
     }
@@ -897,37 +897,37 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static void wt(eg* e, char* _Ptr, uint _Count)
+    internal unsafe static void DeallocateWide(eg* e, char* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 2U);
+        Module1.Deallocate(_Ptr, _Count, 2U);
     }
 
-    internal unsafe static uint* wu(dt* e)
+    internal unsafe static uint* WideStringReserved(dt* e)
     {
         return (uint*)((byte*)e + 20);
     }
 
-    internal unsafe static eb._Bxty* wv(dt* e)
+    internal unsafe static eb._Bxty* WideStringBuffer(dt* e)
     {
         return (eb._Bxty*)e;
     }
 
-    internal unsafe static eb* ww(dt* e)
+    internal unsafe static eb* WideStringValues(dt* e)
     {
         return (eb*)e;
     }
 
-    internal unsafe static eb* ffb(dt* e)
+    internal unsafe static eb* WideStringValuesConst(dt* e)
     {
         return (eb*)e;
     }
 
-    internal unsafe static ei* wx(dy* e)
+    internal unsafe static ei* AnsiStringAllocator(dy* e)
     {
         return (ei*)e;
     }
 
-    internal unsafe static ei* ffc(dy* e)
+    internal unsafe static ei* AnsiStringAllocatorConst(dy* e)
     {
         return (ei*)e;
     }
@@ -937,37 +937,37 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static void xa(ei* e, sbyte* _Ptr, uint _Count)
+    internal unsafe static void DeallocateAnsi(ei* e, sbyte* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 1U);
+        Module1.Deallocate(_Ptr, _Count, 1U);
     }
 
-    internal unsafe static uint* xb(du* e)
+    internal unsafe static uint* AnsiStringReserved(du* e)
     {
         return (uint*)((byte*)e + 20);
     }
 
-    internal unsafe static uint* feu(du* e)
+    internal unsafe static uint* AnsiStringSizeConst(du* e)
     {
         return (uint*)((byte*)e + 16);
     }
 
-    internal unsafe static ec._Bxty* xc(du* e)
+    internal unsafe static ec._Bxty* AnsiStringBuffer(du* e)
     {
         return (ec._Bxty*)e;
     }
 
-    internal unsafe static ec* xd(du* e)
+    internal unsafe static ec* AnsiStringValues(du* e)
     {
         return (ec*)e;
     }
 
-    internal unsafe static ec* ffe(du* e)
+    internal unsafe static ec* AnsiStringValuesConst(du* e)
     {
         return (ec*)e;
     }
 
-    internal unsafe static uint xg(bb* e, uint _Off, uint _Size)
+    internal unsafe static uint ClampWideSuffixSize(bb* e, uint _Off, uint _Size)
     {
         uint num = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)((byte*)e + 16)) - _Off;
         uint result;
@@ -982,12 +982,12 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static uint xh(bb* e)
+    internal unsafe static uint WideStringMaxSize(bb* e)
     {
         return 2147483646U;
     }
 
-    internal unsafe static uint xm(cd* e, uint _Off, uint _Size)
+    internal unsafe static uint ClampAnsiSuffixSize(cd* e, uint _Off, uint _Size)
     {
         uint num = global::System.Runtime.CompilerServices.Unsafe.Read<uint>((void*)((byte*)e + 16)) - _Off;
         uint result;
@@ -1002,84 +1002,84 @@ partial class Module1
         return result;
     }
 
-    internal unsafe static uint xn(cd* e)
+    internal unsafe static uint AnsiStringMaxSize(cd* e)
     {
         return 4294967294U;
     }
 
-    internal unsafe static eo* xp(en* e)
+    internal unsafe static eo* VideoResultVectorAllocatorBase(en* e)
     {
         return (eo*)e;
     }
 
-    internal unsafe static eo* fff(en* e)
+    internal unsafe static eo* VideoResultVectorAllocatorBaseConst(en* e)
     {
         return (eo*)e;
     }
 
-    internal unsafe static uint xq(ee* e, _Nil A_0)
+    internal unsafe static uint VideoResultAllocatorMaxSize(ee* e, _Nil A_0)
     {
         return 214748364U;
     }
 
-    internal unsafe static ee* feq(ed* e)
+    internal unsafe static ee* VideoResultVectorAllocatorConst(ed* e)
     {
         return (ee*)e;
     }
 
-    internal unsafe static TPlcVideoResultData* xr(ez* e, uint _Count)
+    internal unsafe static TPlcVideoResultData* AllocateVideoResults(ez* e, uint _Count)
     {
-        return (TPlcVideoResultData*)Module1.sg(_Count, 20U, true);
+        return (TPlcVideoResultData*)Module1.Allocate(_Count, 20U, true);
     }
 
-    internal unsafe static void xs(ez* e, TPlcVideoResultData* _Ptr, uint _Count)
+    internal unsafe static void DeallocateVideoResults(ez* e, TPlcVideoResultData* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 20U);
+        Module1.Deallocate(_Ptr, _Count, 20U);
     }
 
-    internal unsafe static eb* xt(dx* e)
-    {
-        return (eb*)e;
-    }
-
-    internal unsafe static eb* ffg(dx* e)
+    internal unsafe static eb* WideStringValues(dx* e)
     {
         return (eb*)e;
     }
 
-    internal unsafe static uint xu(eg* e, _Nil A_0)
+    internal unsafe static eb* WideStringValuesConst(dx* e)
+    {
+        return (eb*)e;
+    }
+
+    internal unsafe static uint WideAllocatorMaxSize(eg* e, _Nil A_0)
     {
         return 2147483647U;
     }
 
-    internal unsafe static char* xv(eg* e, uint _Count)
+    internal unsafe static char* AllocateWide(eg* e, uint _Count)
     {
-        return (char*)Module1.sg(_Count, 2U, true);
+        return (char*)Module1.Allocate(_Count, 2U, true);
     }
 
-    internal unsafe static ec* xw(dy* e)
-    {
-        return (ec*)e;
-    }
-
-    internal unsafe static ec* ffh(dy* e)
+    internal unsafe static ec* AnsiStringValues(dy* e)
     {
         return (ec*)e;
     }
 
-    internal unsafe static uint xx(ei* e, _Nil A_0)
+    internal unsafe static ec* AnsiStringValuesConst(dy* e)
+    {
+        return (ec*)e;
+    }
+
+    internal unsafe static uint AnsiAllocatorMaxSize(ei* e, _Nil A_0)
     {
         return 4294967295U;
     }
 
-    internal unsafe static sbyte* xy(ei* e, uint _Count)
+    internal unsafe static sbyte* AllocateAnsi(ei* e, uint _Count)
     {
-        return (sbyte*)Module1.sg(_Count, 1U, true);
+        return (sbyte*)Module1.Allocate(_Count, 1U, true);
     }
 
-    internal unsafe static void yb(eu* e, char* _Ptr, uint _Count)
+    internal unsafe static void DeallocateWide(eu* e, char* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 2U);
+        Module1.Deallocate(_Ptr, _Count, 2U);
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -1088,9 +1088,9 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static void yd(ew* e, sbyte* _Ptr, uint _Count)
+    internal unsafe static void DeallocateAnsi(ew* e, sbyte* _Ptr, uint _Count)
     {
-        Module1.sh((void*)_Ptr, _Count, 1U);
+        Module1.Deallocate(_Ptr, _Count, 1U);
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -1099,52 +1099,52 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static ee* fex(en* e)
+    internal unsafe static ee* VideoResultVectorAllocatorConst(en* e)
     {
         return (ee*)e;
     }
 
-    internal unsafe static uint yf(ez* _Al)
+    internal unsafe static uint TraitsVideoResultMaxSize(ez* _Al)
     {
         return 214748364U;
     }
 
-    internal unsafe static uint yg(eu* _Al)
+    internal unsafe static uint TraitsWideMaxSize(eu* _Al)
     {
         return 2147483647U;
     }
 
-    internal unsafe static uint yh(ew* _Al)
+    internal unsafe static uint TraitsAnsiMaxSize(ew* _Al)
     {
         return 4294967295U;
     }
 
-    internal unsafe static char* yi(eu* e, uint _Count)
+    internal unsafe static char* AllocateWide(eu* e, uint _Count)
     {
-        return (char*)Module1.sg(_Count, 2U, true);
+        return (char*)Module1.Allocate(_Count, 2U, true);
     }
 
-    internal unsafe static sbyte* yj(ew* e, uint _Count)
+    internal unsafe static sbyte* AllocateAnsi(ew* e, uint _Count)
     {
-        return (sbyte*)Module1.sg(_Count, 1U, true);
+        return (sbyte*)Module1.Allocate(_Count, 1U, true);
     }
 
-    internal unsafe static uint yk(ez* e)
+    internal unsafe static uint VideoResultAllocatorMaxSize(ez* e)
     {
         return 214748364U;
     }
 
-    internal unsafe static uint yl(eu* e)
+    internal unsafe static uint WideAllocatorMaxSize(eu* e)
     {
         return 2147483647U;
     }
 
-    internal unsafe static uint ym(ew* e)
+    internal unsafe static uint AnsiAllocatorMaxSize(ew* e)
     {
         return 4294967295U;
     }
 
-    internal unsafe static TPlcVideoResultData* yo(TPlcVideoResultData* _Ptr)
+    internal unsafe static TPlcVideoResultData* UnfancyVideoResult(TPlcVideoResultData* _Ptr)
     {
         return _Ptr;
     }
@@ -1165,7 +1165,7 @@ partial class Module1
         return _Arg;
     }
 
-    internal unsafe static en* yu(en* e, _Zero_then_variadic_args_t A_0)
+    internal unsafe static en* ConstructVideoResultCompressedPair(en* e, _Zero_then_variadic_args_t A_0)
     {
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0);
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 4), 0);
@@ -1183,51 +1183,51 @@ partial class Module1
         return e;
     }
 
-    internal unsafe static char** yz(char** _Val)
+    internal unsafe static char** AddressOfWidePointer(char** _Val)
     {
         return _Val;
     }
 
-    internal unsafe static void za(eg* e, char** _Ptr)
+    internal unsafe static void DestroyWidePointer(eg* e, char** _Ptr)
     {
     }
 
-    internal unsafe static char* zb(char* _Ptr)
+    internal unsafe static char* UnfancyWideChar(char* _Ptr)
     {
         return _Ptr;
     }
 
-    internal unsafe static void zc(eg* e, char** _Ptr, char** n)
+    internal unsafe static void ConstructWidePointer(eg* e, char** _Ptr, char** source)
     {
         if (_Ptr != null)
         {
-            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)n) );
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source));
         }
     }
 
-    internal unsafe static sbyte** zd(sbyte** _Val)
+    internal unsafe static sbyte** AddressOfAnsiPointer(sbyte** _Val)
     {
         return _Val;
     }
 
-    internal unsafe static void ze(ei* e, sbyte** _Ptr)
+    internal unsafe static void DestroyAnsiPointer(ei* e, sbyte** _Ptr)
     {
     }
 
-    internal unsafe static sbyte* zf(sbyte* _Ptr)
+    internal unsafe static sbyte* UnfancyAnsiChar(sbyte* _Ptr)
     {
         return _Ptr;
     }
 
-    internal unsafe static void zg(ei* e, sbyte** _Ptr, sbyte** n)
+    internal unsafe static void ConstructAnsiPointer(ei* e, sbyte** _Ptr, sbyte** source)
     {
         if (_Ptr != null)
         {
-            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)n));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source));
         }
     }
 
-    internal unsafe static void zh(TPlcVideoResultData* _First, TPlcVideoResultData* _Last, ee* _Al)
+    internal unsafe static void DestroyVideoResultRange(TPlcVideoResultData* _First, TPlcVideoResultData* _Last, ee* _Al)
     {
         if (_First != _Last)
         {
@@ -1245,7 +1245,7 @@ partial class Module1
         }
     }
 
-    internal unsafe static eo* zj(eo* e)
+    internal unsafe static eo* ConstructVideoResultVectorBase(eo* e)
     {
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)e, 0);
         global::System.Runtime.CompilerServices.Unsafe.Write((void*)((byte*)e + 4), 0);
@@ -1313,28 +1313,28 @@ partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void aaa(eu* _Al, char** _Ptr)
+    internal unsafe static void TraitsDestroyWidePointer(eu* _Al, char** _Ptr)
     {
     }
 
-    internal unsafe static char** aab(char** _Arg)
+    internal unsafe static char** ForwardWidePointer(char** _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void aac(eu* _Al, char** _Ptr, char** e)
+    internal unsafe static void TraitsConstructWidePointer(eu* _Al, char** _Ptr, char** source)
     {
         if (_Ptr != null)
         {
-            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)e));
+            global::System.Runtime.CompilerServices.Unsafe.Write((void*)_Ptr, global::System.Runtime.CompilerServices.Unsafe.Read<int>((void*)source));
         }
     }
 
-    internal unsafe static void aad(ew* _Al, sbyte** _Ptr)
+    internal unsafe static void TraitsDestroyAnsiPointer(ew* _Al, sbyte** _Ptr)
     {
     }
 
-    internal unsafe static sbyte** aae(sbyte** _Arg)
+    internal unsafe static sbyte** ForwardAnsiPointer(sbyte** _Arg)
     {
         return _Arg;
     }
