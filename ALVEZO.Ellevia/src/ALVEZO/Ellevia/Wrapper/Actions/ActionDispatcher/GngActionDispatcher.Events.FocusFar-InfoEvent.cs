@@ -34,10 +34,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnFocusNear
 
-        /// <summary>
-        /// OnFocusNear keeps a separate handler list in _OnFocusNear and follows the same add and
-        /// remove rules as OnFocusFar.
-        /// </summary>
         public event GCore_Action_FocusNearEventHandler OnFocusNear  // Delegate to raise this event.
             {
                 add
@@ -56,8 +52,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnFocusNear( System.Object sender, GCore_Action_FocusNearEventArgs e )
         {
-            // Does nothing when OnFocusNear has no subscriber. Otherwise every
-            // handler runs in turn on this thread.
             _OnFocusNear?.Invoke( sender, e );
         }
 
@@ -66,10 +60,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnFocusStop
 
-        /// <summary>
-        /// OnFocusStop has its own list, so subscribing to OnFocusFar or OnFocusNear does not
-        /// deliver this action.
-        /// </summary>
         public event GCore_Action_FocusStopEventHandler OnFocusStop  // Delegate to raise this event.
             {
                 add
@@ -88,8 +78,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnFocusStop( System.Object sender, GCore_Action_FocusStopEventArgs e )
         {
-            // With an empty list this does nothing. A throwing handler stops the
-            // handlers after it.
             _OnFocusStop?.Invoke( sender, e );
         }
 
@@ -98,10 +86,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnFRCNotification
 
-        /// <summary>
-        /// Handlers for OnFRCNotification are held in _OnFRCNotification. A duplicate add means a
-        /// duplicate call.
-        /// </summary>
         public event GCore_Action_FRCNotificationEventHandler OnFRCNotification  // Delegate to raise this event.
             {
                 add
@@ -120,8 +104,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnFRCNotification( System.Object sender, GCore_Action_FRCNotificationEventArgs e )
         {
-            // Does nothing with no subscriber. The same e reaches every
-            // handler.
             _OnFRCNotification?.Invoke( sender, e );
         }
 
@@ -130,9 +112,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnGamingMachine
 
-        /// <summary>
-        /// OnGamingMachine follows the same add and remove rules as the other events here.
-        /// </summary>
         public event GCore_Action_GamingMachineEventHandler OnGamingMachine  // Delegate to raise this event.
             {
                 add
@@ -151,8 +130,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGamingMachine( System.Object sender, GCore_Action_GamingMachineEventArgs e )
         {
-            // Does nothing with no subscriber. Handlers run synchronously in the
-            // order they were added.
             _OnGamingMachine?.Invoke( sender, e );
         }
 
@@ -161,10 +138,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnGEMOSalarm
 
-        /// <summary>
-        /// OnGEMOSalarm stores its handlers in _OnGEMOSalarm. Removing a handler that was never
-        /// added has no effect.
-        /// </summary>
         public event GCore_Action_GEMOSalarmEventHandler OnGEMOSalarm  // Delegate to raise this event.
             {
                 add
@@ -183,8 +156,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGEMOSalarm( System.Object sender, GCore_Action_GEMOSalarmEventArgs e )
         {
-            // Does nothing with no subscriber. An exception from a handler reaches the caller of
-            // this method.
             _OnGEMOSalarm?.Invoke( sender, e );
         }
 
@@ -193,10 +164,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnGSCSVehicleAccessDenied
 
-        /// <summary>
-        /// Each vehicle-access outcome (denied, expired, granted, pending) has its own event, so a
-        /// handler must subscribe to every one it needs.
-        /// </summary>
         public event GCore_Action_GSCSVehicleAccessDeniedEventHandler OnGSCSVehicleAccessDenied  // Delegate to raise this event.
             {
                 add
@@ -215,7 +182,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGSCSVehicleAccessDenied( System.Object sender, GCore_Action_GSCSVehicleAccessDeniedEventArgs e )
         {
-            // Does nothing with no subscriber to OnGSCSVehicleAccessDenied.
             _OnGSCSVehicleAccessDenied?.Invoke( sender, e );
         }
 
@@ -224,9 +190,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnGSCSVehicleAccessExpired
 
-        /// <summary>
-        /// OnGSCSVehicleAccessExpired is independent of the other vehicle-access events.
-        /// </summary>
         public event GCore_Action_GSCSVehicleAccessExpiredEventHandler OnGSCSVehicleAccessExpired  // Delegate to raise this event.
             {
                 add
@@ -245,7 +208,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGSCSVehicleAccessExpired( System.Object sender, GCore_Action_GSCSVehicleAccessExpiredEventArgs e )
         {
-            // Does nothing with no subscriber. Handlers run in subscription order.
             _OnGSCSVehicleAccessExpired?.Invoke( sender, e );
         }
 
@@ -254,9 +216,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnGSCSVehicleAccessGranted
 
-        /// <summary>
-        /// OnGSCSVehicleAccessGranted keeps its own list in _OnGSCSVehicleAccessGranted.
-        /// </summary>
         public event GCore_Action_GSCSVehicleAccessGrantedEventHandler OnGSCSVehicleAccessGranted  // Delegate to raise this event.
             {
                 add
@@ -275,8 +234,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGSCSVehicleAccessGranted( System.Object sender, GCore_Action_GSCSVehicleAccessGrantedEventArgs e )
         {
-            // Does nothing when no handler is attached. A throwing handler skips
-            // the later ones.
             _OnGSCSVehicleAccessGranted?.Invoke( sender, e );
         }
 
@@ -285,10 +242,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnGSCSVehicleAccessPending
 
-        /// <summary>
-        /// OnGSCSVehicleAccessPending follows the same rules. A duplicate add runs the handler
-        /// twice.
-        /// </summary>
         public event GCore_Action_GSCSVehicleAccessPendingEventHandler OnGSCSVehicleAccessPending  // Delegate to raise this event.
             {
                 add
@@ -307,7 +260,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnGSCSVehicleAccessPending( System.Object sender, GCore_Action_GSCSVehicleAccessPendingEventArgs e )
         {
-            // Does nothing with no subscriber. All handlers get the same sender and e.
             _OnGSCSVehicleAccessPending?.Invoke( sender, e );
         }
 
@@ -316,10 +268,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexADAlarm
 
-        /// <summary>
-        /// OnTelviNexADAlarm and OnTelviNexADAlarmFinished are separate events. Handlers of one are never
-        /// called for the other.
-        /// </summary>
         public event GCore_Action_TelviNexADAlarmEventHandler OnTelviNexADAlarm  // Delegate to raise this event.
             {
                 add
@@ -338,7 +286,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexADAlarm( System.Object sender, GCore_Action_TelviNexADAlarmEventArgs e )
         {
-            // Does nothing when OnTelviNexADAlarm has no subscriber.
             _OnTelviNexADAlarm?.Invoke( sender, e );
         }
 
@@ -347,9 +294,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexADAlarmFinished
 
-        /// <summary>
-        /// Subscribe here separately to receive the finished action for the AD alarm.
-        /// </summary>
         public event GCore_Action_TelviNexADAlarmFinishedEventHandler OnTelviNexADAlarmFinished  // Delegate to raise this event.
             {
                 add
@@ -368,7 +312,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexADAlarmFinished( System.Object sender, GCore_Action_TelviNexADAlarmFinishedEventArgs e )
         {
-            // Does nothing with no subscriber. Handlers run synchronously on the caller's thread.
             _OnTelviNexADAlarmFinished?.Invoke( sender, e );
         }
 
@@ -377,9 +320,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexADReport
 
-        /// <summary>
-        /// OnTelviNexADReport is distinct from the alarm and finished events above.
-        /// </summary>
         public event GCore_Action_TelviNexADReportEventHandler OnTelviNexADReport  // Delegate to raise this event.
             {
                 add
@@ -398,7 +338,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexADReport( System.Object sender, GCore_Action_TelviNexADReportEventArgs e )
         {
-            // Does nothing with an empty handler list.
             _OnTelviNexADReport?.Invoke( sender, e );
         }
 
@@ -407,9 +346,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexAnalyticsLiveCheck
 
-        /// <summary>
-        /// OnTelviNexAnalyticsLiveCheck stores its handlers in _OnTelviNexAnalyticsLiveCheck.
-        /// </summary>
         public event GCore_Action_TelviNexAnalyticsLiveCheckEventHandler OnTelviNexAnalyticsLiveCheck  // Delegate to raise this event.
             {
                 add
@@ -428,8 +364,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexAnalyticsLiveCheck( System.Object sender, GCore_Action_TelviNexAnalyticsLiveCheckEventArgs e )
         {
-            // Does nothing with no subscriber. An exception from a handler propagates to the
-            // caller.
             _OnTelviNexAnalyticsLiveCheck?.Invoke( sender, e );
         }
 
@@ -438,10 +372,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexContrastFailed
 
-        /// <summary>
-        /// OnTelviNexContrastFailed and OnTelviNexContrastOK are separate lists. A handler needs both
-        /// subscriptions to see either result.
-        /// </summary>
         public event GCore_Action_TelviNexContrastFailedEventHandler OnTelviNexContrastFailed  // Delegate to raise this event.
             {
                 add
@@ -460,7 +390,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexContrastFailed( System.Object sender, GCore_Action_TelviNexContrastFailedEventArgs e )
         {
-            // Does nothing when no handler is attached.
             _OnTelviNexContrastFailed?.Invoke( sender, e );
         }
 
@@ -469,9 +398,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexContrastOK
 
-        /// <summary>
-        /// OnTelviNexContrastOK follows the same add and remove rules as the other events.
-        /// </summary>
         public event GCore_Action_TelviNexContrastOKEventHandler OnTelviNexContrastOK  // Delegate to raise this event.
             {
                 add
@@ -490,7 +416,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexContrastOK( System.Object sender, GCore_Action_TelviNexContrastOKEventArgs e )
         {
-            // Does nothing with no subscriber. Handlers run in the order they were added.
             _OnTelviNexContrastOK?.Invoke( sender, e );
         }
 
@@ -499,9 +424,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexContrastReport
 
-        /// <summary>
-        /// OnTelviNexContrastReport is independent of the failed and OK events.
-        /// </summary>
         public event GCore_Action_TelviNexContrastReportEventHandler OnTelviNexContrastReport  // Delegate to raise this event.
             {
                 add
@@ -520,7 +442,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexContrastReport( System.Object sender, GCore_Action_TelviNexContrastReportEventArgs e )
         {
-            // Does nothing with no subscriber. A throwing handler stops the rest.
             _OnTelviNexContrastReport?.Invoke( sender, e );
         }
 
@@ -529,10 +450,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexDualSensorAlarm
 
-        /// <summary>
-        /// OnTelviNexDualSensorAlarm does not deliver its finished action; that arrives through
-        /// OnTelviNexDualSensorAlarmFinished.
-        /// </summary>
         public event GCore_Action_TelviNexDualSensorAlarmEventHandler OnTelviNexDualSensorAlarm  // Delegate to raise this event.
             {
                 add
@@ -551,7 +468,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexDualSensorAlarm( System.Object sender, GCore_Action_TelviNexDualSensorAlarmEventArgs e )
         {
-            // Does nothing with no subscriber.
             _OnTelviNexDualSensorAlarm?.Invoke( sender, e );
         }
 
@@ -560,9 +476,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexDualSensorAlarmFinished
 
-        /// <summary>
-        /// A separate subscription is needed for the dual-sensor finished action.
-        /// </summary>
         public event GCore_Action_TelviNexDualSensorAlarmFinishedEventHandler OnTelviNexDualSensorAlarmFinished  // Delegate to raise this event.
             {
                 add
@@ -581,7 +494,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexDualSensorAlarmFinished( System.Object sender, GCore_Action_TelviNexDualSensorAlarmFinishedEventArgs e )
         {
-            // Does nothing when the list is empty.
             _OnTelviNexDualSensorAlarmFinished?.Invoke( sender, e );
         }
 
@@ -590,10 +502,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexSceneValidationAlarm
 
-        /// <summary>
-        /// OnTelviNexSceneValidationAlarm, its finished event and its report each keep their own
-        /// handler list.
-        /// </summary>
         public event GCore_Action_TelviNexSceneValidationAlarmEventHandler OnTelviNexSceneValidationAlarm  // Delegate to raise this event.
             {
                 add
@@ -612,7 +520,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexSceneValidationAlarm( System.Object sender, GCore_Action_TelviNexSceneValidationAlarmEventArgs e )
         {
-            // Does nothing with no subscriber. The same e reaches every handler.
             _OnTelviNexSceneValidationAlarm?.Invoke( sender, e );
         }
 
@@ -621,10 +528,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexSceneValidationAlarmFinished
 
-        /// <summary>
-        /// OnTelviNexSceneValidationAlarmFinished stores its handlers in
-        /// _OnTelviNexSceneValidationAlarmFinished.
-        /// </summary>
         public event GCore_Action_TelviNexSceneValidationAlarmFinishedEventHandler OnTelviNexSceneValidationAlarmFinished  // Delegate to raise this event.
             {
                 add
@@ -643,7 +546,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexSceneValidationAlarmFinished( System.Object sender, GCore_Action_TelviNexSceneValidationAlarmFinishedEventArgs e )
         {
-            // Does nothing with no subscriber.
             _OnTelviNexSceneValidationAlarmFinished?.Invoke( sender, e );
         }
 
@@ -652,9 +554,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexSceneValidationReport
 
-        /// <summary>
-        /// OnTelviNexSceneValidationReport follows the same add and remove rules.
-        /// </summary>
         public event GCore_Action_TelviNexSceneValidationReportEventHandler OnTelviNexSceneValidationReport  // Delegate to raise this event.
             {
                 add
@@ -673,7 +572,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexSceneValidationReport( System.Object sender, GCore_Action_TelviNexSceneValidationReportEventArgs e )
         {
-            // Does nothing with no subscriber. Handlers run synchronously in subscription order.
             _OnTelviNexSceneValidationReport?.Invoke( sender, e );
         }
 
@@ -682,9 +580,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexVMDAlarm
 
-        /// <summary>
-        /// OnTelviNexVMDAlarm is separate from the finished, inhibit and report events for VMD.
-        /// </summary>
         public event GCore_Action_TelviNexVMDAlarmEventHandler OnTelviNexVMDAlarm  // Delegate to raise this event.
             {
                 add
@@ -703,7 +598,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMDAlarm( System.Object sender, GCore_Action_TelviNexVMDAlarmEventArgs e )
         {
-            // Does nothing when OnTelviNexVMDAlarm has no subscriber.
             _OnTelviNexVMDAlarm?.Invoke( sender, e );
         }
 
@@ -712,9 +606,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexVMDAlarmFinished
 
-        /// <summary>
-        /// Subscribe here separately to receive the VMD finished action.
-        /// </summary>
         public event GCore_Action_TelviNexVMDAlarmFinishedEventHandler OnTelviNexVMDAlarmFinished  // Delegate to raise this event.
             {
                 add
@@ -733,7 +624,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMDAlarmFinished( System.Object sender, GCore_Action_TelviNexVMDAlarmFinishedEventArgs e )
         {
-            // Does nothing with no subscriber. An exception from a handler skips the later ones.
             _OnTelviNexVMDAlarmFinished?.Invoke( sender, e );
         }
 
@@ -742,9 +632,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexVMDInhibitAlarm
 
-        /// <summary>
-        /// OnTelviNexVMDInhibitAlarm keeps its own list, apart from OnTelviNexVMDAlarm.
-        /// </summary>
         public event GCore_Action_TelviNexVMDInhibitAlarmEventHandler OnTelviNexVMDInhibitAlarm  // Delegate to raise this event.
             {
                 add
@@ -763,7 +650,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMDInhibitAlarm( System.Object sender, GCore_Action_TelviNexVMDInhibitAlarmEventArgs e )
         {
-            // Does nothing with an empty handler list.
             _OnTelviNexVMDInhibitAlarm?.Invoke( sender, e );
         }
 
@@ -772,9 +658,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexVMDInhibitAlarmFinished
 
-        /// <summary>
-        /// OnTelviNexVMDInhibitAlarmFinished is not raised through OnTelviNexVMDInhibitAlarm's handlers.
-        /// </summary>
         public event GCore_Action_TelviNexVMDInhibitAlarmFinishedEventHandler OnTelviNexVMDInhibitAlarmFinished  // Delegate to raise this event.
             {
                 add
@@ -793,7 +676,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMDInhibitAlarmFinished( System.Object sender, GCore_Action_TelviNexVMDInhibitAlarmFinishedEventArgs e )
         {
-            // Does nothing with no subscriber.
             _OnTelviNexVMDInhibitAlarmFinished?.Invoke( sender, e );
         }
 
@@ -802,9 +684,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexVMDReport
 
-        /// <summary>
-        /// OnTelviNexVMDReport stores its handlers in _OnTelviNexVMDReport.
-        /// </summary>
         public event GCore_Action_TelviNexVMDReportEventHandler OnTelviNexVMDReport  // Delegate to raise this event.
             {
                 add
@@ -823,8 +702,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMDReport( System.Object sender, GCore_Action_TelviNexVMDReportEventArgs e )
         {
-            // Does nothing when no handler is attached. Handlers share the same
-            // e.
             _OnTelviNexVMDReport?.Invoke( sender, e );
         }
 
@@ -833,9 +710,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexVMXAlarm
 
-        /// <summary>
-        /// OnTelviNexVMXAlarm, its finished event and its report are three independent lists.
-        /// </summary>
         public event GCore_Action_TelviNexVMXAlarmEventHandler OnTelviNexVMXAlarm  // Delegate to raise this event.
             {
                 add
@@ -854,7 +728,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMXAlarm( System.Object sender, GCore_Action_TelviNexVMXAlarmEventArgs e )
         {
-            // Does nothing with no subscriber.
             _OnTelviNexVMXAlarm?.Invoke( sender, e );
         }
 
@@ -863,9 +736,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexVMXAlarmFinished
 
-        /// <summary>
-        /// Subscribe here separately for the VMX finished action.
-        /// </summary>
         public event GCore_Action_TelviNexVMXAlarmFinishedEventHandler OnTelviNexVMXAlarmFinished  // Delegate to raise this event.
             {
                 add
@@ -884,7 +754,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMXAlarmFinished( System.Object sender, GCore_Action_TelviNexVMXAlarmFinishedEventArgs e )
         {
-            // Does nothing with no subscriber.
             _OnTelviNexVMXAlarmFinished?.Invoke( sender, e );
         }
 
@@ -893,9 +762,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnTelviNexVMXReport
 
-        /// <summary>
-        /// OnTelviNexVMXReport follows the same add and remove rules as the other events.
-        /// </summary>
         public event GCore_Action_TelviNexVMXReportEventHandler OnTelviNexVMXReport  // Delegate to raise this event.
             {
                 add
@@ -914,7 +780,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnTelviNexVMXReport( System.Object sender, GCore_Action_TelviNexVMXReportEventArgs e )
         {
-            // Does nothing with no subscriber. Handlers run synchronously on the caller's thread.
             _OnTelviNexVMXReport?.Invoke( sender, e );
         }
 
@@ -923,9 +788,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnIASSettingsChanged
 
-        /// <summary>
-        /// OnIASSettingsChanged keeps its own list. A duplicate add means a duplicate call.
-        /// </summary>
         public event GCore_Action_IASSettingsChangedEventHandler OnIASSettingsChanged  // Delegate to raise this event.
             {
                 add
@@ -944,7 +806,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnIASSettingsChanged( System.Object sender, GCore_Action_IASSettingsChangedEventArgs e )
         {
-            // Does nothing when no handler is attached.
             _OnIASSettingsChanged?.Invoke( sender, e );
         }
 
@@ -953,9 +814,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnImageExportNotification
 
-        /// <summary>
-        /// OnImageExportNotification is separate from the Imex export events below.
-        /// </summary>
         public event GCore_Action_ImageExportNotificationEventHandler OnImageExportNotification  // Delegate to raise this event.
             {
                 add
@@ -974,7 +832,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImageExportNotification( System.Object sender, GCore_Action_ImageExportNotificationEventArgs e )
         {
-            // Does nothing with no subscriber. A throwing handler stops the rest.
             _OnImageExportNotification?.Invoke( sender, e );
         }
 
@@ -983,10 +840,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnImexCapacityFileAutoDeleted
 
-        /// <summary>
-        /// Each Imex capacity action (auto-deleted, out of disk space, warning) has its own event
-        /// and list.
-        /// </summary>
         public event GCore_Action_ImexCapacityFileAutoDeletedEventHandler OnImexCapacityFileAutoDeleted  // Delegate to raise this event.
             {
                 add
@@ -1005,7 +858,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexCapacityFileAutoDeleted( System.Object sender, GCore_Action_ImexCapacityFileAutoDeletedEventArgs e )
         {
-            // Does nothing with no subscriber.
             _OnImexCapacityFileAutoDeleted?.Invoke( sender, e );
         }
 
@@ -1014,9 +866,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnImexCapacityOutOfDiskSpace
 
-        /// <summary>
-        /// OnImexCapacityOutOfDiskSpace stores its handlers in _OnImexCapacityOutOfDiskSpace.
-        /// </summary>
         public event GCore_Action_ImexCapacityOutOfDiskSpaceEventHandler OnImexCapacityOutOfDiskSpace  // Delegate to raise this event.
             {
                 add
@@ -1035,7 +884,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexCapacityOutOfDiskSpace( System.Object sender, GCore_Action_ImexCapacityOutOfDiskSpaceEventArgs e )
         {
-            // Does nothing with no subscriber. Handlers run in subscription order.
             _OnImexCapacityOutOfDiskSpace?.Invoke( sender, e );
         }
 
@@ -1044,9 +892,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnImexCapacityWarning
 
-        /// <summary>
-        /// OnImexCapacityWarning is independent of the other capacity events.
-        /// </summary>
         public event GCore_Action_ImexCapacityWarningEventHandler OnImexCapacityWarning  // Delegate to raise this event.
             {
                 add
@@ -1065,7 +910,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexCapacityWarning( System.Object sender, GCore_Action_ImexCapacityWarningEventArgs e )
         {
-            // Does nothing when the list is empty.
             _OnImexCapacityWarning?.Invoke( sender, e );
         }
 
@@ -1074,9 +918,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnImexExportEventImage
 
-        /// <summary>
-        /// Each Imex export source (event image, database, live stream) is a separate event.
-        /// </summary>
         public event GCore_Action_ImexExportEventImageEventHandler OnImexExportEventImage  // Delegate to raise this event.
             {
                 add
@@ -1095,7 +936,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexExportEventImage( System.Object sender, GCore_Action_ImexExportEventImageEventArgs e )
         {
-            // Does nothing with no subscriber.
             _OnImexExportEventImage?.Invoke( sender, e );
         }
 
@@ -1104,9 +944,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnImexExportImageFromDB
 
-        /// <summary>
-        /// OnImexExportImageFromDB follows the same add and remove rules.
-        /// </summary>
         public event GCore_Action_ImexExportImageFromDBEventHandler OnImexExportImageFromDB  // Delegate to raise this event.
             {
                 add
@@ -1125,7 +962,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexExportImageFromDB( System.Object sender, GCore_Action_ImexExportImageFromDBEventArgs e )
         {
-            // Does nothing with no subscriber. The same e reaches every handler.
             _OnImexExportImageFromDB?.Invoke( sender, e );
         }
 
@@ -1134,9 +970,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnImexExportImageFromLiveStream
 
-        /// <summary>
-        /// OnImexExportImageFromLiveStream keeps its own list in _OnImexExportImageFromLiveStream.
-        /// </summary>
         public event GCore_Action_ImexExportImageFromLiveStreamEventHandler OnImexExportImageFromLiveStream  // Delegate to raise this event.
             {
                 add
@@ -1155,7 +988,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnImexExportImageFromLiveStream( System.Object sender, GCore_Action_ImexExportImageFromLiveStreamEventArgs e )
         {
-            // Does nothing with no subscriber. An exception from a handler reaches the caller.
             _OnImexExportImageFromLiveStream?.Invoke( sender, e );
         }
 
@@ -1164,9 +996,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
 
         #region declaration of event related members: OnInfoEvent
 
-        /// <summary>
-        /// OnInfoEvent follows the same add and remove rules as every other event in this class.
-        /// </summary>
         public event GCore_Action_InfoEventEventHandler OnInfoEvent  // Delegate to raise this event.
             {
                 add
@@ -1185,8 +1014,6 @@ namespace ALVEZO.Ellevia.Wrapper.Actions.ActionDispatcher
         [System.Runtime.CompilerServices.SpecialName]
         public void raise_OnInfoEvent( System.Object sender, GCore_Action_InfoEventEventArgs e )
         {
-            // Does nothing when OnInfoEvent has no subscriber. Handlers run
-            // synchronously in the order they were added.
             _OnInfoEvent?.Invoke( sender, e );
         }
 
